@@ -1,0 +1,10 @@
+namespace dalsanor.mobile.Models.Enums
+{
+    public enum FilterContent
+    {
+        Esittir,
+        IleBaslar,
+        IleBiter,
+        IcindeGecen
+    }
+}

@@ -1,0 +1,10 @@
+namespace dalsanor.mobile.Models.Enums
+{
+    public enum FiltersType
+    {
+        Kod,
+        Isim,
+        AnaGrup,
+        Marka
+    }
+}

@@ -1,0 +1,76 @@
+using dalsanor.architecture.Helper;
+using dalsanor.mobile.ApiClienService;
+using dalsanor.mobile.DependencyServices;
+using dalsanor.mobile.Languages;
+using dalsanor.mobile.Model.Common;
+using dalsanor.mobile.Model.MobileDB;
+using dalsanor.mobile.Services.Common;
+using dalsanor.mobile.Services.SatinalmaYonetimi.Evrak.VerilenSiparis;
+using dalsanor.mobile.Services.Urun;
+using Rg.Plugins.Popup.Services;
+using Syncfusion.XForms.Buttons;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class VerilenSiparisPage : ContentPage
+    {
+        /// <summary>
+        /// Returning true consumes the hardware back press, so this page is never popped that way.
+        /// </summary>
+        protected override bool OnBackButtonPressed()
+        {
+            return true;
+        }
+
+        public VerilenSiparisPage()
+        {
+            InitializeComponent();
+        }
+
+        protected override void OnSizeAllocated(double width, double height)
+        {
+            try
+            {
+                // Size allocation runs again on rotation, so the orientation check repeats each
+                // time.
+                switch (DependencyService.Get<IDeviceOrientation>().GetOrientation())
+                {
+                    case DeviceOrientations.Landscape:
+                        // Index 2 is the preview tab, which is not offered in landscape, so
+                        // rotating moves the user to the item tab.
+                        if (MySiparisTabView.SelectedIndex == 2)
+                        {
+                            MySiparisTabView.SelectedIndex = 1;
+                        }
+                        break;
+                    case DeviceOrientations.Undefined:
+                        break;
+                    case DeviceOrientations.Portrait:
+                        break;
+                    default:
+                        break;
+                }
+
+                // Tablets get 700 units; phones get 365 on Android, 450 elsewhere.
+                if (Device.Idiom == TargetIdiom.Tablet)
+                {
+                    LstOnizlemeList.HeightRequest = 700;
+                }
+                else
+                {
+                    LstOnizlemeList.HeightRequest = Device.RuntimePlatform == "Android" ? 365 : 450;
+                }
+
+
+                base.OnSizeAllocated(width, height);
+            }
+            catch
+            {
+
+            }
+        }
+    }
+}

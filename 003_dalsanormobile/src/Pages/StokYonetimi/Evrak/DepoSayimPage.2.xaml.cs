@@ -1,0 +1,80 @@
+using Xamarin.Forms;
+namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
+{
+    public partial class DepoSayimPage : ContentPage
+    {
+        /// <summary>
+        /// Builds the row template for the stock group list: bold group name across both columns,
+        /// then a caption and the group code side by side, then a 1-unit separator.
+        /// </summary>
+        private DataTemplate GrupTemplate()
+        {
+            var myTemplate = new DataTemplate(() =>
+            {
+                Grid g = new Grid();
+                var r1 = new RowDefinition() { Height = GridLength.Auto };
+                g.RowDefinitions.Add(r1);
+                var r2 = new RowDefinition() { Height = GridLength.Auto };
+                g.RowDefinitions.Add(r2);
+                var r3 = new RowDefinition() { Height = 1 };
+                g.RowDefinitions.Add(r3);
+
+                // Star widths 3 and 7 give the caption 30% and the code 70% of the row width.
+                var ganttCountDayWidth = new ColumnDefinition
+                {
+                    Width = new GridLength(3, GridUnitType.Star)
+                };
+
+                var ganttCountDayWidth2 = new ColumnDefinition
+                {
+                    Width = new GridLength(7, GridUnitType.Star)
+                };
+                g.ColumnDefinitions.Add(ganttCountDayWidth);
+                g.ColumnDefinitions.Add(ganttCountDayWidth2);
+
+                var depokodu = new Label
+                {
+                    TextColor = Color.Black,
+                    FontAttributes = FontAttributes.Bold,
+                    LineBreakMode = LineBreakMode.WordWrap
+                };
+                depokodu.SetBinding(Label.TextProperty, "GrupAdi");
+                depokodu.FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label));
+                // Spans columns 0 to 2 and row 0 only, so the name wraps across the full width.
+                g.Children.Add(depokodu, 0, 2, 0, 1);
+
+                var depoad = new Label
+                {
+                    TextColor = Color.Black
+                };
+                // The caption is bound to the page element named MyDepoSayim, not the row item, so
+                // it follows that element's BindingContext.LangView and shows the same translated
+                // text on every row.
+                depoad.SetBinding(Label.TextProperty, "BindingContext.LangView.LblGrupKodu", source: this.FindByName<Element>("MyDepoSayim"));
+                depoad.FontSize = 11;
+                g.Children.Add(depoad, 0, 1);
+
+                var nameLabel = new Label
+                {
+                    TextColor = Color.Black,
+                };
+                nameLabel.SetBinding(Label.TextProperty, "GrupKodu");
+                nameLabel.FontSize = 11;
+                g.Children.Add(nameLabel, 1, 1);
+
+                var separator = new Frame
+                {
+                    OutlineColor = Color.Silver,
+                    HasShadow = true,
+                    HeightRequest = 1,
+                };
+
+                // Placed in the third row, whose height is fixed at 1.
+                g.Children.Add(separator, 0, 2, 2, 3);
+                return new ViewCell { View = g };
+            });
+
+            return myTemplate;
+        }
+    }
+}

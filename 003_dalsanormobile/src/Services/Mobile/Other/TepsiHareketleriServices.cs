@@ -1,0 +1,90 @@
+using dalsanor.architecture.Helper;
+using dalsanor.architecture.Models.Common;
+using dalsanor.architecture.Models.Response;
+using dalsanor.architecture.Services;
+using dalsanor.architecture.Services.Api;
+using dalsanor.mobile.Endpoints.Other;
+using dalsanor.mobile.Models.Mobil;
+using Polly;
+using Refit;
+using System;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace dalsanor.mobile.Services.Mobile.Other
+{
+    /// <summary>
+    /// Remote tray service. The endpoint is chosen by priority through the selector, and calls are
+    /// wrapped in a Polly policy that handles only ApiException.
+    /// </summary>
+    public class TepsiHareketleriServices : ITepsiHareketleriServices, IBaseService
+    {
+        private readonly IApiRequestSelector<ITepsiHareketleriEndPoint> _apiRequestSelector;
+        public TepsiHareketleriServices(IApiRequestSelector<ITepsiHareketleriEndPoint> apiRequestSelector)
+        {
+            _apiRequestSelector = apiRequestSelector;
+        }
+        public async Task<BaseResponse<List<RprTepsiToplamCariDetayli>>> GetRprTepsiToplamCariDetayliAsync(PriorityType priorityType, string server, string db, string user, string psw)
+        {
+            try
+            {
+                var result = new BaseResponse<List<RprTepsiToplamCariDetayli>>();
+                Task<BaseResponse<List<RprTepsiToplamCariDetayli>>> apiTask = null;
+                var apiWrapService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                // The request task is created here, before the policy runs, and the policy
+                // delegate awaits this same task.
+                apiTask = apiWrapService.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
+                // Number of retries and base of the backoff both come from ServiceRetryCount. The
+                // wait before attempt n is count^n seconds; with a count of 3, the waits are 3, 9
+                // and 27 seconds.
+                var response = await Policy.Handle<ApiException>()
+                        .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
+                        retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
+                        .ExecuteAsync(async () => await apiTask);
+
+                return response;
+            }
+            catch (ApiException ex)
+            {
+                return new BaseResponse<List<RprTepsiToplamCariDetayli>>
+                {
+                    Data = null,
+                    Message = "error",
+                    MyException = ex,
+                    Result = false
+                };
+            }
+        }
+
+        public async Task<BaseResponse<TepsiHareketleri>> PostTepsiHareketSaveAsync(PriorityType priorityType, string server, string db, string user, string psw, TepsiHareketleri tepsihar)
+        {
+            try
+            {
+                var result = new BaseResponse<TepsiHareketleri>();
+                Task<BaseResponse<TepsiHareketleri>> apiTask = null;
+                var apiWrapService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                // The tray movement is sent through the endpoint chosen for this priority. The
+                // same task-then-policy order as the read call applies.
+                apiTask = apiWrapService.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
+                // Same backoff as the read call: ServiceRetryCount retries, waiting count^attempt
+                // seconds.
+                var response = await Policy.Handle<ApiException>()
+                        .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
+                        retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
+                        .ExecuteAsync(async () => await apiTask);
+
+                return response;
+            }
+            catch (ApiException ex)
+            {
+                return new BaseResponse<TepsiHareketleri>
+                {
+                    Data = null,
+                    Message = "error",
+                    MyException = ex,
+                    Result = false
+                };
+            }
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using dalsanor.mobile.Language;
+using dalsanor.mobile.Model.CariTanim;
+using Newtonsoft.Json;
+using Rg.Plugins.Popup.Extensions;
+using Syncfusion.ListView.XForms;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace dalsanor.mobile.Views.Popup
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class CariListPopupPage : Rg.Plugins.Popup.Pages.PopupPage
+	{
+		protected override bool OnBackButtonPressed()
+		{
+			// Returning true marks the hardware back press as handled, so this popup stays open.
+			return true;
+		}
+		public CariListPopupPage()
+		{
+			InitializeComponent();
+		}
+	}
+}
