@@ -25,7 +25,6 @@ using Xamarin.Forms;
 using Syncfusion.XForms.TreeView;
 using System.Linq;
 using System.Collections;
-using dalsanor.architecture.Navigation;
 using System.Reflection;
 
 namespace dalsanor.mobile.ViewModels

@@ -1,5 +1,4 @@
 using dalsanor.architecture.Base;
-using dalsanor.architecture.Navigation;
 using System;
 using Xamarin.Forms;
 

@@ -10,7 +10,6 @@ using dalsanor.architecture.Services.Settings;
 using dalsanor.modelentity.Utilities.Response;
 using dalsanor.modelentity.ErpSupportsV2;
 using dalsanor.dalvetia.Contants;
-using dalsanor.dalvetia.PopupViews;
 using dalsanor.dalvetia.Services.ErpSupports;
 using System;
 using System.Threading.Tasks;

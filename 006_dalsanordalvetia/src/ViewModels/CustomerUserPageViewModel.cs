@@ -9,7 +9,6 @@ using dalsanor.modelentity.ErpSupportsV2;
 using dalsanor.modelentity.ErpSupportsV2.Base;
 using dalsanor.modelentity.Utilities.Response;
 using dalsanor.dalvetia.Contants;
-using dalsanor.dalvetia.Resx;
 using dalsanor.dalvetia.Services.ErpSupports;
 using System;
 using System.Threading.Tasks;

@@ -8,7 +8,6 @@ using dalsanor.modelentity.ErpSupportsV2;
 using dalsanor.modelentity.ErpSupportsV2.Base;
 using dalsanor.dalvetia.Contants;
 using dalsanor.dalvetia.Services.ErpSupports;
-using Rg.Plugins.Popup.Extensions;
 using Syncfusion.ListView.XForms;
 using System;
 using System.Collections.Generic;
@@ -244,7 +243,7 @@ namespace dalsanor.dalvetia.ViewModels
             {
                 IsBusy = true;
                 IsEnable = true;
-                var e = o as ItemTappedEventArgs;
+                var e = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
 
                 if (e == null || e.ItemData == null)
                 {
@@ -296,11 +295,10 @@ namespace dalsanor.dalvetia.ViewModels
             _dialogService = dialogService;
             _odmtlpservice = odmtlpservice;
             HeightList = 285;
-            // Builds the first day of the previous month from a "01.month.year" string, so the
-            // current culture must read it as day.month.year. Month and year both come from the
-            // same AddMonths(-1), so the year rolls back in January: in month 1 of a year Y this
-            // gives "01.12.(Y-1)".
-            IlkTarih = Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.AddMonths(-1).Year));
+            // The first day of the previous month. Month and year both come from the same
+            // AddMonths(-1), so the year rolls back in January: in month 1 of a year Y this gives
+            // 1 December of Y-1. Built from numbers, so no culture reads a date string.
+            IlkTarih = new DateTime(DateTime.Now.AddMonths(-1).Year, DateTime.Now.AddMonths(-1).Month, 1);
             SonTarih = DateTime.Now;
             VisibleTalep = true;
         }

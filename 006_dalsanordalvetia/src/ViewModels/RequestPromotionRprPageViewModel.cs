@@ -136,9 +136,8 @@ namespace dalsanor.dalvetia.ViewModels
 			_dialogService = dialogService;
 			_odmtlpprmservice = odmtlpprmservice;
 			// The range starts on day 1 of the previous month. In month 3 that is day 1 of month
-			// 2. In month 1 it is day 1 of month 12 of the previous year. The dotted
-			// day.month.year string is parsed by Convert.ToDateTime.
-			IlkTarih = Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.AddMonths(-1).Year));
+			// 2. In month 1 it is day 1 of month 12 of the previous year.
+			IlkTarih = new DateTime(DateTime.Now.AddMonths(-1).Year, DateTime.Now.AddMonths(-1).Month, 1);
 			SonTarih = DateTime.Now;
 		}
 

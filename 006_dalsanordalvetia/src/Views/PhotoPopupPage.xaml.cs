@@ -1,5 +1,4 @@
 using dalsanor.architecture.Base;
-using dalsanor.dalvetia.ViewModels.ForPopupPage;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using DataTransferObject.Custom;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,4 @@
 using dalsanor.architecture.Base;
-using dalsanor.mobile.Pages.BasePage;
 using Syncfusion.ListView.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

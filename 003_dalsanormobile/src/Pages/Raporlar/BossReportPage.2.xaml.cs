@@ -1,8 +1,6 @@
 using dalsanor.architecture.Base;
 using dalsanor.architecture.Behaviors;
-using dalsanor.architecture.Controls;
 using dalsanor.architecture.Converters;
-using dalsanor.architecture.Utility;
 using Syncfusion.ListView.XForms;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -10,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.Raporlar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BossReportPage : ContentPage
     {
         private BossReportPage BossReport;
@@ -19,12 +16,6 @@ namespace dalsanor.mobile.Pages.Raporlar
         private SfListView LstCariBakiye;
         private SfListView LstKasaBakiye;
         private SfListView LstBankaBakiye;
-
-        public BossReportPage()
-        {
-            InitializeComponent();
-            Compose.Do(this);
-        }
 
         private void InitializeComponent()
         {

@@ -1,10 +1,4 @@
 using DevExpress.XamarinForms.Navigation;
-using dalsanor.architecture.Interfaces;
-using dalsanor.architecture.Language;
-using dalsanor.architecture.Library;
-using dalsanor.language.Resources;
-using dalsanor.mobile.Helpers;
-using dalsanor.mobile.Pages.Agenda;
 using Newtonsoft.Json;
 using Polly;
 using System;
@@ -13,8 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.Raporlar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages\\Raporlar\\BossReportPage.xaml")]
     public partial class BossReportPage : ContentPage
     {
         public BossReportPage()

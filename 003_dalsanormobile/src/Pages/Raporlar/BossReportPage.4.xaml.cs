@@ -2,7 +2,6 @@ using dalsanor.architecture.Base;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using dalsanor.mobile.ViewModel.Raporlar;
 
 namespace dalsanor.mobile.Pages.Raporlar {
     public partial class BossReportPage : ContentPage {

@@ -3,29 +3,15 @@ using System;
 using System.Xml.Serialization;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using dalsanor.mobile.Helpers;
 using ZXing.Net.Mobile.Forms;
 using Newtonsoft.Json;
-using Syncfusion.Pdf.Grid;
-using Syncfusion.Pdf.Parsing;
 using Syncfusion.Pdf;
-using dalsanor.mobile.EParams;
-using static dalsanor.mobile.EParams.EnumParams;
-using dalsanor.mobile.InterfaceMobil;
-using dalsanor.Studio.Models.VTYS;
 using Forms = Xamarin.Forms;
-using dalsanor.mobile.ParamsTanimi;
-using static dalsanor.mobile.Helpers.ResultCls;
-using dalsanor.mobile.Providers;
 using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.SfDataGrid.XForms.Exporting;
-using Syncfusion.Compression;
-using ComboBoxSource = dalsanor.mobile.EParams.ComboBoxSource;
-using dalsanor.Studio.Models.EMFSAP;
 
 namespace dalsanor.mobile.Pages.Raporlar
 {
-    [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class BossReportPage : ContentPage
     {
         private Forms.DataTemplate CreateKasaTemplate()

@@ -1,18 +1,10 @@
-using dalsanor.architecture.Common.Constants;
-using dalsanor.architecture.Common.Models.Params;
-using dalsanor.architecture.Resources;
-using dalsanor.language.Localization;
-using dalsanor.mobile.Pages.Hesaplar;
-using dalsanor.mobile.Pages.Satislar;
 using dalsanor.mobile.Services;
-using Syncfusion.SfGridConverter.XForms;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.Raporlar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class BossReportPage : ContentPage
     {
         /// <summary>

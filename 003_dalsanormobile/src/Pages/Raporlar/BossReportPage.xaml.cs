@@ -11,11 +11,5 @@ namespace dalsanor.mobile.Pages.Raporlar
             // Returning true marks the back press handled, so the page stays open.
             return true;
         }
-
-        public BossReportPage()
-        {
-            InitializeComponent();
-
-        }
     }
 }

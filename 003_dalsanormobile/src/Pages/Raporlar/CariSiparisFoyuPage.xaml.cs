@@ -1,4 +1,3 @@
-using Rg.Plugins.Popup.Extensions;
 using Syncfusion.SfDataGrid.XForms;
 using Xamarin.Essentials;
 using Xamarin.Forms;

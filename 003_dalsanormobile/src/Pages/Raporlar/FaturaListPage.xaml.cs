@@ -1,11 +1,8 @@
 using dalsanor.architecture.Base;
 using dalsanor.architecture.Services;
 using dalsanor.mobile.DependencyServices;
-using dalsanor.mobile.Extensions;
-using dalsanor.mobile.Helper;
 using dalsanor.mobile.Models;
 using dalsanor.mobile.Services;
-using dalsanor.mobile.Services.Services;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -1,13 +1,7 @@
-using dalsanor.architecture.Models.Params;
-using dalsanor.architecture.PublicHelper;
-using dalsanor.architecture.ViewModels;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using dalsanor.architecture.Base;
-using dalsanor.architecture.ViewModels.Raporlar;
-using dalsanor.mobile.Message;
-using Rg.Plugins.Popup.Extensions;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Enums;
 using Rg.Plugins.Popup.Pages;

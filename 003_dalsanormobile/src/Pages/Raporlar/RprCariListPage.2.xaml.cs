@@ -7,14 +7,8 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.Raporlar
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class RprCariListPage : ContentPage
     {
-        public RprCariListPage()
-        {
-            InitializeComponent();
-        }
-
         private sealed partial class bpy
         {
             private const string ListReferenceName = "MyRprCariList";

@@ -3,13 +3,10 @@ using ZXing.Net.Mobile.Forms;
 using Xamarin.Essentials;
 using dalsanor.mobile.Models;
 using Syncfusion.XForms.Buttons;
-using Xamarin.Localization.Core;
 using Syncfusion.ListView.XForms;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using dalsanor.mobile.Classes.Common;
-using dalsanor.mobile.Classes.Extensions;
 
 namespace dalsanor.mobile.Pages.Raporlar
 {

@@ -1,9 +1,6 @@
 using dalsanor.language.Mobile;
-using dalsanor.mobile.Client.Erp.ApiClient;
-using dalsanor.mobile.Extensions;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
-using dalsanor.mobile.Pages.Popup;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.FinansYonetimi.Evrak;
 using Newtonsoft.Json;

@@ -4,7 +4,6 @@ using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.SatisYonetimi.Evrak;
-using dalsanor.mobile.ViewModels.StratejikIsYonetimi.StokStratejileri;
 using Newtonsoft.Json;
 using Plugin.Settings;
 using System;

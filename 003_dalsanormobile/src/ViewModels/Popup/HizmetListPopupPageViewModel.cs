@@ -1,5 +1,4 @@
 using dalsanor.architecture.Base;
-using dalsanor.architecture.Model.Ortak;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil;

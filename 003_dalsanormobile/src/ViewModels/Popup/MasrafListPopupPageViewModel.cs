@@ -3,7 +3,6 @@ using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
-using dalsanor.mobile.Utilities;
 using dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.SatisYonetimi.Evrak;
 using Newtonsoft.Json;

@@ -8,7 +8,6 @@ using System.Threading.Tasks;
 using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil.Base;
 using Newtonsoft.Json;
-using dalsanor.mobile.Models.Mobil.Base.Sablon;
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.architecture.Services.LocalStorage;

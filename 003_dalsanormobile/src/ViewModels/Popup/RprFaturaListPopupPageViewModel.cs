@@ -10,7 +10,6 @@ using dalsanor.architecture.Services.Settings;
 using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
-using dalsanor.mobile.Services.SQLiteReports;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.SatisYonetimi.Evrak;
 using Newtonsoft.Json;

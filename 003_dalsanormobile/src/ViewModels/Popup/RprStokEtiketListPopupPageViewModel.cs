@@ -1,5 +1,4 @@
 using dalsanor.architecture.Base;
-using dalsanor.architecture.Helper.StringConverter;
 using dalsanor.architecture.Services.Connectivity;
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;

@@ -1,12 +1,9 @@
 namespace dalsanor.mobile.ViewModels.Popup
 {
     using dalsanor.architecture.Base;
-    using dalsanor.architecture.Message;
     using dalsanor.architecture.Services.Dialog;
-    using dalsanor.language.Helper;
     using dalsanor.language.Mobile;
     using dalsanor.mobile.Models.Mobil.Base;
-    using dalsanor.mobile.ViewModels.BaseModels;
     using dalsanor.mobile.Views.Popup;
     using System;
     using System.Windows.Input;

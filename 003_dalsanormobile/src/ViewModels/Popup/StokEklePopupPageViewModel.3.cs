@@ -1,14 +1,10 @@
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;
-using dalsanor.architecture.Services.Network;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.language.Mobile;
-using dalsanor.mobile.Extensions;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
-using dalsanor.mobile.Resources;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
-using dalsanor.mobile.Services.WebAPIServices;
 using Newtonsoft.Json;
 using Polly.Caching;
 using Refit;
@@ -24,25 +20,9 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.ViewModels.Popup
 {
-    public class StokEklePopupPageViewModel : dalsanor.architecture.Base.ViewModelBase
+    public partial class StokEklePopupPageViewModel : dalsanor.architecture.Base.ViewModelBase
     {
 
-        private readonly IDataStoreAsync<Stoklar> stkServices;
-        private readonly IDialogService dialogService;
-        private readonly IPlgSettingsService settingsService;
-        private readonly ILocalStorageService localFileService;
-        private readonly IDataStoreAsync<DovizKurlariBase> dovizkuruservices;
-        private readonly IDataStoreAsync<StokBarkodTanimlari> barkodservices;
-        private readonly IDataStoreAsync<StokSatisFiyatListeTanimlari> _satisFiyatServices;
-        public bool IsVergi { get; set; }
-        public StokEklePopupPageLanguage LangView { get; set; }
-        public StokEklePopupPageViewModelLanguage LangModel { get; set; }
-        public bool IsIskonto { get; set; } = false;
-        public bool IsMasraf { get; set; } = false;
-        public StokHizmetMasrafSatirEkle MyStokHizMasIsk { get; set; }
-        public int PickerSelectedIndex { get; set; } = 0;
-        public MobilParams Myparams { get; set; }
-        public StokSatisFiyatListeTanimlari SelectedSatisFiyatListeTanimi { get; set; }
         public StokEklePopupPageViewModel(
             IDataStoreAsync<Stoklar> _stkServices,
             IDialogService _dialogService,
@@ -85,13 +65,6 @@ namespace dalsanor.mobile.ViewModels.Popup
                 Myparams = JsonConvert.DeserializeObject<MobilParams>(jsonData);
             }
         }
-
-        public string NumIsk1Tutar { get; set; }
-        public string NumIsk2Tutar { get; set; }
-        public string NumIsk3Tutar { get; set; }
-        public string NumIsk4Tutar { get; set; }
-        public string NumIsk5Tutar { get; set; }
-        public string NumIsk6Tutar { get; set; }
 
         /// <summary>
         /// Each discount is taken from the net left by the one before, not from the gross Tutar, so

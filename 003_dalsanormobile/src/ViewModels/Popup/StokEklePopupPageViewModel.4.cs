@@ -1,8 +1,6 @@
 using dalsanor.architecture.Base;
-using dalsanor.mobile.Models.Base;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
-using dalsanor.mobile.ViewModels.Base;
 using System;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;

@@ -1,7 +1,6 @@
 using dalsanor.architecture.Base;
 using dalsanor.architecture.Helper;
 using dalsanor.architecture.Models.Common;
-using dalsanor.architecture.Navigation;
 using dalsanor.architecture.Services.Connectivity;
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;

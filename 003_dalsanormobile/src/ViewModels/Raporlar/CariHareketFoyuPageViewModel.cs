@@ -3,18 +3,15 @@ namespace dalsanor.mobile.ViewModels.Raporlar
     using dalsanor.architecture.Base;
     using dalsanor.architecture.Helper;
     using dalsanor.architecture.Models.Common;
-    using dalsanor.architecture.Models.Notification;
     using dalsanor.architecture.Services.Connectivity;
     using dalsanor.architecture.Services.Dialog;
     using dalsanor.architecture.Services.Navigation;
     using dalsanor.architecture.Services.Settings;
     using dalsanor.language.Mobile;
-    using dalsanor.language.Resx;
     using dalsanor.mobile.DependencyServices;
     using dalsanor.mobile.Models.Mobil;
     using dalsanor.mobile.Models.Mobil.Base;
     using dalsanor.mobile.Services.Mobile.MikroXVI;
-    using dalsanor.mobile.Views.Raporlar;
     using Newtonsoft.Json;
     using Plugin.Settings;
     using Syncfusion.Pdf.Graphics;

@@ -1,14 +1,12 @@
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
-using dalsanor.mobile.Services.Status;
 using Newtonsoft.Json;
 using Polly;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using dalsanor.mobile.DALSANORPopups;
 using System.Linq;
 using System.Collections.ObjectModel;
 using dalsanor.architecture.Services.LocalStorage;

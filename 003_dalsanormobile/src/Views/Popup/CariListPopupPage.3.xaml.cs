@@ -5,7 +5,6 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Views.Popup
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class CariListPopupPage : PopupPage
     {
 		public CariListPopupPage()

@@ -1,7 +1,4 @@
-using dalsanor.mobile.Language;
-using dalsanor.mobile.Model.CariTanim;
 using Newtonsoft.Json;
-using Rg.Plugins.Popup.Extensions;
 using Syncfusion.ListView.XForms;
 using System.Net.Http;
 using System.Net.Http.Headers;
@@ -18,10 +15,6 @@ namespace dalsanor.mobile.Views.Popup
 		{
 			// Returning true marks the hardware back press as handled, so this popup stays open.
 			return true;
-		}
-		public CariListPopupPage()
-		{
-			InitializeComponent();
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using dalsanor.architecture.Constants;
-using dalsanor.architecture.Generic.ViewModels;
 using Rg.Plugins.Popup.Animations;
 using Rg.Plugins.Popup.Enums;
 using Xamarin.Forms;

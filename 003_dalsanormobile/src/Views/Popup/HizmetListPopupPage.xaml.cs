@@ -1,8 +1,6 @@
-using dalsanor.architecture.CustomException;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Animations;
-using dalsanor.architecture.Models.Enums;
 using dalsanor.architecture.Base;
 
 namespace dalsanor.mobile.Views.Popup

@@ -1,8 +1,4 @@
-using dalsanor.architecture.ViewModels; 
-using dalsanor.mobile.AppResources;
-using dalsanor.mobile.Behaviors;
 using dalsanor.mobile.Models;
-using dalsanor.mobile.Singleton;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

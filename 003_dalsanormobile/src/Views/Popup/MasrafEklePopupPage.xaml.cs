@@ -7,10 +7,8 @@ using dalsanor.mobile.ExtendedControl;
 using dalsanor.mobile.ViewModels;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Essentials;
-using dalsanor.mobile.Repository;
 using dalsanor.mobile.Services;
 using System.Runtime.CompilerServices;
-using dalsanor.mobile.ViewModel;
 
 namespace dalsanor.mobile.Views.Popup
 {

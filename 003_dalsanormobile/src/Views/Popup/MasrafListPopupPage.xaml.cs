@@ -1,4 +1,3 @@
-using dalsanor.architecture.ViewModels;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,4 +1,3 @@
-using dalsanor.mobile.Interfaces;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

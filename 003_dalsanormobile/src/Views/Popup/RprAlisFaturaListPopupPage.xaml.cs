@@ -1,6 +1,4 @@
 using dalsanor.architecture.Base;
-using dalsanor.architecture.Model;
-using dalsanor.mobile.Library;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

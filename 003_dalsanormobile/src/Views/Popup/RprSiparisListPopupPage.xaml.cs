@@ -2,7 +2,6 @@ using Rg.Plugins.Popup.Pages;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using dalsanor.mobile.Global;
 using Syncfusion.Data.Extensions;
 using static Syncfusion.SfDataGrid.XForms.SfDataGrid;
 

@@ -1,4 +1,3 @@
-using dalsanor.architecture.ServiceConnector;
 using dalsanor.language;
 using Rg.Plugins.Popup.Pages;
 using Syncfusion.SfDataGrid.XForms;

@@ -1,5 +1,3 @@
-using dalsanor.architecture.Helper.Operation;
-using dalsanor.mobile.Resources;
 using dalsanor.mobile.ViewModels.Popup;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

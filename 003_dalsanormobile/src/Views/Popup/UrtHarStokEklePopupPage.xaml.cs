@@ -1,7 +1,5 @@
 using dalsanor.architecture.Base;
 using dalsanor.language;
-using dalsanor.mobile.Interface.Base;
-using dalsanor.mobile.ViewModel.Popup;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

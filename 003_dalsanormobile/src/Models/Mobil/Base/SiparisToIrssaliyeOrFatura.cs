@@ -4,7 +4,6 @@ namespace dalsanor.mobile.Models.Mobil.Base {
     using SQLite;
     using System;
     using dalsanor.mobile.Models.Abstract;
-    using dalsanor.mobile.Models.Enum.Mobil.Base;
 
     #endregion
     /// <summary>

@@ -1,6 +1,5 @@
 using DevExpress.XamarinForms.Navigation;
 using dalsanor.architecture.Base;
-using dalsanor.mobile.PageModels.FinansYonetimi.Evrak;
 using Newtonsoft.Json;
 using Plugin.Settings;
 using Polly;
@@ -9,14 +8,8 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.FinansYonetimi.Evrak
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class TahsilatTediyePage : ContentPage
     {
-        public TahsilatTediyePage()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Builds the header row template for the preview list: three bold white captions on a blue
         /// band, bound to localised text rather than to the row data.

@@ -1,4 +1,3 @@
-using dalsanor.mobile.ApplicationSettings;
 using dalsanor.mobile.DependencyServices;
 using dalsanor.mobile.ExtendedControl;
 using dalsanor.mobile.ViewModels.FinansYonetimi.Evrak;
@@ -22,6 +21,7 @@ namespace dalsanor.mobile.Pages.FinansYonetimi.Evrak
         public TahsilatTediyePage()
         {
             InitializeComponent();
+            LstKayitList.HeaderTemplate = OnizlemeBaslikSablonu();
         }
 
 

@@ -1,31 +1,12 @@
 using System.Net.Http;
-using dalsanor.mobile.Ortak;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak 
 { 
     #region AlisFaturaPage
-    [XamlCompilation(XamlCompilationOptions.Compile)] 
     public partial class AlisFaturaPage : ContentPage 
     { 
-            
-        /// <summary>
-        /// Sets the page's document identity before InitializeComponent, so these values are
-        /// already in place while the XAML is being built.
-        /// </summary>
-        public AlisFaturaPage() 
-        { 
-          this.HeaderPage = "Evrak"; 
-          this.OrtakDok = HizliErisimOrtakDosyalar.AlisFaturasi.ToString(); 
-          Islem = IslemTipi.Evrak.ToString(); 
-          // Backend endpoint names for loading and saving this document; the page reads with
-          // GetUrl and writes with PostUrl.
-          GetUrl = "AYK_K000DS"; 
-          PostUrl = "AYK_K001DS"; 
-          InitializeComponent(); 
-        } 
-
         /// <summary>
         /// Builds one list row: group name across both columns, then caption and code side by side
         /// at 3:7 width, then a 1-unit separator.

@@ -2,7 +2,6 @@ using Syncfusion.XForms.TabView;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using dalsanor.mobile.ExtendedControl;
-using dalsanor.mobile.General;
 
 namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak {
     [XamlCompilation(XamlCompilationOptions.Compile)]

@@ -1,7 +1,4 @@
 using dalsanor.architecture.Models;
-using dalsanor.mobile.Pages.BakimYonetimi;
-using dalsanor.mobile.Pages.SatinalmaYonetimi.IhaleTeklifleri;
-using dalsanor.mobile.Pages.StokYonetimi.StokIslemleri;
 using dalsanor.mobile.Services;
 using Syncfusion.XForms.TextInputLayout;
 using Xamarin.Essentials;
@@ -10,7 +7,6 @@ using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
 {
-        [XamlCompilation(XamlCompilationOptions.Compile)]
         public partial class MalKabulPage : ContentPage
         {
             /// <summary>

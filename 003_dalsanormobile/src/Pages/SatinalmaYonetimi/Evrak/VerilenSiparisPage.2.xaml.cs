@@ -7,52 +7,14 @@ using dalsanor.language;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using dalsanor.architecture.Controls;
 using dalsanor.architecture.Base;
-using dalsanor.architecture.Library.Share;
-using dalsanor.architecture.Model;
 using dalsanor.architecture.Services;
-using dalsanor.architecture.DataAccess.RestClient;
-using dalsanor.architecture.DataAccess.Databases;
-using dalsanor.architecture.DataAccess.LocalDatabase.Database;
-using dalsanor.mobile.Library.RootLibrary;
-using dalsanor.mobile.Library.Singletons;
-using dalsanor.mobile.Library.Share;
-using dalsanor.mobile.Pages.OnMuhasebe.Cari.Sabitler;
-using static dalsanor.mobile.Library.RootLibrary.RootLibrary.RootUser;
-using dalsanor.mobile.Pages.Base;
-using dalsanor.mobile.Pages.Domain.Base;
-using dalsanor.mobile.Pages.Domain.SatinalmaYonetimi;
-using dalsanor.mobile.Pages.SatinalmaYonetimi.Siparis;
-using dalsanor.mobile.AppStart;
-using dalsanor.mobile.Pages.ModulKarsilamaAdimi;
 using dalsanor.mobile.Pages.SatinalmaYonetimi;
-using dalsanor.mobile.Pages.SatinalmaYonetimi.Siparis.VerilenSiparisDetaylariPages;
-using dalsanor.mobile.Pages.SatinalmaYonetimi.Sabit;
-using dalsanor.mobile.Pages.OnMuhasebe.Cari;
-using dalsanor.mobile.Pages.Domain.OnMuhasebe.Cari;
-using dalsanor.mobile.Library.RootLibrary.Enum;
 
 namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class VerilenSiparisPage : ContentPage
     {
-        public VerilenSiparisPage ()
-		{
-            try
-            {
-                InitializeComponent();
-
-                // The view model receives this page's Navigation so it can push further pages.
-                BindingContext = new VerilenSiparisPageViewModel(Navigation);
-            }
-            catch (Exception exp)
-            {
-               
-            }
-        }
-
         /// <summary>
         /// Builds one list row: the group name across both columns, the caption and the group code
         /// side by side beneath it, and a one-unit separator in the third row.

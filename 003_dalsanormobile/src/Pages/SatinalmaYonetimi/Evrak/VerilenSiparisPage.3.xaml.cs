@@ -2,11 +2,7 @@ using dalsanor.architecture.Services;
 using ZXing.Net.Mobile.Forms;
 using Xamarin.Forms;
 using System;
-using dalsanor.mobile.Helpers;
-using dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak.Popup;
-using dalsanor.mobile.ServiceAuth;
 using dalsanor.mobile.ViewModels.SatinalmaYonetimi;
-using dalsanor.mobile.Subservices;
 using dalsanor.mobile.Models;
 using Xamarin.Essentials;
 
@@ -14,11 +10,6 @@ namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
 {
 	public partial class VerilenSiparisPage : ContentPage
 	{
-		public VerilenSiparisPage ()
-		{
-			InitializeComponent ();
-		}
-
 		/// <summary>
 		/// The getter builds a new DataTemplate on every read, so anything reading it twice gets
 		/// two distinct templates. Both call LoadSiparisItemTemplate once per realised row.

@@ -1,12 +1,5 @@
 using dalsanor.architecture.Helper;
-using dalsanor.mobile.ApiClienService;
 using dalsanor.mobile.DependencyServices;
-using dalsanor.mobile.Languages;
-using dalsanor.mobile.Model.Common;
-using dalsanor.mobile.Model.MobileDB;
-using dalsanor.mobile.Services.Common;
-using dalsanor.mobile.Services.SatinalmaYonetimi.Evrak.VerilenSiparis;
-using dalsanor.mobile.Services.Urun;
 using Rg.Plugins.Popup.Services;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Forms;
@@ -28,6 +21,7 @@ namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
         public VerilenSiparisPage()
         {
             InitializeComponent();
+            LstOnizlemeList.ItemTemplate = SiparisItemTemplate;
         }
 
         protected override void OnSizeAllocated(double width, double height)

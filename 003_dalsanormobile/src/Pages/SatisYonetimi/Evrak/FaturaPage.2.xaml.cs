@@ -1,30 +1,12 @@
-using dalsanor.architecture.Behaviors.BackButtonBehavior;
-using dalsanor.architecture.ModelServices.Contract.CommonService;
-using dalsanor.mobile.Enums;
-using dalsanor.mobile.Pages.OtherPages.LangSelectPage;
-using dalsanor.mobile.Pages.SatisYonetimi.Evrak.EvrakBase;
-using dalsanor.mobile.Pages.SatisYonetimi.Evrak.EvrakBase.Olusturma.EvrakAltViewModels;
-using dalsanor.mobile.Pages.SatisYonetimi.Evrak.EvrakBase.Olusturma.Models;
-using dalsanor.mobile.Pages.WMSYonetimi.CustomKey;
-using dalsanor.mobile.Services.Login;
-using dalsanor.mobile.Services.SwipeItem;
-using dalsanor.model.Models.BusinessModels;
 using Syncfusion.ListView.XForms;
-using Syncfusion.XForms.BadgeView;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using DependencyService = Xamarin.Forms.DependencyService;
 
 namespace dalsanor.mobile.Pages.SatisYonetimi.Evrak
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class FaturaPage : ContentPage
     {
-        public FaturaPage()
-        {
-            InitializeComponent();
-        }
-
         private DataTemplate CreateGroupHeaderTemplate()
         {
             // The factory runs once per realized header cell, so every header gets its own grid

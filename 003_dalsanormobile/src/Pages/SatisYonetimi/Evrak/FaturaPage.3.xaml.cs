@@ -1,6 +1,4 @@
 using DevExpress.XamarinForms.Navigation;
-using dalsanor.architecture.ViewModels;
-using dalsanor.language.Tables;
 using dalsanor.mobile.ViewModels;
 using System;
 using Xamarin.Forms;
@@ -10,13 +8,6 @@ namespace dalsanor.mobile.Pages.SatisYonetimi.Evrak
 {
     public partial class FaturaPage : ContentPage
     {
-        public FaturaPage ()
-		{
-			InitializeComponent ();
-
-
-		}
-
         private sealed partial class StokHareketSablonu
         {
             internal object LoadDataTemplate()

@@ -1,10 +1,4 @@
-using DevExpress.XamarinForms.Grid;
-using dalsanor.framework.backend;
-using dalsanor.framework.backend.Filters;
-using dalsanor.framework.backend.Models;
-using dalsanor.framework.backend.Services;
 using dalsanor.mobile.ExtendedControl;
-using dalsanor.mobile.UygulananServices;
 using Syncfusion.ListView.XForms;
 using Syncfusion.XForms.Buttons;
 using Xamarin.Essentials;

@@ -1,5 +1,3 @@
-using dalsanor.architecture.Language;
-using dalsanor.form;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -1,15 +1,3 @@
-using dalsanor.architecture.ModelSelectors;
-using dalsanor.mobile.ApiServices;
-using dalsanor.mobile.ApiServices.SatisYonetimi;
-using dalsanor.mobile.Components.ControlModels.SatisYonetimi;
-using dalsanor.mobile.Components.Page;
-using dalsanor.mobile.Components.ViewCell;
-using dalsanor.mobile.Pages.SatisYonetimi.Raporlama;
-using dalsanor.mobile.RestApi.SatisYonetimi;
-using dalsanor.mobile.RestModel.SatisYonetimi.GenelAyar;
-using dalsanor.mobile.RestModel.SatisYonetimi.Raporlama;
-using dalsanor.mobile.RestModel.SatisYonetimi.Teklif;
-using dalsanor.mobile.RestService.SatisYonetimi;
 using dalsanor.mobile.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

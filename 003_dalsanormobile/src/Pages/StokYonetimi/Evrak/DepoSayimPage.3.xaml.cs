@@ -1,35 +1,17 @@
-using dalsanor.architecture.Library;
-using dalsanor.architecture.Model.APIResponse;
-using dalsanor.architecture.Model.APIRequest;
 using dalsanor.language;
-using dalsanor.mobile.Common;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Syncfusion.DataSource.Extensions;
 using Syncfusion.DataSource;
 using Syncfusion.ListView.XForms;
-using dalsanor.architecture.Model.DataModel;
-using dalsanor.architecture.Model.BarcodeModel;
 using syncAPI = Syncfusion.SfDataGrid;
-using Syncfusion.DataSource.DataRenderer;
 using Syncfusion.SfDataGrid;
-using dalsanor.architecture.Library.APIService;
-using dalsanor.mobile.Pages.Evrak;
-using dalsanor.mobile.Service;
 
 namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages\\StokYonetimi\\Evrak\\DepoSayimPage.xaml")]
     public partial class DepoSayimPage : ContentPage
     {
-        public DepoSayimPage()
-        {
-            InitializeComponent();
-
-        }
-
         /// <summary>
         /// Builds one list row: the item name on row 0, code and batch on row 1, quantity and lot
         /// on row 2, and the separator on row 3.

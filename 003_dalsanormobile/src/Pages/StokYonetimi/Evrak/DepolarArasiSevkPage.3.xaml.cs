@@ -1,32 +1,11 @@
-using dalsanor.mobile.Control;
-using dalsanor.architecture.Events;
-using dalsanor.mobile.DataProvider;
-using dalsanor.mobile.Sevk.ViewModels;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class DepolarArasiSevkPage : ContentPage
     {
-        private readonly DepolarArasiSevkPageViewModel _viewModel;
-        public DepolarArasiSevkPage()
-        {
-            InitializeComponent();
-            // The same instance is kept in _viewModel so that back-button presses reach the view
-            // model the page is bound to.
-            BindingContext = _viewModel = new DepolarArasiSevkPageViewModel();           
-        }
-        protected override bool OnBackButtonPressed()
-        {
-            // The view model is told about the back press before the base handling runs, and the
-            // base result is still returned, so the default back behaviour is kept.
-            _viewModel.OnBackButtonPressed(new EventArgs());
-            return base.OnBackButtonPressed();
-        }
-
         /// <summary>
         /// Builds the cell for one transfer line: item name on top, then code and batch, then
         /// quantity and lot number, each value beside its caption.

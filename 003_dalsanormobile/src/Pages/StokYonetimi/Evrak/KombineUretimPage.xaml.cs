@@ -1,15 +1,6 @@
 using DevExpress.XamarinForms.Editors;
-using dalsanor.architecture.Base.Response;
-using dalsanor.architecture.Model;
-using dalsanor.architecture.Model.BmsModel;
-using dalsanor.language.Language;
-using dalsanor.mobile.Class;
 using dalsanor.mobile.DependencyServices;
 using dalsanor.mobile.ExtendedControl;
-using dalsanor.mobile.Globals;
-using dalsanor.mobile.Service.OtherService;
-using dalsanor.mobile.Service.MainService;
-using dalsanor.mobile.Src;
 using Newtonsoft.Json;
 using Polly;
 using Rg.Plugins.Popup.Services;
@@ -17,16 +8,7 @@ using Syncfusion.XForms.Buttons;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static dalsanor.mobile.Globals.GlobalVariable;
-using dalsanor.mobile.ExtendedControl.CustomExpander;
-using dalsanor.mobile.Service.OfflineService;
-using dalsanor.mobile.Model;
-using dalsanor.mobile.Extend;
-using dalsanor.architecture.Base.Interface;
 using System.Net.Http;
-using dalsanor.architecture.Base.SQLite;
-using dalsanor.mobile.Model.Entity;
-using dalsanor.mobile.Service;
 
 namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 {

@@ -1,20 +1,11 @@
 using dalsanor.architecture.Base;
-using dalsanor.architecture.Components.Evrak.SatisEvraklari.IrsaliyeFaturaKK.ViewModel;
-using dalsanor.architecture.Services.Exceptions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class SevkiyatPage : ContentPage
     {
-        public SevkiyatPage()
-        {
-            InitializeComponent();
-            BindingContext = new SevkiyatViewModel(this.Navigation);
-        }
-
         /// <summary>
         /// Returns a template whose factory runs once for each cell the list creates, so every row
         /// gets its own grid and labels.

@@ -1,14 +1,3 @@
-using dalsanor.architecture.mobile;
-using dalsanor.architecture.mobile.Utils;
-using dalsanor.domain.entity;
-using dalsanor.language;
-using dalsanor.mobile.Api;
-using dalsanor.mobile.Controller;
-using dalsanor.mobile.Droid.Utility;
-using dalsanor.mobile.Models;
-using dalsanor.mobile.Popup;
-using dalsanor.mobile.Utils;
-using dalsanor.mobile.ViewModels;
 using Plugin.Settings;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;

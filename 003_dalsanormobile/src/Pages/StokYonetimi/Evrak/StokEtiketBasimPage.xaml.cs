@@ -1,13 +1,4 @@
 using DevExpress.XamarinForms.Navigation;
-using dalsanor.architecture.Extensions;
-using dalsanor.controllayer.Controllers;
-using dalsanor.controllayer.Repositories.Interfaces;
-using dalsanor.modal.CustomModal;
-using dalsanor.modal.Database.StokYonetimi;
-using dalsanor.shared.Constants;
-using dalsanor.shared.Helpers;
-using dalsanor.shared.Language;
-using mobile.Helpers;
 using Newtonsoft.Json;
 using Syncfusion.ListView.XForms;
 using System.Net.Http;

@@ -1,4 +1,3 @@
-using dalsanor.mobile.Base;
 using dalsanor.mobile.Styles;
 using dalsanor.mobile.ViewModels.StokYonetimi.Rapor;
 using Newtonsoft.Json;

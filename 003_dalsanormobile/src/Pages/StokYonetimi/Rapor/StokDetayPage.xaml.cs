@@ -1,15 +1,4 @@
-using dalsanor.architecture.Console.Model.siparis;
-using dalsanor.architecture.Model.request;
-using dalsanor.architecture.Model.siparis;
-using dalsanor.architecture.Model.stok;
-using dalsanor.architecture.Service.request;
-using dalsanor.mobile.Base;
-using dalsanor.mobile.Extension;
-using dalsanor.mobile.Pages.StokYonetimi.Tanim.MalKabul;
-using dalsanor.mobile.Service;
-using dalsanor.mobile.Service.Base;
 using Plugin.Settings.Abstractions;
-using Rg.Plugins.Popup.Extensions;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;

@@ -12,7 +12,6 @@ using SQLite;
 using System.Threading.Tasks;
 using dalsanor.mobile.Models.Mobil.Base;
 using Xamarin.Essentials;
-using dalsanor.mobile.Models.Mikro;
 
 #endregion
 

@@ -170,5 +170,26 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return false;
             }
         }
+
+        /// <summary>
+        /// Deletes the Siparisler row with this Id; false when there was none.
+        /// </summary>
+        public async Task<bool> DeleteIdAsync(int Siparisid)
+        {
+            try
+            {
+                return await mydc.ExecuteAsync("Delete from Siparisler where Id=?", Siparisid) > 0;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        // The detail queries below belong to the detail store; a header store holds no lines.
+        public Task<List<Siparisler>> GetSiparisStokDetay(int siparisId) => throw new NotSupportedException();
+        public Task<List<Siparisler>> GetSiparisStokDetayAsync(string stokKodu, byte EvrakTip = 0) => throw new NotSupportedException();
+        public Task<List<Siparisler>> GetSiparisStokDetay(string stokKodu, DateTime ilkTarih, DateTime sonTarih, byte EvrakTip = 0) => throw new NotSupportedException();
+        public Task<int> MaxSiparisStokDetayMiktar(string stokKodu, byte EvrakTip = 0) => throw new NotSupportedException();
     }
 }

@@ -166,5 +166,32 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return 0;
             }
         }
+
+        /// <summary>
+        /// Merges rows from the ERP by AltGrupKodu: a stored row takes the incoming values, a new one is
+        /// inserted.
+        /// </summary>
+        public async Task<bool> AddItemsMikroAsync(IList<StokAltGruplari> items)
+        {
+            try
+            {
+                foreach (var item in items)
+                {
+                    var data = await mydc.Table<StokAltGruplari>().Where(i => i.AltGrupKodu == item.AltGrupKodu).FirstOrDefaultAsync();
+                    if (data != null)
+                    {
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
+                    }
+                    else
+                        await mydc.InsertAsync(item);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
     }
 }

@@ -210,5 +210,32 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return 0;
             }
         }
+
+        /// <summary>
+        /// Merges rows from the ERP by IskontoCariKodu: a stored row takes the incoming values, a new one is
+        /// inserted.
+        /// </summary>
+        public async Task<bool> AddItemsMikroAsync(IList<StokCariIskontoTanimlari> items)
+        {
+            try
+            {
+                foreach (var item in items)
+                {
+                    var data = await mydc.Table<StokCariIskontoTanimlari>().Where(i => i.IskontoCariKodu == item.IskontoCariKodu).FirstOrDefaultAsync();
+                    if (data != null)
+                    {
+                        item.IskontoId = data.IskontoId;
+                        await mydc.UpdateAsync(item);
+                    }
+                    else
+                        await mydc.InsertAsync(item);
+                }
+                return true;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
     }
 }

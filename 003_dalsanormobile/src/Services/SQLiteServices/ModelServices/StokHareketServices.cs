@@ -170,5 +170,26 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return false;
             }
         }
+
+        /// <summary>
+        /// Deletes the StokHareketleriOzet row with this Id; false when there was none.
+        /// </summary>
+        public async Task<bool> DeleteIdAsync(int Id)
+        {
+            try
+            {
+                return await mydc.ExecuteAsync("Delete from StokHareketleriOzet where Id=?", Id) > 0;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        // The detail queries below belong to the detail store; a header store holds no lines.
+        public Task<List<StokHareketleriOzet>> GetSthStokDetay(int siparisId) => throw new NotSupportedException();
+        public Task<List<StokHareketleriOzet>> GetSthStokDetayAsync(string stokKodu, byte EvrakTip = 0, byte EvrakCins = 0, byte NormalIade = 0) => throw new NotSupportedException();
+        public Task<List<StokHareketleriOzet>> GetSthStokDetay(string stokKodu, DateTime ilkTarih, DateTime sonTarih, byte EvrakTip = 0, byte EvrakCins = 0, byte NormalIade = 0) => throw new NotSupportedException();
+        public Task<int> MaxSthStokDetayMiktar(string stokKodu, byte EvrakTip = 0, byte EvrakCins = 0, byte NormalIade = 0) => throw new NotSupportedException();
     }
 }

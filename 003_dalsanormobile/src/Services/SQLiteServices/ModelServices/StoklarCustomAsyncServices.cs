@@ -1,5 +1,4 @@
 using dalsanor.architecture.Services;
-using dalsanor.mobile.Models.Items;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.ViewModels;
 using dalsanor.mobile.Services.SQLiteServices.Repository;

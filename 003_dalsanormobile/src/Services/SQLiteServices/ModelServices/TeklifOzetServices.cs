@@ -209,7 +209,26 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return 0;
             }
         }
+
+        /// <summary>
+        /// Deletes the TeklifOzet row with this Id; false when there was none.
+        /// </summary>
+        public async Task<bool> DeleteIdAsync(int teklifOzetid)
+        {
+            try
+            {
+                return await mydc.ExecuteAsync("Delete from TeklifOzet where Id=?", teklifOzetid) > 0;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        // The detail queries below belong to the detail store; a header store holds no lines.
+        public Task<List<TeklifOzet>> GetTeklifStokDetay(int teklifOzetid) => throw new NotSupportedException();
+        public Task<List<TeklifOzet>> GetTeklifStokDetayAsync(string stokKodu, byte EvrakCins = 0) => throw new NotSupportedException();
+        public Task<List<TeklifOzet>> GetTeklifStokDetay(string stokKodu, DateTime ilkTarih, DateTime sonTarih, byte EvrakCins = 0) => throw new NotSupportedException();
+        public Task<int> MaxTeklifStokDetayMiktar(string stokKodu, byte EvrakCins = 0) => throw new NotSupportedException();
     }
-
-
 }

@@ -187,5 +187,13 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return 0;
             }
         }
+
+        /// <summary>
+        /// These documents are written on the phone, not downloaded, so this is a plain insert.
+        /// </summary>
+        public Task<bool> AddItemsMikroAsync(IList<UretimHareketleri> items)
+        {
+            return AddItemsAsync(items);
+        }
     }
 }

@@ -180,5 +180,26 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 return false;
             }
         }
+
+        /// <summary>
+        /// Deletes the VerilenSiparisler row with this Id; false when there was none.
+        /// </summary>
+        public async Task<bool> DeleteIdAsync(int Siparisid)
+        {
+            try
+            {
+                return await mydc.ExecuteAsync("Delete from VerilenSiparisler where Id=?", Siparisid) > 0;
+            }
+            catch (Exception)
+            {
+                return false;
+            }
+        }
+
+        // The detail queries below belong to the detail store; a header store holds no lines.
+        public Task<List<VerilenSiparisler>> GetSiparisStokDetay(int siparisId) => throw new NotSupportedException();
+        public Task<List<VerilenSiparisler>> GetSiparisStokDetayAsync(string stokKodu, byte EvrakTip = 0) => throw new NotSupportedException();
+        public Task<List<VerilenSiparisler>> GetSiparisStokDetay(string stokKodu, DateTime ilkTarih, DateTime sonTarih, byte EvrakTip = 0) => throw new NotSupportedException();
+        public Task<int> MaxSiparisStokDetayMiktar(string stokKodu, byte EvrakTip = 0) => throw new NotSupportedException();
     }
 }

@@ -1,6 +1,7 @@
 using dalsanor.architecture.Services;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 
 namespace dalsanor.mobile.Services.SQLiteServices.Repository
@@ -21,13 +22,15 @@ namespace dalsanor.mobile.Services.SQLiteServices.Repository
         /// </summary>
         T GetItemAsync(Func<T, bool> filter);
 
-        T GetItemAsync(string kod);
-
         List<T> GetItemsAsync(Expression<Func<T, bool>> filter = null);
         /// <summary>
-        /// Returns at most take rows, 200 by default, after skipping skip rows.
+        /// Returns at most take rows, 200 by default, after skipping skip rows. A store without
+        /// its own paging pages the rows of GetItemsAsync.
         /// </summary>
-        List<T> GetItemsSkipTakeAsync(Expression<Func<T, bool>> filter = null, int skip = 0, int take = 200);
+        List<T> GetItemsSkipTakeAsync(Expression<Func<T, bool>> filter = null, int skip = 0, int take = 200)
+        {
+            return GetItemsAsync(filter)?.Skip(skip).Take(take).ToList();
+        }
         bool TruncateTableAsync();
     }
 }

@@ -1,6 +1,7 @@
 using dalsanor.architecture.Services;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Linq.Expressions;
 using System.Threading.Tasks;
 
@@ -16,7 +17,15 @@ namespace dalsanor.mobile.Services.SQLiteServices.Repository
         Task<bool> DeleteItemsAsync(Expression<Func<T, bool>> filter = null);
         Task<T> GetItemAsync(Expression<Func<T, bool>> filter);
         Task<List<T>> GetItemsAsync(Expression<Func<T, bool>> filter = null);
-        Task<List<T>> GetItemsSkipTakeAsync(Expression<Func<T, bool>> filter = null, int skip = 0, int take = 200);
+        /// <summary>
+        /// Returns at most take rows, 200 by default, after skipping skip rows. A store without
+        /// its own paging pages the rows of GetItemsAsync.
+        /// </summary>
+        async Task<List<T>> GetItemsSkipTakeAsync(Expression<Func<T, bool>> filter = null, int skip = 0, int take = 200)
+        {
+            var items = await GetItemsAsync(filter);
+            return items?.Skip(skip).Take(take).ToList();
+        }
         Task<int> GetCountData();
         Task<bool> TruncateTableAsync();
         Task<int> GetMax(string query);

@@ -12,12 +12,14 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
     using dalsanor.architecture.Services.LocalStorage;
     using dalsanor.architecture.Services.Settings;
     using dalsanor.language.Mobile;
-    using dalsanor.mobile.Constants;
     using dalsanor.mobile.Models.Mobil;
     using dalsanor.mobile.Models.Mobil.Base;
     using dalsanor.mobile.Pages;
     using dalsanor.mobile.Pages.SatisYonetimi.Kartlar;
     using dalsanor.mobile.Services.SQLiteServices.Repository;
+    using dalsanor.mobile.Services.Mobile.MikroXVI;
+    using dalsanor.architecture.Helper;
+    using dalsanor.architecture.Models.Common;
     using dalsanor.mobile.ViewModels.Popup;
     using Newtonsoft.Json;
     using Plugin.Settings;
@@ -35,6 +37,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
         IDataStoreAsync<CariHesaplar> _cariservices;
         IDataStoreAsync<CariHesapAdresleri> _cariadresservices;
         ILocalStorageService _localFileService;
+        IMikro_XVI_CariHesaplarServices _carihesaplarservices;
         #endregion
 
         #region Commands
@@ -191,6 +194,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             // the failure message is shown, but the record that was stored is left in place.
             bool rescari = await _cariservices.AddItemAsync(MyCariHesap);
             bool resadr = await _cariadresservices.AddItemAsync(MyAdres);
+            // The card counts as saved only when the service has taken it too.
+            if (rescari && resadr)
+                rescari = await CariGonder();
 
             if (rescari && resadr)
             {
@@ -451,7 +457,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             IPlgSettingsService settingsService,
             IDataStoreAsync<CariHesaplar> cariservices,
             ILocalStorageService localFileService,
-            IDataStoreAsync<CariHesapAdresleri> cariadresservices)
+            IDataStoreAsync<CariHesapAdresleri> cariadresservices,
+            IMikro_XVI_CariHesaplarServices carihesaplarservices)
         {
             _connectivityService = connectivityService;
             _dialogService = dialogService;
@@ -459,6 +466,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             _cariservices = cariservices;
             _cariadresservices = cariadresservices;
             _localFileService = localFileService;
+            _carihesaplarservices = carihesaplarservices;
 
             LoadLanguage();
             GetLoadParams();
@@ -545,6 +553,22 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             // Keeping the account flagged new is what later allows it to be deleted from this
             // screen.
             MyCariHesap.IsNewCari = true;
+        }
+        /// <summary>
+        /// Sends the card with its address to the service as the signed-in user.
+        /// </summary>
+        private async Task<bool> CariGonder()
+        {
+            if (!(await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && _connectivityService.IsConnected))
+                return false;
+            var svalue = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+            if (string.IsNullOrWhiteSpace(svalue))
+                return false;
+            var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(svalue);
+            var res = await _carihesaplarservices.SaveCariHesaplar(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null),
+                kullanici.KullaniciFirma.FirmaSqlKullaniciAdi, kullanici.KullaniciFirma.FirmaSqlSifre, kullanici.KullaniciEposta,
+                new CariHesapAndAdress { CariHesap = MyCariHesap, CariHesapAdresleri = new List<CariHesapAdresleri> { MyAdres } });
+            return res != null && res.Result && res.Data;
         }
         private void LoadAdres()
         {

@@ -14,10 +14,8 @@ using dalsanor.architecture.Services.LocalStorage;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.language.Mobile;
 using dalsanor.mobile.DependencyServices;
-using dalsanor.mobile.Enums;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
-using dalsanor.mobile.Services.AppCenterService;
 using dalsanor.mobile.Services.Mobile.MikroXVI;
 using dalsanor.mobile.ViewModels.Popup;
 using dalsanor.mobile.ViewModels.Raporlar;
@@ -28,11 +26,8 @@ using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.SfDataGrid.XForms.Exporting;
 using Syncfusion.Pdf;
 using Syncfusion.Pdf.Graphics;
-using Syncfusion.SfListView.XForms;
-using Syncfusion.Pdf.Tables;
 using Xamarin.Forms;
 using Plugin.Settings;
-using dalsanor.mobile.Core.Helper;
 
 namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
 {

@@ -5,8 +5,6 @@ using dalsanor.architecture.Services.Navigation;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
-using dalsanor.mobile.Resources.Resx;
-using dalsanor.mobile.Services.Mikro.ServiceInterface;
 using dalsanor.mobile.Services.SQLiteServices.EnumType;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.Popup;
@@ -17,9 +15,6 @@ using Refit;
 using Rg.Plugins.Popup.Services;
 using Syncfusion.Data.Extensions;
 using Syncfusion.ListView.XForms;
-using Syncfusion.Pdf.Exporting;
-using Syncfusion.SfGridConverter;
-using Syncfusion.SfGridConverter.XForms;
 using Syncfusion.XForms.Buttons;
 using System;
 using System.Collections;
@@ -31,8 +26,6 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using ZXing;
-using ZXing.Mobile;
-using ZXing.Net.Mobile.Forms;
 using Syncfusion.XForms.TabView;
 
 namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak

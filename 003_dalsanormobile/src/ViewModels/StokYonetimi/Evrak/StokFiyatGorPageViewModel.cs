@@ -273,7 +273,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                 // and the method returns null.
                 if (await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && _connectivityService.IsConnected)
                 {
-                    var tempmobiluser = await _localFileService.ReadFileAsString("Landemex", "mobileuser");
+                    var tempmobiluser = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                     // Without a stored signed-in user there is no company or e-mail to query with,
                     // so the method returns null without showing an alert.

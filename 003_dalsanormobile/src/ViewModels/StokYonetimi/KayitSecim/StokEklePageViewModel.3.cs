@@ -17,30 +17,8 @@ using Xamarin.Forms;
 
 namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
 {
-    public class StokEklePageViewModel : ViewModelBase
+    public partial class StokEklePageViewModel : ViewModelBase
     {
-        #region Properties
-        IDataStoreAsync<Stoklar> stkServices { get; set; }
-        IDialogService dialogService { get; set; }
-        IPlgSettingsService settingsService { get; set; }
-        ILocalStorageService localFileService { get; set; }
-        IDataStoreAsync<DovizKurlariBase> dovizkuruservices { get; set; }
-        IDataStoreAsync<StokBarkodTanimlari> barkodservices { get; set; }
-        public bool IsVergi { get; set; }   
-        public StokEklePopupPageLanguage LangView { get; set; }
-        public StokEklePopupPageViewModelLanguage LangModel { get; set; }
-        public bool IsIskonto { get; set; }
-        public bool IsMasraf { get; set; }
-        public StokHizmetMasrafSatirEkle MyStokHizMasIsk { get; set; }
-        public int PickerSelectedIndex { get; set; }
-        public MobilParams Myparams { get; set; }
-        public string NumIsk1Tutar { get; set; }
-        public string NumIsk2Tutar { get; set; }
-        public string NumIsk3Tutar { get; set; }
-        public string NumIsk4Tutar { get; set; }
-        public string NumIsk5Tutar { get; set; }
-        public string NumIsk6Tutar { get; set; }
-        #endregion
         #region Constructors
         public StokEklePageViewModel(IDataStoreAsync<Stoklar> _stkServices, IDialogService _dialogService, IPlgSettingsService _settingsService, ILocalStorageService _localFileService, IDataStoreAsync<DovizKurlariBase> _dovizkuruservices, IDataStoreAsync<StokBarkodTanimlari> _barkodservices)
         {

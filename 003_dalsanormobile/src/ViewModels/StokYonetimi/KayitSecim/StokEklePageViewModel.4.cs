@@ -5,13 +5,10 @@ using dalsanor.architecture.Base;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services;
-using dalsanor.mobile.Services.DataRepositories;
-using dalsanor.mobile.Services.Rest;
 using dalsanor.mobile.ViewModels.Popup;
 using dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.SatisYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.StokYonetimi.Evrak;
-using dalsanor.mobile.ViewModels.Tanimlamalar;
 using Xamarin.Forms;
 
 namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim

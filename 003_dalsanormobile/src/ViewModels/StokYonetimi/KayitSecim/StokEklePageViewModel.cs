@@ -1,4 +1,3 @@
-using dalsanor.mobile.Models.Dtos;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
@@ -6,8 +5,6 @@ using dalsanor.mobile.ViewModels.Popup;
 using dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.SatisYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.StokYonetimi.Evrak;
-using dalsanor.mobile.Views.StokYonetimi.Evrak;
-using dalsanor.mobile.Views.StokYonetimi.KayitSecim;
 using dalsanor.language.Mobile;
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;

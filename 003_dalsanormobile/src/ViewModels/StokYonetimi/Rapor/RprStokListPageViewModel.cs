@@ -21,10 +21,8 @@ using System.Windows.Input;
 using Xamarin.Forms;
 using dalsanor.mobile.Services.SQLiteServices.EnumType;
 using dalsanor.language;
-using dalsanor.architecture.Interfaces;
 using Plugin.Settings.Abstractions;
 using dalsanor.architecture.Services.Settings;
-using Rg.Plugins.Popup.Extensions;
 using System.Collections.ObjectModel;
 using Xamarin.Forms.Shapes;
 

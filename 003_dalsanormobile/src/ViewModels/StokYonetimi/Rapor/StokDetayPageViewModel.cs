@@ -13,8 +13,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
-using ZXing.Mobile;
-using ZXing.Net.Mobile.Forms;
 using static dalsanor.mobile.Common.Constant;
 
 namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor

@@ -18,7 +18,6 @@ using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.Mobile.MikroXVI;
-using dalsanor.mobile.Views.Raporlar;
 using dalsanor.mobile.ViewModels.Raporlar;
 using Newtonsoft.Json;
 using Xamarin.Forms;

@@ -1,0 +1,21 @@
+using dalsanor.architecture.Base;
+using dalsanor.architecture.Services.Navigation;
+using dalsanor.mobile.ViewModels;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace dalsanor.mobile
+{
+    /// <summary>
+    /// The start of dalsanor.mobile: the login page in a NavigationPage.
+    /// </summary>
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class App : Application
+    {
+        public App()
+        {
+            InitializeComponent();
+            ViewModelLocator.Resolve<INavigationService>().SetMainPageAsync<LoginPageViewModel>(true);
+        }
+    }
+}

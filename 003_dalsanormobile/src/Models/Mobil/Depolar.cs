@@ -1,0 +1,23 @@
+using dalsanor.mobile.Models.Abstract;
+using SQLite;
+using System;
+
+namespace dalsanor.mobile.Models.Mobil
+{
+    /// <summary>
+    /// Warehouse row of the local database; DepoNo is the ERP number.
+    /// </summary>
+    public class Depolar : DalsanorModelBase
+    {
+        private int _id;
+        private Guid _depoGuid;
+        private int _depoNo;
+        private string _depoAdi;
+
+        [PrimaryKey, AutoIncrement]
+        public int Id { get => _id; set { _id = value; OnPropertyChanged("Id"); } }
+        public Guid DepoGuid { get => _depoGuid; set { _depoGuid = value; OnPropertyChanged("DepoGuid"); } }
+        public int DepoNo { get => _depoNo; set { _depoNo = value; OnPropertyChanged("DepoNo"); } }
+        public string DepoAdi { get => _depoAdi; set { _depoAdi = value; OnPropertyChanged("DepoAdi"); } }
+    }
+}

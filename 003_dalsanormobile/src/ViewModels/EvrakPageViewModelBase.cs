@@ -1,0 +1,239 @@
+using dalsanor.architecture.Base;
+using dalsanor.architecture.Services.Dialog;
+using dalsanor.architecture.Services.LocalStorage;
+using dalsanor.architecture.Services.Settings;
+using dalsanor.mobile.Models.Mobil;
+using dalsanor.mobile.Models.Mobil.Base;
+using dalsanor.mobile.Services.SQLiteServices.EnumType;
+using dalsanor.mobile.Services.SQLiteServices.Repository;
+using dalsanor.mobile.ViewModels.Popup;
+using Newtonsoft.Json;
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Xamarin.Forms;
+
+namespace dalsanor.mobile.ViewModels
+{
+    /// <summary>
+    /// What the sales document screens (quote, order, delivery note, invoice) share: the header's
+    /// customer, currency and warehouse, the stock search modes that open the stock list popup,
+    /// and the popups for due date, payment plan and the KayitSecim codes. Each document keeps its
+    /// own header, lines, texts and save, delete and send commands.
+    /// </summary>
+    public abstract class EvrakPageViewModelBase : ViewModelBase
+    {
+        #region FIELDS
+        protected readonly IDialogService dialogService;
+        protected readonly ILocalStorageService localFileService;
+        protected readonly IPlgSettingsService settingsService;
+        protected readonly IDataStoreAsync<Depolar> deposervices;
+        protected readonly IDataStoreAsync<Stoklar> stkServices;
+
+        private MobilParams _myparams;
+        private CariHesaplar _myCariHesap;
+        private IList<Dovizler> _myCariDovizList;
+        private int _caridovizSelectedIndex = -1;
+        private IList<Depolar> _mikroSQLiteDepolar;
+        private Depolar _selectedDepo;
+        private int _selectedIndexDepo = -1;
+        private bool _controlIsEnabled = true;
+        private int _tabSelectedIndex;
+        private string _aramaFiltre;
+        private StokAramaTipi _stokAramaTipi = StokAramaTipi.StokKodIsim;
+        private string _txtAramaCaption;
+        private Stoklar _singleStok;
+        private int _satirSayisi;
+        private double _toplamMiktar;
+        #endregion
+
+        #region PROPERTIES
+        public MobilParams Myparams { get { return _myparams ?? (_myparams = new MobilParams()); } set { _myparams = value; RaisePropertyChanged(() => Myparams); } }
+        public CariHesaplar MyCariHesap { get { return _myCariHesap ?? (_myCariHesap = new CariHesaplar()); } set { _myCariHesap = value; RaisePropertyChanged(() => MyCariHesap); } }
+        public IList<Dovizler> MyCariDovizList { get { return _myCariDovizList ?? (_myCariDovizList = new ObservableCollection<Dovizler>()); } set { _myCariDovizList = value; RaisePropertyChanged(() => MyCariDovizList); } }
+        public int CaridovizSelectedIndex { get { return _caridovizSelectedIndex; } set { _caridovizSelectedIndex = value; RaisePropertyChanged(() => CaridovizSelectedIndex); } }
+        public IList<Depolar> MikroSQLiteDepolar { get { return _mikroSQLiteDepolar ?? (_mikroSQLiteDepolar = new ObservableCollection<Depolar>()); } set { _mikroSQLiteDepolar = value; RaisePropertyChanged(() => MikroSQLiteDepolar); } }
+        public Depolar SelectedDepo { get { return _selectedDepo ?? (_selectedDepo = new Depolar()); } set { _selectedDepo = value; RaisePropertyChanged(() => SelectedDepo); } }
+        public int SelectedIndexDepo { get { return _selectedIndexDepo; } set { _selectedIndexDepo = value; RaisePropertyChanged(() => SelectedIndexDepo); } }
+        /// <summary>The header can be changed only while the document has no lines.</summary>
+        public bool ControlIsEnabled { get { return _controlIsEnabled; } set { _controlIsEnabled = value; RaisePropertyChanged(() => ControlIsEnabled); } }
+        public int TabSelectedIndex { get { return _tabSelectedIndex; } set { _tabSelectedIndex = value; RaisePropertyChanged(() => TabSelectedIndex); } }
+        /// <summary>Read by the stock list popup, which searches with it.</summary>
+        public string AramaFiltre { get { return _aramaFiltre; } set { _aramaFiltre = value; RaisePropertyChanged(() => AramaFiltre); } }
+        public StokAramaTipi StokAramaTipi { get { return _stokAramaTipi; } set { _stokAramaTipi = value; RaisePropertyChanged(() => StokAramaTipi); } }
+        public string TxtAramaCaption { get { return _txtAramaCaption; } set { _txtAramaCaption = value; RaisePropertyChanged(() => TxtAramaCaption); } }
+        public Stoklar SingleStok { get { return _singleStok ?? (_singleStok = new Stoklar()); } set { _singleStok = value; RaisePropertyChanged(() => SingleStok); } }
+        public int SatirSayisi { get { return _satirSayisi; } set { _satirSayisi = value; RaisePropertyChanged(() => SatirSayisi); } }
+        public double ToplamMiktar { get { return _toplamMiktar; } set { _toplamMiktar = value; RaisePropertyChanged(() => ToplamMiktar); } }
+        #endregion
+
+        #region COMMANDS
+        public ICommand TabViewSelectedChangeCommand
+        {
+            get
+            {
+                return new Command(async o =>
+                {
+                    var e = o as Syncfusion.XForms.TabView.SelectionChangedEventArgs;
+                    if (e == null)
+                        return;
+                    TabSelectedIndex = e.Index;
+                    // Every tab after the header needs a complete header first.
+                    if (e.Index > 0 && !await BaslikKontrol())
+                        TabSelectedIndex = 0;
+                });
+            }
+        }
+        public ICommand IsStokKodIsimCommand => new Command(() => SetArama(StokAramaTipi.StokKodIsim));
+        public ICommand IsStokAnaGrupCommand => new Command(() => SetArama(StokAramaTipi.StokAnaGrupKodIsim));
+        public ICommand IsStokAltGrupCommand => new Command(() => SetArama(StokAramaTipi.StokAltGrupKodIsim));
+        public ICommand IsStokMarkaCommand => new Command(() => SetArama(StokAramaTipi.StokMarkaKodIsim));
+        public ICommand IsStokReyonCommand => new Command(() => SetArama(StokAramaTipi.StokReyonKodIsim));
+        public ICommand IsStokBarkodCommand => new Command(() => SetArama(StokAramaTipi.StokBarkod));
+        /// <summary>Opens the stock list popup, which searches with AramaFiltre and StokAramaTipi.</summary>
+        public ICommand StokAraCommand
+        {
+            get
+            {
+                return new Command(async () =>
+                {
+                    if (!await BaslikKontrol())
+                    {
+                        TabSelectedIndex = 0;
+                        return;
+                    }
+                    await NavigationService.NavigateToPopupAsync<StokListPopupPageViewModel>(this);
+                });
+            }
+        }
+        public ICommand GoCariSecimCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<CariListPopupPageViewModel>(this));
+        public ICommand GoVadeGunCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<VadeGunPopupPageViewModel>(this));
+        public ICommand GoVadeTarihCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<VadeTarihPopupPageViewModel>(this));
+        public ICommand GoOdemeListesiCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<OdemeListesiPopupPageViewModel>(this));
+        /// <summary>The parameter names the kind of record to pick (a KayitSecimTuruEnum name).</summary>
+        public ICommand GoKayitSecimCommand
+        {
+            get
+            {
+                return new Command(async o =>
+                {
+                    // The popup reads the kind of record from this static member.
+                    KayitSecimPopupPageViewModel.KayitSecimTurus = (KayitSecimTuruEnum)Enum.Parse(typeof(KayitSecimTuruEnum), o.ToString());
+                    await NavigationService.NavigateToPopupAsync<KayitSecimPopupPageViewModel>(this);
+                });
+            }
+        }
+        public ICommand PickerDepoSelectCommand
+        {
+            get
+            {
+                return new Command(o =>
+                {
+                    var e = o as Picker;
+                    if (e == null || e.SelectedIndex < 0)
+                        return;
+                    SelectedDepo = e.SelectedItem as Depolar;
+                    SelectedIndexDepo = e.SelectedIndex;
+                    DepoSecildi(SelectedDepo);
+                });
+            }
+        }
+        public ICommand PickerDovizSelectCommand
+        {
+            get
+            {
+                return new Command(o =>
+                {
+                    var e = o as Picker;
+                    if (e == null || e.SelectedIndex < 0)
+                        return;
+                    CaridovizSelectedIndex = e.SelectedIndex;
+                    DovizSecildi(e.SelectedItem as Dovizler);
+                });
+            }
+        }
+        #endregion
+
+        #region CONSTRUCTION
+        protected EvrakPageViewModelBase(IDialogService dialogService, ILocalStorageService localFileService, IPlgSettingsService settingsService, IDataStoreAsync<Depolar> deposervices, IDataStoreAsync<Stoklar> stkServices)
+        {
+            this.dialogService = dialogService;
+            this.localFileService = localFileService;
+            this.settingsService = settingsService;
+            this.deposervices = deposervices;
+            this.stkServices = stkServices;
+        }
+        #endregion
+
+        #region METHODS
+        /// <summary>Shows the alert of the first missing header field and returns false, or returns true.</summary>
+        protected abstract Task<bool> BaslikKontrol();
+        protected abstract string AramaCaption(StokAramaTipi tip);
+        protected abstract void DepoSecildi(Depolar depo);
+        protected abstract void DovizSecildi(Dovizler doviz);
+
+        private void SetArama(StokAramaTipi tip)
+        {
+            StokAramaTipi = tip;
+            TxtAramaCaption = AramaCaption(tip);
+            AramaFiltre = string.Empty;
+        }
+
+        /// <summary>Reads the user parameters the sync wrote for the selected database.</summary>
+        protected async Task GetLoadParams()
+        {
+            var prm = await localFileService.ReadFileAsString(MikroDb, "param");
+            if (!string.IsNullOrEmpty(prm))
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(prm);
+        }
+
+        /// <summary>Fills the warehouse picker and selects the user's default warehouse.</summary>
+        protected async Task GetDepolar()
+        {
+            var ldepo = await deposervices.GetItemsAsync(null) ?? new List<Depolar>();
+            MikroSQLiteDepolar = ldepo.OrderBy(i => i.DepoNo).ToList();
+            var varsayilan = MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == Myparams.KullaniciParams.DepoNoVarsayilan);
+            if (varsayilan != null)
+            {
+                SelectedDepo = varsayilan;
+                SelectedIndexDepo = MikroSQLiteDepolar.IndexOf(varsayilan);
+                DepoSecildi(varsayilan);
+            }
+        }
+
+        /// <summary>The customer's up to three currencies, as the customer list popup builds them.</summary>
+        protected void CariDovizListesi()
+        {
+            MyCariDovizList = new ObservableCollection<Dovizler>();
+            if (!string.IsNullOrWhiteSpace(MyCariHesap.CariDovizIsmi))
+                MyCariDovizList.Add(new Dovizler { DovizNo = MyCariHesap.CariDovizCinsi, DovizIsmi = MyCariHesap.CariDovizIsmi });
+            if (!string.IsNullOrWhiteSpace(MyCariHesap.CariDovizIsmi1))
+                MyCariDovizList.Add(new Dovizler { DovizNo = MyCariHesap.CariDovizCinsi1, DovizIsmi = MyCariHesap.CariDovizIsmi1 });
+            if (!string.IsNullOrWhiteSpace(MyCariHesap.CariDovizIsmi2))
+                MyCariDovizList.Add(new Dovizler { DovizNo = MyCariHesap.CariDovizCinsi2, DovizIsmi = MyCariHesap.CariDovizIsmi2 });
+        }
+
+        protected string MikroDb => "MikroDB_V16_" + settingsService.GetValueOrDefault("selectedDB", null);
+
+        /// <summary>The signed-in user that the login stored, or null.</summary>
+        protected async Task<MobilKullanicilarBase> GetMobilUser()
+        {
+            var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+            return string.IsNullOrWhiteSpace(mobiluser) ? null : JsonConvert.DeserializeObject<MobilKullanicilarBase>(mobiluser);
+        }
+
+        /// <summary>The stored translation of T, a new T when the list lacks it, or current when no list is stored.</summary>
+        protected T LoadLanguage<T>(T current) where T : new()
+        {
+            if (!settingsService.Contains("language"))
+                return current;
+            var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
+            var page = l?.FirstOrDefault(i => i.MobilLangPage == typeof(T).Name);
+            return page == null ? new T() : JsonConvert.DeserializeObject<T>(page.MobilLangDetail);
+        }
+        #endregion
+    }
+}

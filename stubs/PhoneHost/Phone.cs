@@ -1,0 +1,169 @@
+// Stand-in for the phone's start (Forms.Init in MainActivity): platform services, dialogs and the phone's DependencyService classes.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using dalsanor.mobile.DependencyServices;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace PhoneHost
+{
+    public static class Phone
+    {
+        static bool _initialized;
+
+        /// <summary>Buttons the user will tap in the next dialogs, in order; an empty queue taps the first button.</summary>
+        public static readonly Queue<string> Answers = new Queue<string>();
+
+        /// <summary>Every dialog shown, as "title | message | buttons".</summary>
+        public static readonly List<string> Dialogs = new List<string>();
+
+        /// <summary>The text the next speech recognition hears; null hears nothing.</summary>
+        public static string NextSpeechText { get; set; }
+
+        /// <summary>Where ISave writes files: &lt;LocalApplicationData&gt;/output.</summary>
+        public static string OutputFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "output");
+
+        public static void Init()
+        {
+            if (_initialized)
+                return;
+            _initialized = true;
+            Device.PlatformServices = new PlatformServices();
+            Device.SetIdiom(TargetIdiom.Phone);
+            DependencyService.Register<ISystemResourcesProvider, SystemResourcesProvider>();
+            DependencyService.Register<ISave, PhoneSave>();
+            DependencyService.Register<IDeviceOrientation, PhoneDeviceOrientation>();
+            DependencyService.Register<ISpeechToText, PhoneSpeechToText>();
+            MessagingCenter.Subscribe<Page, AlertArguments>(typeof(Phone), Page.AlertSignalName, (page, args) =>
+            {
+                var buttons = new[] { args.Accept, args.Cancel }.Where(b => b != null).ToList();
+                var answer = Show(args.Title, args.Message, buttons);
+                args.SetResult(args.Cancel == null || answer == args.Accept);
+            });
+            MessagingCenter.Subscribe<Page, ActionSheetArguments>(typeof(Phone), Page.ActionSheetSignalName, (page, args) =>
+            {
+                var buttons = (args.Buttons ?? Enumerable.Empty<string>()).Concat(new[] { args.Destruction, args.Cancel }).Where(b => b != null).ToList();
+                args.SetResult(Show(args.Title, null, buttons));
+            });
+        }
+
+        /// <summary>
+        /// Shows the app as the phone's screen does (LoadApplication): sets Application.Current, sends
+        /// Start, and from then on makes each page shown live (its dialogs answered) and sends it Appearing.
+        /// </summary>
+        public static void Start(Application app)
+        {
+            Application.Current = app;
+            app.PropertyChanging += (s, e) =>
+            {
+                if (e.PropertyName == nameof(Application.MainPage))
+                    app.MainPage?.SendDisappearing();
+            };
+            app.PropertyChanged += (s, e) =>
+            {
+                if (e.PropertyName == nameof(Application.MainPage))
+                    Show(app.MainPage);
+            };
+            app.ModalPushed += (s, e) => Show(e.Modal);
+            app.ModalPopped += (s, e) =>
+            {
+                e.Modal.SendDisappearing();
+                (app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage).SendAppearing();
+            };
+            app.DescendantAdded += (s, e) =>
+            {
+                if (e.Element is Page page)
+                {
+                    Enable(page);
+                    if (page.Parent is FlyoutPage)
+                        page.SendAppearing();
+                }
+            };
+            if (app.MainPage != null)
+                Show(app.MainPage);
+            app.SendStart();
+        }
+
+        static void Show(Page page)
+        {
+            Enable(page);
+            page.SendAppearing();
+        }
+
+        static void Enable(Element element)
+        {
+            if (element is NavigationPage navigation && !navigation.IsPlatformEnabled)
+            {
+                navigation.Pushed += (s, e) =>
+                {
+                    var stack = navigation.Navigation.NavigationStack;
+                    if (stack.Count > 1)
+                        stack[stack.Count - 2].SendDisappearing();
+                    Show(e.Page);
+                };
+                navigation.Popped += (s, e) =>
+                {
+                    e.Page.SendDisappearing();
+                    navigation.CurrentPage.SendAppearing();
+                };
+            }
+            if (element is Page page)
+                page.IsPlatformEnabled = true;
+            foreach (var child in ((IElementController)element).LogicalChildren)
+                Enable(child);
+        }
+
+        static string Show(string title, string message, List<string> buttons)
+        {
+            var text = title + " | " + message + " | " + string.Join(", ", buttons);
+            Dialogs.Add(text);
+            var answer = Answers.Count > 0 ? Answers.Dequeue() : buttons.FirstOrDefault();
+            Console.WriteLine("Dialog: " + text + " -> " + answer);
+            return answer;
+        }
+
+        /// <summary>The texts of the page on screen: the top modal page, else the main page's current page.</summary>
+        public static List<string> ShownTexts()
+        {
+            var app = Application.Current;
+            var page = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage;
+            var texts = new List<string>();
+            AddTexts(page, texts);
+            return texts;
+        }
+
+        static void AddTexts(Element element, List<string> texts)
+        {
+            if (element is NavigationPage navigation)
+            {
+                AddTexts(navigation.CurrentPage, texts);
+                return;
+            }
+            if (element is Page page)
+            {
+                Add(texts, "Title", page.Title);
+                foreach (var item in page.ToolbarItems)
+                    Add(texts, "ToolbarItem", item.Text);
+            }
+            else if (element is Label label)
+                Add(texts, "Label", label.Text);
+            else if (element is Entry entry)
+            {
+                Add(texts, "Entry.Placeholder", entry.Placeholder);
+                Add(texts, "Entry", entry.Text);
+            }
+            else if (element is Button button)
+                Add(texts, "Button", button.Text);
+            foreach (var child in ((IElementController)element).LogicalChildren)
+                AddTexts(child, texts);
+        }
+
+        static void Add(List<string> texts, string kind, string text)
+        {
+            if (!string.IsNullOrWhiteSpace(text))
+                texts.Add(kind + ": " + text);
+        }
+    }
+}
