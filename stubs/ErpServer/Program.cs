@@ -44,7 +44,11 @@ namespace ErpServer
         private static IResult Fail3(string message) => Results.Json(Response("Result", false, null, message), Json);
         // dalsanor.dalvetia's BaseResponse (dalsanor.modelentity): Data, Succsess, Message (a message on success is shown as a notice).
         private static IResult R6(object data, string message = null) => Results.Json(Response("Succsess", true, data, message), Json);
-        private static IResult Fail6(string message) => Results.Json(Response("Succsess", false, null, message), Json);
+        // A refusal: the app reads a failure's text only from MyException, which JSON cannot carry, so a refusal is a notice.
+        private static IResult Fail6(string message) => Results.Json(Response("Succsess", true, null, message), Json);
+
+        // A path the service serves ("/...") as a full URL of this service.
+        private static string Url(HttpContext c, object path) => path is string p && p.StartsWith("/") ? $"{c.Request.Scheme}://{c.Request.Host}{p}" : path as string;
 
         private static Dictionary<string, object> Response(string flag, bool ok, object data, string message)
         {
@@ -579,10 +583,11 @@ namespace ErpServer
                 cari["CariGuid"] = Guid.NewGuid().ToString();
                 cari["CariKodu"] = db.Scalar("SELECT IFNULL(MAX(CariKodu), 1000) + 1 FROM DalsanorCariHesaplar");
                 cari["CariCreateDate"] = cari["CariUpdateDate"] = Now;
+                cari["CariTipi"] = cari.GetValueOrDefault("CariTipi") is long tip && tip > 0 ? tip : 2L;
                 db.Insert("DalsanorCariHesaplar", cari);
-                return R6(true);
+                return R6(true, "Kaydiniz alindi, hesabiniz onaylaninca giris yapabilirsiniz");
             });
-            Post(g, "/DalsanorCariHesaplar/cari/update", (c, b) => UpdateCari(ErpDb.Flat(b)) ? R6(true) : Fail6("Cari bulunamadi"));
+            Post(g, "/DalsanorCariHesaplar/cari/update", (c, b) => UpdateCari(ErpDb.Flat(b)) ? R6(true, "Cari bilgileri guncellendi") : Fail6("Cari bulunamadi"));
             Post(g, "/DalsanorCariHesaplar/carioradres/update", (c, b) =>
             {
                 var cari = ErpDb.Flat(b?["CariHesap"] ?? b?["cariHesap"]);
@@ -600,12 +605,12 @@ namespace ErpServer
                     adres["CariAdresGuid"] = Guid.NewGuid().ToString();
                     db.Insert("DalsanorCariHesapAdresleri", adres);
                 }
-                return R6(true);
+                return R6(true, "Bilgileriniz guncellendi");
             });
             Get(g, "/DalsanorOdemeTalepPromosyon/promosyon/list/{cariKodu}/{ilkTarih}/{sonTarih}", c => R6(db.Rows(@"SELECT t.*, p.PromosyonIsmi AS PromosyonUrunIsmi, p.PromosyonPhotoPath AS PromosyonUrunImage
                 FROM DalsanorOdemeTalepPromosyon t LEFT JOIN DalsanorPromosyonUrunler p ON p.PromosyonKodu = t.OdmTalepPrmKodu
                 WHERE t.OdmTalepPrmCariKodu = @p0 AND t.OdmTalepPrmTarih >= @p1 AND t.OdmTalepPrmTarih < @p2 ORDER BY t.OdmTalepPrmTarih",
-                QInt(c, "cariKodu", 0), From(c, "ilkTarih"), To(c, "sonTarih"))));
+                QInt(c, "cariKodu", 0), From(c, "ilkTarih"), To(c, "sonTarih")).Select(r => { r["PromosyonUrunImage"] = Url(c, r.GetValueOrDefault("PromosyonUrunImage")); return r; }).ToList()));
             Post(g, "/DalsanorOdemeTalepPromosyon/promosyon/save", (c, b) =>
             {
                 var list = (b as JsonArray ?? new JsonArray()).Select(ErpDb.Flat).ToList();
@@ -639,7 +644,8 @@ namespace ErpServer
                 return R6(true);
             });
             Get(g, "/DalsanorOdemeTalepleri/talep/list/{cariKodu}/{ilkTarih}/{sonTarih}", c => R6(db.Rows(@"SELECT * FROM DalsanorOdemeTalepleri
-                WHERE OdmTelepCariKodu = @p0 AND OdmTalepTarih >= @p1 AND OdmTalepTarih < @p2 ORDER BY OdmTalepTarih", QInt(c, "cariKodu", 0), From(c, "ilkTarih"), To(c, "sonTarih"))));
+                WHERE OdmTelepCariKodu = @p0 AND OdmTalepTarih >= @p1 AND OdmTalepTarih < @p2 ORDER BY OdmTalepTarih", QInt(c, "cariKodu", 0), From(c, "ilkTarih"), To(c, "sonTarih"))
+                .Select(r => { r["OdmTalepFilePath"] = r.GetValueOrDefault("OdmTalepOdendi") is true ? Url(c, $"/Dekont/{r["OdmTlpGuid"]}.pdf") : r.GetValueOrDefault("OdmTalepFilePath"); return r; }).ToList()));
             Post(g, "/DalsanorOdemeTalepleri/talep/save", (c, b) =>
             {
                 var t = ErpDb.Flat(b);
@@ -673,7 +679,7 @@ namespace ErpServer
                 p["PasswordKontrolKodu"] = Random.Shared.Next(100000, 999999).ToString();
                 p["PasswordKullanildi"] = 0;
                 db.Insert("DalsanorPasswordForget", p);
-                return R6(true);
+                return R6(true, "Sifre yenileme kodunuz e-posta adresinize gonderildi");
             });
             // A scanned product code: credited once to the customer (and its parent's share); a used code answers with a notice.
             Post(g, "/DalsanorPuanHareket/product/update/{carikodu}/{guid}", (c, b) =>
@@ -701,7 +707,73 @@ namespace ErpServer
                     StokPuanCariYuzde = @p4, StokPuanBagliCariYuzde = @p5 WHERE lower(StokGuid) = lower(@p0)", Q(c, "guid"), Now, kod, bagli, yuzde, bagliYuzde);
                 return R6(Math.Round(Convert.ToDouble(kart["StokPuan"]) * yuzde / 100.0, 2));
             });
-            Get(g, "/DalsanorPromosyonUrunler/promosyon/urunler", c => R6(db.Rows("SELECT * FROM DalsanorPromosyonUrunler WHERE PromosyonAktif = 1 ORDER BY PromosyonKodu")));
+            Get(g, "/DalsanorPromosyonUrunler/promosyon/urunler", c => R6(db.Rows("SELECT * FROM DalsanorPromosyonUrunler WHERE PromosyonAktif = 1 ORDER BY PromosyonKodu")
+                .Select(r => { r["PromosyonPhotoPath"] = Url(c, r.GetValueOrDefault("PromosyonPhotoPath")); return r; }).ToList()));
+            // The receipt of a paid payout request (the company marks a request paid on its side) and the promotion photos.
+            app.MapGet("/Dekont/{guid}.pdf", (string guid) => Dekont(guid));
+            app.MapGet("/Promosyon/{kod}.png", (string kod) => Results.File(Png(kod), "image/png"));
+        }
+
+        private IResult Dekont(string guid)
+        {
+            var t = db.Row(@"SELECT t.*, c.CariUnvani, c.CariAdi, c.CariSoyadi, c.CariBankaHesapNo FROM DalsanorOdemeTalepleri t
+                LEFT JOIN DalsanorCariHesaplar c ON c.CariKodu = t.OdmTelepCariKodu WHERE lower(t.OdmTlpGuid) = lower(@p0) AND t.OdmTalepOdendi = 1", guid);
+            if (t == null)
+            {
+                return Results.NotFound();
+            }
+            return Results.File(Pdf(new[]
+            {
+                $"Odeme Dekontu {t.GetValueOrDefault("OdmTalepSeri")}-{t.GetValueOrDefault("OdmTalepSiraNo")}",
+                $"Talep tarihi: {t["OdmTalepTarih"]}  Odeme tarihi: {t.GetValueOrDefault("OdmTalepOdemeTarihi")}",
+                $"Cari: {t["OdmTelepCariKodu"]} {t.GetValueOrDefault("CariUnvani")} {t.GetValueOrDefault("CariAdi")} {t.GetValueOrDefault("CariSoyadi")}",
+                $"IBAN: {t.GetValueOrDefault("CariBankaHesapNo")}",
+                $"Tutar: {t["OdmTalepTutar"]}"
+            }), "application/pdf", guid + ".pdf");
+        }
+
+        // A 16x16 PNG in one colour taken from the code (no image files are kept).
+        private static byte[] Png(string kod)
+        {
+            var rgb = System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(kod));
+            var raw = new byte[16 * 49];
+            for (int i = 0; i < 16 * 16; i++)
+            {
+                Array.Copy(rgb, 0, raw, i / 16 * 49 + 1 + i % 16 * 3, 3);
+            }
+            var idat = new System.IO.MemoryStream();
+            using (var z = new System.IO.Compression.ZLibStream(idat, System.IO.Compression.CompressionLevel.Optimal, true))
+            {
+                z.Write(raw);
+            }
+            var png = new System.IO.MemoryStream();
+            png.Write(new byte[] { 137, 80, 78, 71, 13, 10, 26, 10 });
+            void U32(uint v)
+            {
+                var n = new byte[4];
+                System.Buffers.Binary.BinaryPrimitives.WriteUInt32BigEndian(n, v);
+                png.Write(n);
+            }
+            void Chunk(string type, byte[] data)
+            {
+                var body = System.Text.Encoding.ASCII.GetBytes(type).Concat(data).ToArray();
+                uint crc = 0xFFFFFFFF;
+                foreach (var b in body)
+                {
+                    crc ^= b;
+                    for (int k = 0; k < 8; k++)
+                    {
+                        crc = (crc & 1) != 0 ? 0xEDB88320 ^ (crc >> 1) : crc >> 1;
+                    }
+                }
+                U32((uint)data.Length);
+                png.Write(body);
+                U32(~crc);
+            }
+            Chunk("IHDR", new byte[] { 0, 0, 0, 16, 0, 0, 0, 16, 8, 2, 0, 0, 0 });
+            Chunk("IDAT", idat.ToArray());
+            Chunk("IEND", new byte[0]);
+            return png.ToArray();
         }
 
         private bool UpdateCari(Dictionary<string, object> cari)

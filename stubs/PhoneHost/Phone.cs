@@ -124,13 +124,94 @@ namespace PhoneHost
             return answer;
         }
 
+        /// <summary>The page on screen: the top modal page, else the main page's current page.</summary>
+        public static Page Shown()
+        {
+            var app = Application.Current;
+            Page page = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage;
+            while (true)
+            {
+                if (page is NavigationPage navigation)
+                    page = navigation.CurrentPage;
+                else if (page is FlyoutPage flyout && !flyout.IsPresented)
+                    page = flyout.Detail;
+                else
+                    return page;
+            }
+        }
+
+        static IEnumerable<Element> Elements(Element element)
+        {
+            yield return element;
+            foreach (var child in ((IElementController)element).LogicalChildren)
+                foreach (var e in Elements(child))
+                    yield return e;
+        }
+
+        /// <summary>Taps the button, toolbar item or tappable label showing this text.</summary>
+        public static bool Tap(string text)
+        {
+            var page = Shown();
+            var item = page.ToolbarItems.FirstOrDefault(t => t.Text == text);
+            if (item != null)
+            {
+                ((IMenuItemController)item).Activate();
+                return true;
+            }
+            foreach (var e in Elements(page))
+            {
+                if (e is Button button && button.Text == text && button.IsEnabled)
+                {
+                    ((IButtonController)button).SendClicked();
+                    return true;
+                }
+                if (e is Label label && label.Text == text && label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
+                {
+                    tap.Command?.Execute(tap.CommandParameter);
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        /// <summary>Types into the entry whose placeholder, or whose input layout's hint, is this text, and presses Done.</summary>
+        public static bool Type(string hint, string value)
+        {
+            var entry = Elements(Shown()).OfType<Entry>().FirstOrDefault(e => e.Placeholder == hint || HintOf(e) == hint);
+            if (entry == null)
+                return false;
+            entry.Text = value;
+            entry.SendCompleted();
+            return true;
+        }
+
+        /// <summary>The hint of the input layout around this view, if any.</summary>
+        static string HintOf(Element e)
+        {
+            for (var p = e.Parent; p != null; p = p.Parent)
+            {
+                var hint = p.GetType().GetProperty("Hint");
+                if (hint != null)
+                    return hint.GetValue(p) as string;
+            }
+            return null;
+        }
+
+        /// <summary>Picks item n of the picker whose title, or whose input layout's hint, is this text.</summary>
+        public static bool Pick(string hint, int n)
+        {
+            var picker = Elements(Shown()).OfType<Picker>().FirstOrDefault(p => p.Title == hint || HintOf(p) == hint);
+            if (picker == null)
+                return false;
+            picker.SelectedIndex = n;
+            return true;
+        }
+
         /// <summary>The texts of the page on screen: the top modal page, else the main page's current page.</summary>
         public static List<string> ShownTexts()
         {
-            var app = Application.Current;
-            var page = app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage;
             var texts = new List<string>();
-            AddTexts(page, texts);
+            AddTexts(Shown(), texts);
             return texts;
         }
 

@@ -1,11 +1,16 @@
 using System;
+using System.Linq;
 using Xamarin.Forms;
 
 namespace PhoneHost
 {
     /// <summary>
     /// Starts an app as the phone would: "mobile" runs dalsanor.mobile, "dalvetia" the loyalty app.
-    /// Prints the texts of the page shown, then exits.
+    /// Prints the texts of the page shown; then each line read from the console is what the user
+    /// does on the screen: "tap TEXT" taps the button, toolbar item or tappable label showing TEXT,
+    /// "type HINT=VALUE" types into the entry with that placeholder or hint, "pick HINT=N" picks
+    /// item N of a picker, "scan TEXT" holds a code in front of the camera, "answer TEXT" taps TEXT
+    /// in the next dialog. The screen is printed after each line; the program ends with the input.
     /// </summary>
     public static class Program
     {
@@ -23,9 +28,49 @@ namespace PhoneHost
                 return 1;
             }
             Phone.Start(app);
+            Print();
+            string line;
+            while ((line = Console.ReadLine()) != null)
+            {
+                var space = line.IndexOf(' ');
+                var verb = space < 0 ? line : line.Substring(0, space);
+                var rest = space < 0 ? "" : line.Substring(space + 1);
+                var eq = rest.IndexOf('=');
+                var name = eq < 0 ? rest : rest.Substring(0, eq);
+                var value = eq < 0 ? "" : rest.Substring(eq + 1);
+                var found = verb switch
+                {
+                    "tap" => Phone.Tap(rest),
+                    "type" => Phone.Type(name, value),
+                    "pick" => Phone.Pick(name, int.Parse(value)),
+                    "scan" => Scan(rest),
+                    "answer" => Answer(rest),
+                    _ => false
+                };
+                if (!found)
+                    Console.WriteLine("not on the screen: " + line);
+                Print();
+            }
+            return 0;
+        }
+
+        static bool Scan(string text)
+        {
+            ZXing.Net.Mobile.Forms.ZXingScannerPage.NextScanText = text;
+            return true;
+        }
+
+        static bool Answer(string text)
+        {
+            Phone.Answers.Enqueue(text);
+            return true;
+        }
+
+        static void Print()
+        {
+            Console.WriteLine("----");
             foreach (var text in Phone.ShownTexts())
                 Console.WriteLine(text);
-            return 0;
         }
     }
 }

@@ -6,8 +6,8 @@ using System;
 namespace dalsanor.mobile.Models.Mobil
 {
     /// <summary>
-    /// Holds the last synchronisation time for each data area. It does not derive from the model
-    /// base, so nothing here raises change notices.
+    /// Holds the last synchronisation time for each data area (one row). It does not derive from
+    /// the model base, so nothing here raises change notices.
     /// </summary>
     public class Synchronize
     {
@@ -15,28 +15,26 @@ namespace dalsanor.mobile.Models.Mobil
         public int Id { get; set; }
 
         /// <summary>
-        /// Every field starts at a fixed early date so that a first sync treats everything as
-        /// newer. The string is parsed with the current culture, so the result depends on the
-        /// device's date format. The fields are private with no properties, and SQLite-net maps
-        /// only properties, so these values are never written to or read from the table.
+        /// The time of the last synchronisation of each data area; a download of changed rows
+        /// asks for the rows changed since. A new row starts at 1900, so everything is newer.
         /// </summary>
-        private DateTime stokSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime barkodSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime satisFiyatSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime satisFiyatListeSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime depoSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime stokReyonSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime stokMarkaSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime stokAnagrupSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime stokAltgrupSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime stokKategoriSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime teslimTuruSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime cariSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime cariAdresSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime srmMerkezSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime projeSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime bankaSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime isEmirleriSyncDate = Convert.ToDateTime("01.01.1900");
-        private DateTime yerelBankaSyncDate = Convert.ToDateTime("01.01.1900");
+        public DateTime StokSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime BarkodSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime SatisFiyatSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime SatisFiyatListeSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime DepoSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime StokReyonSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime StokMarkaSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime StokAnagrupSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime StokAltgrupSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime StokKategoriSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime TeslimTuruSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime CariSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime CariAdresSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime SrmMerkezSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime ProjeSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime BankaSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime IsEmirleriSyncDate { get; set; } = new DateTime(1900, 1, 1);
+        public DateTime YerelBankaSyncDate { get; set; } = new DateTime(1900, 1, 1);
     }
 }

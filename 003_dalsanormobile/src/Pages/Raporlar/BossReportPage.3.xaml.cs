@@ -1,6 +1,3 @@
-using DevExpress.XamarinForms.Navigation;
-using Newtonsoft.Json;
-using Polly;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
@@ -12,9 +9,12 @@ namespace dalsanor.mobile.Pages.Raporlar
         public BossReportPage()
         {
             InitializeComponent();
-            // The list is a Syncfusion SfListView fed a DataTemplate built in code, so every row
-            // comes from CreateStokMaliyetItem rather than from XAML markup.
+            // These lists are Syncfusion SfListViews fed DataTemplates built in code (pieces .3,
+            // .4, .7 and .9); the customer balance rows come from the XAML.
             LstStokMaliyet.ItemTemplate = new DataTemplate(CreateStokMaliyetItem);
+            LstIrsaliyeBakiye.ItemTemplate = CreateReportItemTemplate();
+            LstKasaBakiye.ItemTemplate = CreateKasaTemplate();
+            LstBankaBakiye.ItemTemplate = new DataTemplate(LoadBankBalanceTemplate);
         }
 
         /// <summary>

@@ -12,6 +12,7 @@ using dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar;
 using dalsanor.mobile.ViewModels.StokYonetimi.Evrak;
 using Newtonsoft.Json;
 using Syncfusion.ListView.XForms;
+using ItemTappedEventArgs = Syncfusion.ListView.XForms.ItemTappedEventArgs;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;

@@ -4,6 +4,7 @@ using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using Syncfusion.Data.Extensions;
 using Syncfusion.ListView.XForms;
+using ItemTappedEventArgs = Syncfusion.ListView.XForms.ItemTappedEventArgs;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
@@ -65,7 +66,7 @@ namespace dalsanor.mobile.ViewModels.Popup
 
             // Assumes the list view always passes ItemTappedEventArgs; any other argument would
             // leave arg null.
-            ItemTappedEventArgs arg = o as ItemTappedEventArgs;
+            Syncfusion.ListView.XForms.ItemTappedEventArgs arg = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
             if (arg.ItemData != null)
             {
                 object item = arg.ItemData;

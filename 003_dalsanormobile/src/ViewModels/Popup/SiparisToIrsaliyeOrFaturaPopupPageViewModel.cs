@@ -124,7 +124,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // The logged-in user is read from local storage. If it is missing, the method
                     // returns without an alert, and the finally block restores IsBusy and
                     // IsEnable.
-                    string user = await _localFileService.ReadFileAsString("Landemex", "mobileuser");
+                    string user = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                     if (string.IsNullOrWhiteSpace(user))
                     {

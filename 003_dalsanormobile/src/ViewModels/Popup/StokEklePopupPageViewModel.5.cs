@@ -54,8 +54,20 @@ namespace dalsanor.mobile.ViewModels.Popup
                             TeklifModel.AltToplamHesapla();
                             break;
                         case KayitSecimSayfalarEnum.AlinanSiparis:
-                            SiparisSatiri();
+                            SiparisSatiri(AlinanSipModel.MySiparis, AlinanSipModel.MySipStokDetay, AlinanSipModel.SingleSelectStok);
                             AlinanSipModel.AltToplamHesapla();
+                            break;
+                        case KayitSecimSayfalarEnum.VerilenSiparis:
+                            SiparisSatiri(VerilenSipModel.MySiparis, VerilenSipModel.MySipStokDetay, VerilenSipModel.SingleSelectStok);
+                            VerilenSipModel.AltToplamHesapla();
+                            break;
+                        case KayitSecimSayfalarEnum.AlisIrsaliye:
+                            SthSatiri(AlisIrsModel.MySthOzet, AlisIrsModel.MySthDetay, AlisIrsModel.SingleSelectSthDetay);
+                            AlisIrsModel.AltToplamHesapla();
+                            break;
+                        case KayitSecimSayfalarEnum.AlisFaturasi:
+                            SthSatiri(AlisFtrModel.MySthOzet, AlisFtrModel.MySthDetay, AlisFtrModel.SingleSelectSthDetay);
+                            AlisFtrModel.AltToplamHesapla();
                             break;
                         case KayitSecimSayfalarEnum.SatisIrsaliye:
                             SthSatiri(IrsModel.MySthOzet, IrsModel.MySthDetay, IrsModel.SingleSelectSthDetay);
@@ -124,10 +136,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                 TeklifModel.MyTeklifDetay.Add(s);
         }
 
-        private void SiparisSatiri()
+        private void SiparisSatiri<T>(Siparisler ozet, IList<T> detay, T secili) where T : SiparisStokDetaylari, new()
         {
-            var ozet = AlinanSipModel.MySiparis;
-            var s = IsStokList ? new SiparisStokDetaylari { SipStokGuid = Guid.NewGuid(), SipSatirNo = (AlinanSipModel.MySipStokDetay.Count == 0 ? 0 : AlinanSipModel.MySipStokDetay.Max(i => i.SipSatirNo)) + 1 } : AlinanSipModel.SingleSelectStok;
+            var s = IsStokList ? new T { SipStokGuid = Guid.NewGuid(), SipSatirNo = (detay.Count == 0 ? 0 : detay.Max(i => i.SipSatirNo)) + 1 } : secili;
             s.SipStokEvrakTipi = ozet.SiparisEvrakTipi;
             s.SipStokSiparisCinsi = ozet.SiparisCinsi;
             s.SipStokTarih = ozet.SiparisTarih;
@@ -169,7 +180,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             s.SipStokKdvTutar = MyStokHizMasIsk.VergiTutar;
             s.SipYekunToplam = MyStokHizMasIsk.Yekun;
             if (IsStokList)
-                AlinanSipModel.MySipStokDetay.Add(s);
+                detay.Add(s);
         }
 
         /// <summary>A stock line (SthSatirTipi 0) of a delivery note or invoice; a picked batch and lot come from the stock list.</summary>

@@ -9,7 +9,6 @@ using dalsanor.mobile.ViewModels.StokYonetimi.Evrak;
 using dalsanor.language.Mobile;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Globalization;
 using System.Windows.Input;
 using Xamarin.Forms;

@@ -16,6 +16,7 @@ using Newtonsoft.Json;
 using Plugin.Settings;
 using Syncfusion.Data.Extensions;
 using Syncfusion.ListView.XForms;
+using ItemTappedEventArgs = Syncfusion.ListView.XForms.ItemTappedEventArgs;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;

@@ -80,7 +80,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         // no-internet message and nothing is sent.
                         if (await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port) && _connectivityService.IsConnected)
                         {
-                            string mobileUserString = await _localFileService.ReadFileAsString("Landemex", "mobileuser");
+                            string mobileUserString = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
                             if (string.IsNullOrWhiteSpace(mobileUserString))
                             {
                                 IsBusy = false;

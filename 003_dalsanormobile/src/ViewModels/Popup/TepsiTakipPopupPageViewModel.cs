@@ -22,6 +22,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         private TepsiHareketleri myTepsiHar;
         private AlinanSiparisPageViewModel mySipModel;
         private bool controlIsVisible;
+        private bool controlIsEnabled = true;
 
         public TepsiHareketleri MyTepsiHar
         {
@@ -64,6 +65,23 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 controlIsVisible = value;
                 RaisePropertyChanged(() => ControlIsVisible);
+            }
+        }
+
+        /// <summary>
+        /// The date and the customer pickers are used only in standalone mode; in order mode they
+        /// come from the order.
+        /// </summary>
+        public bool ControlIsEnabled
+        {
+            get
+            {
+                return controlIsEnabled;
+            }
+            set
+            {
+                controlIsEnabled = value;
+                RaisePropertyChanged(() => ControlIsEnabled);
             }
         }
 
@@ -196,6 +214,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             if (navigationData is AlinanSiparisPageViewModel sipModel)
             {
                 ControlIsVisible = true;
+                ControlIsEnabled = false;
                 MySipModel = sipModel;
                 Device.BeginInvokeOnMainThread(async () =>
                 {

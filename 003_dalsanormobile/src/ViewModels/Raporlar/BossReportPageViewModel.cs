@@ -62,7 +62,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                         // request is made.
                         if (await connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                         {
-                            string response = await localFileServices.ReadFileAsString("Landemex", "mobileuser");
+                            string response = await localFileServices.ReadFileAsString("Emfyazilim", "mobileuser");
                             // Without a saved mobile user there are no credentials to send, so the
                             // refresh stops silently.
                             if (string.IsNullOrWhiteSpace(response))

@@ -172,7 +172,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                 // previous rows.
                 if (await connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                 {
-                    string mobilejson = await localFileService.ReadFileAsString("Landemex", "mobileuser");
+                    string mobilejson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
                     // Without a stored mobile user there are no database credentials, so the
                     // refresh ends silently.
                     if (string.IsNullOrWhiteSpace(mobilejson))

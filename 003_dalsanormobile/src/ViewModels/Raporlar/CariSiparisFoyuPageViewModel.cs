@@ -230,7 +230,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                        // internet alert and the list is left as it was.
                        if ((await connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, milliseconds: 1000)) && connectivityService.IsConnected)
                        {
-                           var user = await localFileService.ReadFileAsString("Landemex", "mobileuser");
+                           var user = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                            // Without a stored mobile user there are no SQL credentials to send, so
                            // the refresh stops quietly.
@@ -259,11 +259,11 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                            }
                            var cariSiparisFoyu = await siparisservices.GetCariSiparisFoyuListAsync(
                                priorityType: PriorityType.VeyaOlmazsaYerelVT,
-                               sqlSrv: mobilUserParams.KullaniciFirma.FirmaSqlAdi,
-                               sqlDb: "MikroDB_V16_" + selecteddb,
-                               sqlUsrName: mobilUserParams.KullaniciFirma.FirmaSqlKullaniciAdi,
-                               sqlPwd: mobilUserParams.KullaniciFirma.FirmaSqlSifre,
-                               emailAdress: mobilUserParams.KullaniciEposta,
+                               server: mobilUserParams.KullaniciFirma.FirmaSqlAdi,
+                               db: "MikroDB_V16_" + selecteddb,
+                               user: mobilUserParams.KullaniciFirma.FirmaSqlKullaniciAdi,
+                               psw: mobilUserParams.KullaniciFirma.FirmaSqlSifre,
+                               email: mobilUserParams.KullaniciEposta,
                                cariKodu: cariKod,
                                ilkTarih: IlkTarih.ToString("dd.MM.yyyy"),
                                sonTarih: SonTarih.ToString("dd.MM.yyyy"),

@@ -75,7 +75,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                         // The signed-in user record holds the company database name, user and
                         // password passed on to the detail query. With no stored record, loading
                         // stops silently.
-                        string read = await localFileService.ReadFileAsString("Landemex", "mobileuser");
+                        string read = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                         if (string.IsNullOrWhiteSpace(read))
                         {

@@ -35,6 +35,7 @@ namespace dalsanor.mobile.Models.Mobil.Base
         private List<UretimMalzemePlanlama> _uretimMalzemePlanlama;
         private List<IsEmriMalzemePlanlama> _isEmriMalzemePlanlama;
         private List<BarkodEtiketTanimlari> _barkodEtiketTanimlari;
+        private List<MobilParametreler> _mobilParametreler;
 
         public List<Stoklar> Stoklar { get => _stoklar; set { _stoklar = value; OnPropertyChanged("Stoklar"); } }
         public List<StokBarkodTanimlari> StokBarkodTanimlari { get => _stokBarkodTanimlari; set { _stokBarkodTanimlari = value; OnPropertyChanged("StokBarkodTanimlari"); } }
@@ -62,5 +63,7 @@ namespace dalsanor.mobile.Models.Mobil.Base
         public List<UretimMalzemePlanlama> UretimMalzemePlanlama { get => _uretimMalzemePlanlama; set { _uretimMalzemePlanlama = value; OnPropertyChanged("UretimMalzemePlanlama"); } }
         public List<IsEmriMalzemePlanlama> IsEmriMalzemePlanlama { get => _isEmriMalzemePlanlama; set { _isEmriMalzemePlanlama = value; OnPropertyChanged("IsEmriMalzemePlanlama"); } }
         public List<BarkodEtiketTanimlari> BarkodEtiketTanimlari { get => _barkodEtiketTanimlari; set { _barkodEtiketTanimlari = value; OnPropertyChanged("BarkodEtiketTanimlari"); } }
+        /// <summary>The user's parameters (ParamsDetailClass holds the MobilParams as JSON).</summary>
+        public List<MobilParametreler> MobilParametreler { get => _mobilParametreler; set { _mobilParametreler = value; OnPropertyChanged("MobilParametreler"); } }
     }
 }

@@ -50,7 +50,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 // The caption is bound to the page element named MyDepoSayim, not the row item, so
                 // it follows that element's BindingContext.LangView and shows the same translated
                 // text on every row.
-                depoad.SetBinding(Label.TextProperty, "BindingContext.LangView.LblGrupKodu", source: this.FindByName<Element>("MyDepoSayim"));
+                depoad.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.LblGrupKodu", source: this.FindByName<Element>("MyDepoSayim")));
                 depoad.FontSize = 11;
                 g.Children.Add(depoad, 0, 1);
 

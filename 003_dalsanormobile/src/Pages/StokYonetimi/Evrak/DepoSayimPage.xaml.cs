@@ -9,6 +9,8 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
         public DepoSayimPage()
         {
             InitializeComponent();
+            LstGrupList.ItemTemplate = GrupTemplate();
+            LstOnizlemeList.ItemTemplate = new DataTemplate(CreateSayimItemCell);
         }
 
         /// <summary>

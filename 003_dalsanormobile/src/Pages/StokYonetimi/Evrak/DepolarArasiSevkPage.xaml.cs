@@ -13,6 +13,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
             try
             {
                 InitializeComponent();
+                LstOnizlemeList.ItemTemplate = CreateSevkHarItemTemplate();
             }
             catch (System.Exception)
             {

@@ -18,6 +18,8 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
         public KombineUretimPage()
         {
             InitializeComponent();
+            LstGrupList.ItemTemplate = new DataTemplate(LoadGrupDataTemplate);
+            LstOnizlemeList.ItemTemplate = CreateUretimHareketiTemplate();
         }
 
         /// <summary>

@@ -14,6 +14,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
             // Builds the controls declared in the compiled XAML; named elements stay null until
             // this runs, so any page setup must follow it.
             InitializeComponent();
+            LstOnizlemeList.ItemTemplate = new Xamarin.Forms.DataTemplate(LoadDataTemplate);
         }
     }
 }

@@ -14,11 +14,13 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Rapor
     {
         public RprDepoMiktarPivotPage()
         {
-            var LangView = JsonConvert.DeserializeObject<Language.Languages>(Preferences.Get("LangView", "ENG", "Lang"));
 
             // Named elements such as TabViewFilitre are only assigned inside this call, so the
             // title assignments below must come after it.
             InitializeComponent();
+            var LangView = ((RprDepoMiktarPivotPageViewModel)BindingContext).LangView;
+            LstDepoList.ItemTemplate = CreateDepoListItemTemplate();
+            ChkDepoSecim.Toggled += ChkDepoSecim_Toggled;
 
             this.Title = LangView.PageTitle;
 

@@ -65,9 +65,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var result = await mydc.Table<Bankalar>().Where(i => i.BankaKodu == (item.BankaKodu)).FirstOrDefaultAsync();
                     if (result != null)
                     {
-                      // This writes back the row just read, not the incoming item, so fields of
-                      // the incoming item are not copied onto the existing row.
-                      await mydc.UpdateAsync(result);
+                      item.Id = result.Id;
+                      await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -65,9 +65,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var result = await mydc.Table<BarkodEtiketTanimlari>().Where(i => i.EtiketNo == (item.EtiketNo)).FirstOrDefaultAsync();
                     if (result != null)
                     {
-                        // The row just read is written back unchanged, so values on the incoming
-                        // item are not applied.
-                        await mydc.UpdateAsync(result);
+                        item.Id = result.Id;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -74,9 +74,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var result = await mydc.Table<CariHesapAdresleri>().Where(i => i.AdresCariKodu == (item.AdresCariKodu) && i.AdresNo == (item.AdresNo)).FirstOrDefaultAsync();
                     if (result != null)
                     {
-                       // The stored row is written back as read, so the incoming item's values are
-                       // not copied onto it.
-                       await mydc.UpdateAsync(result);
+                       item.AdresId = result.AdresId;
+                       await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -84,7 +84,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<CariHesaplar>().Where(i => i.CariHesapKodu == item.CariHesapKodu).FirstOrDefaultAsync();
                     if (data != null)
                     {
-                        await mydc.UpdateAsync(data);
+                        item.CariHesapId = data.CariHesapId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -70,7 +70,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<CariPersonelTanimlari>().Where(i => i.CariPersonelKodu == item.CariPersonelKodu).FirstOrDefaultAsync();
                     if (data != null)
                     {
-                        await mydc.UpdateAsync(data);
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -62,7 +62,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // FirstOrDefaultAsync takes only the first match if several rows share a code.
                     var itemUpdate = await mydc.Table<HizmetHesaplari>().Where(i => i.HizmetKodu == item.HizmetKodu).FirstOrDefaultAsync();
                     if (itemUpdate != null)
-                        await mydc.UpdateAsync(itemUpdate);
+                        { item.Id = itemUpdate.Id; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

@@ -60,7 +60,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // If several rows share the code, only the first is taken.
                     var itemUpdate = await mydc.Table<IhracatDosyalari>().Where(i => i.IhracatKodu == item.IhracatKodu).FirstOrDefaultAsync();
                     if (itemUpdate != null)
-                        await mydc.UpdateAsync(itemUpdate);
+                        { item.Id = itemUpdate.Id; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

@@ -59,7 +59,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // Takes only the first row when the code is duplicated.
                     var itemUpdate = await mydc.Table<IsEmirleri>().Where(i => i.IsEmriKodu == item.IsEmriKodu).FirstOrDefaultAsync();
                     if (itemUpdate != null)
-                        await mydc.UpdateAsync(itemUpdate);
+                        { item.IsEmriId = itemUpdate.IsEmriId; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

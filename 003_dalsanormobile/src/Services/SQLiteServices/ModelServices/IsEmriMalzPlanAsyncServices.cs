@@ -61,7 +61,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // Only the first row with the same guid is considered.
                     var itemUpdate = await mydc.Table<IsEmriMalzemePlanlama>().Where(i => i.IsMlzPlnGuid == item.IsMlzPlnGuid).FirstOrDefaultAsync();
                     if (itemUpdate != null)
-                        await mydc.UpdateAsync(itemUpdate);
+                        { item.IsMlzPlnId = itemUpdate.IsMlzPlnId; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

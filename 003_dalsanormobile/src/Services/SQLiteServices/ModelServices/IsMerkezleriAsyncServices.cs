@@ -82,7 +82,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // A match on the code takes the update branch, so a code already stored never
                     // gets a second row from this loop.
                     if (data != null)
-                        await mydc.UpdateAsync(data);
+                        { item.IsMerkezId = data.IsMerkezId; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

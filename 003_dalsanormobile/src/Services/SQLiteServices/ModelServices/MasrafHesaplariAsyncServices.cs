@@ -74,10 +74,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     // If several stored rows share a code, only the first one found is matched.
                     var content = await mydc.Table<MasrafHesaplari>().Where(i => i.MasrafKodu == item.MasrafKodu).FirstOrDefaultAsync();
-                    // On a match, the stored row is written back as it was and the incoming item's
-                    // values are not applied. Only codes with no match are inserted.
                     if (content != null)
-                        await mydc.UpdateAsync(content);
+                        { item.Id = content.Id; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

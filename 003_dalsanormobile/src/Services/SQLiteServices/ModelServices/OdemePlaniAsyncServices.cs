@@ -75,10 +75,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 foreach (var item in items)
                 {
                     var content = await mydc.Table<OdemePlani>().Where(i => i.OdemePlaniNo == item.OdemePlaniNo).FirstOrDefaultAsync();
-                    // A matched row is written back unchanged. The incoming item is inserted only
-                    // when its plan number is not already stored.
                     if (content != null)
-                        await mydc.UpdateAsync(content);
+                        { item.Id = content.Id; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

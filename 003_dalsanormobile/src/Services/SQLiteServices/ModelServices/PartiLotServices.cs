@@ -62,10 +62,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 foreach (var item in items)
                 {
                     var content = await mydc.Table<PartiLot>().Where(i => i.PartiKodu == item.PartiKodu && i.PartiLotNo == item.PartiLotNo && i.PartiStokKodu == item.PartiStokKodu).FirstOrDefaultAsync();
-                    // An existing row is rewritten with its stored values, so only unmatched
-                    // records change the table.
                     if (content != null)
-                        await mydc.UpdateAsync(content);
+                        { item.Id = content.Id; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

@@ -67,10 +67,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 foreach (var item in items)
                 {
                     var content = await mydc.Table<Projeler>().Where(i => i.ProjeKodu == item.ProjeKodu).FirstOrDefaultAsync();
-                    // When the code already exists, the stored row is written back as it was. Only
-                    // new codes are inserted.
                     if (content != null)
-                        await mydc.UpdateAsync(content);
+                        { item.ProjeId = content.ProjeId; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

@@ -62,10 +62,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 foreach (var item in items)
                 {
                     var kayit = await mydc.Table<SorumlulukMerkezleri>().Where(i => i.SrmMerkezKodu == item.SrmMerkezKodu).FirstOrDefaultAsync();
-                    // The row written back is the stored one, kayit, not the incoming item, so
-                    // field values from item are not copied onto an existing record.
                     if (kayit != null)
-                        await mydc.UpdateAsync(kayit);
+                        { item.Id = kayit.Id; await mydc.UpdateAsync(item); }
                     else
                         await mydc.InsertAsync(item);
                 }

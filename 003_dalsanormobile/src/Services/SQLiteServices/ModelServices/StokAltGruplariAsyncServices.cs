@@ -181,6 +181,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     if (data != null)
                     {
                         item.Id = data.Id;
+                        item.Id = data.Id;
                         await mydc.UpdateAsync(item);
                     }
                     else

@@ -72,9 +72,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<StokAnaGruplari>().Where(i => i.AnaGrupKodu == item.AnaGrupKodu).FirstOrDefaultAsync();
                     if (data != null)
                     {
-                        // This writes back the stored row as it was read, not the incoming item,
-                        // so the incoming values are not applied.
-                        await mydc.UpdateAsync(data);
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

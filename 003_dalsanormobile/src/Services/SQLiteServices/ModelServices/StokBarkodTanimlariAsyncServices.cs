@@ -69,9 +69,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<StokBarkodTanimlari>().Where(i => i.Barkod == item.Barkod).FirstOrDefaultAsync();
                     if (data != null)
                     {
-                        // The stored row is saved back unchanged, so the incoming item's fields
-                        // are not copied over it.
-                        await mydc.UpdateAsync(data);
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -64,9 +64,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var ff = await mydc.Table<StokKategoriTanimlari>().Where(i => i.KategoriKodu == item.KategoriKodu).FirstOrDefaultAsync();
                     if (ff != null)
                     {
-                        // The stored row ff is written back as it is, so the incoming item's field
-                        // values are not applied to an existing category.
-                        await mydc.UpdateAsync(ff);
+                        item.KategoriId = ff.KategoriId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -65,9 +65,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
                     if (getItem != null)
                     {
-                        // This writes back the row already stored, not the incoming item, so the
-                        // stored values stay as they are.
-                        await mydc.UpdateAsync(getItem);
+                        item.MarkaId = getItem.MarkaId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -66,9 +66,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
                     if (getItem != null)
                     {
-                        // The stored row is written back rather than the incoming item, so its
-                        // values are not replaced.
-                        await mydc.UpdateAsync(getItem);
+                        item.ReyonId = getItem.ReyonId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -78,7 +78,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
                     if (data!=null)
                     {
-                        await mydc.UpdateAsync(data);
+                        item.SfiyatNoId = data.SfiyatNoId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

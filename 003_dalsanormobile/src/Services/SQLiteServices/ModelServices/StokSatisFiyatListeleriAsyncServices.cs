@@ -67,7 +67,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         }
 
         /// <summary>
-        /// Items are matched by SfiyatListNo. Each item costs one lookup query, so large lists make
+        /// Items are matched by SfiyatListGuid. Each item costs one lookup query, so large lists make
         /// many round trips.
         /// </summary>
         public async Task<bool> AddItemsMikroAsync(IList<StokSatisFiyatListeleri> items)
@@ -76,18 +76,17 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 foreach (var item in items)
                 {
-                    // Only the first row with the same SfiyatListNo is found, so duplicate list
-                    // numbers already in the table are not all matched.
-                    var data = await mydc.Table<StokSatisFiyatListeleri>().Where(i => i.SfiyatListNo == item.SfiyatListNo).FirstOrDefaultAsync();
+                    // A price row is one stock's price in one list: matched by its guid.
+                    var data = await mydc.Table<StokSatisFiyatListeleri>().Where(i => i.SfiyatListGuid == item.SfiyatListGuid).FirstOrDefaultAsync();
 
                     if (data != null)
                     {
-                        await mydc.UpdateAsync(data);
+                        item.SfiyatListId = data.SfiyatListId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {
 
-                        // Items with no stored row of the same SfiyatListNo are inserted.
                         await mydc.InsertAsync(item);
 
                     }

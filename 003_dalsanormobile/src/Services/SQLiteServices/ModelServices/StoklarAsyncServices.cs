@@ -67,7 +67,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var db = await context.mydcasync.Table<Stoklar>().Where(i => i.StokKodu == item.StokKodu).FirstOrDefaultAsync();
                     if (db!=null)
                     {
-                        await context.mydcasync.UpdateAsync(db);
+                        item.StokId = db.StokId;
+                        await context.mydcasync.UpdateAsync(item);
                         continue;
                     }
                     else

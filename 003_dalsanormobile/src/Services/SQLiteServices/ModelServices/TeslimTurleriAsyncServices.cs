@@ -67,9 +67,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<TeslimTurleri>().Where(i => i.TeslimTuruKodu == item.TeslimTuruKodu).FirstOrDefaultAsync();
                     if (data != null)
                     {
-                        // This writes back the row already stored, not the incoming item, so the
-                        // incoming values are not applied to an existing code.
-                        await mydc.UpdateAsync(data);
+                        item.TeslimTuruId = data.TeslimTuruId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -66,9 +66,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<UretimMalzemePlanlama>().Where(i => i.UrtMlzPlnGuid == item.UrtMlzPlnGuid).FirstOrDefaultAsync();
                     if (data != null)
                     {
-                        // The stored row is written back unchanged; fields of the incoming item
-                        // are not copied onto it.
-                        await mydc.UpdateAsync(data);
+                        item.UrtMlzPlnId = data.UrtMlzPlnId;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

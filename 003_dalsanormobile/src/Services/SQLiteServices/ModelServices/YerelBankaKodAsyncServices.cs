@@ -66,7 +66,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     var data = await mydc.Table<YerelBankaKodlari>().Where(i=>i.BankaYerelGuid == item.BankaYerelGuid).FirstOrDefaultAsync();
                     if (data!=null)
                     {
-                        await mydc.UpdateAsync(data);
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
                     }
                     else
                     {

@@ -84,7 +84,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                 {
                     // The logged-in user is stored as JSON in local storage. Without it the
                     // refresh stops quietly, with no alert.
-                    string username = await localFileService.ReadFileAsString("Landemex", "mobileuser");
+                    string username = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
                     if (string.IsNullOrWhiteSpace(username))
                     {
                         IsBusy = false;

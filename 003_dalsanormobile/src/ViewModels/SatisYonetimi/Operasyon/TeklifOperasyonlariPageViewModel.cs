@@ -138,7 +138,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                         action = await dialogService.ShowOptionsAlertAsync(LangModel.MsjIslemler, LangModel.MsjVazgec,
                                              new string[] { LangModel.MsjTeklifGoruntule });
                                     }
-                                    var mobiluser = await localFileService.ReadFileAsString("Landemex", "mobileuser");
+                                    var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                                     if (string.IsNullOrWhiteSpace(mobiluser))
                                     {
@@ -343,7 +343,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                         IsBusy = true;
                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                         {
-                            var mobiluser = await localFileService.ReadFileAsString("Landemex", "mobileuser");
+                            var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                             if (string.IsNullOrWhiteSpace(mobiluser))
                             {

@@ -26,6 +26,7 @@ using System.Windows.Input;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using ZXing;
+using ZXing.Net.Mobile.Forms;
 using Syncfusion.XForms.TabView;
 
 namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak

@@ -13,7 +13,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
-using static dalsanor.mobile.Common.Constant;
+using ZXing.Net.Mobile.Forms;
 
 namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
 {

@@ -64,7 +64,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
 
                 // The stored user supplies the SQL name, login, password and email for the report
                 // call. If nothing is stored, the refresh stops without an alert.
-                var strUser = await _localFileServices.ReadFileAsString("Landemex", "mobileuser");
+                var strUser = await _localFileServices.ReadFileAsString("Emfyazilim", "mobileuser");
                 if (string.IsNullOrWhiteSpace(strUser))
                 {
                     IsBusy = false;

@@ -1,0 +1,98 @@
+using System.Linq;
+using dalsanor.architecture.Helper;
+using dalsanor.language.Mobile;
+using dalsanor.mobile.ViewModels;
+using dalsanor.mobile.ViewModels.Popup;
+using Plugin.Settings;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+using PhoneHost;
+
+namespace dalsanor.Tests
+{
+    /// <summary>dalsanor.mobile's start: the login page, its empty-field check and the settings popup.</summary>
+    [Collection("app")]
+    public class MobileStartTests
+    {
+        private readonly ErpFixture fixture;
+
+        public MobileStartTests(ErpFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        internal static LoginPageViewModel StartMobile()
+        {
+            var app = new dalsanor.mobile.App();
+            Phone.Start(app);
+            var login = ((NavigationPage)app.MainPage).CurrentPage;
+            Assert.Equal("dalsanor.mobile.Pages.LoginPage", login.GetType().FullName);
+            return (LoginPageViewModel)login.BindingContext;
+        }
+
+        [Fact]
+        public void Start_shows_the_login_page_with_its_texts()
+        {
+            StartMobile();
+            var texts = Phone.ShownTexts();
+            var lang = new LoginPageLanguage();
+            Assert.Contains("Title: " + lang.PageTitle, texts);
+            Assert.Contains("Button: " + lang.Giris, texts);
+            Assert.Contains(texts, t => t.Contains(lang.BeniHatirla));
+        }
+
+        [Fact]
+        public void Login_with_an_empty_user_name_shows_its_message()
+        {
+            CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
+            var vm = StartMobile();
+            vm.UserName = "";
+            Phone.Dialogs.Clear();
+            vm.LoginCommand.Execute(null);
+            Assert.Contains(Phone.Dialogs, d => d.Contains(new LoginPageViewModelLanguage().MsgKullaniciAdiSifreBosMessage));
+        }
+
+        [Fact]
+        public void Settings_popup_saves_what_GlobalSettings_then_gives()
+        {
+            CrossSettings.Current.Remove("servisurl");
+            var vm = StartMobile();
+            vm.SettingCommand.Execute(null);
+            var popup = PopupNavigation.Instance.PopupStack.Last();
+            var settings = (SettingsPopupPageViewModel)popup.BindingContext;
+            settings.ServisUrl = "127.0.0.1";
+            settings.ServisPort = fixture.Port.ToString();
+            settings.MusteriVergiNo = "1234567890";
+            settings.ServisTestCommand.Execute(null);
+            Assert.NotEmpty(settings.MikroVeriTabanlari);
+            popup.FindByName<Picker>("PickerDatabaseList").SelectedIndex = 0;
+            popup.FindByName<Picker>("PickerLanguageList").SelectedIndex = 0;
+            settings.SaveCommand.Execute(null);
+
+            Assert.Empty(PopupNavigation.Instance.PopupStack);
+            Assert.Equal($"http://127.0.0.1:{fixture.Port}", GlobalSettings.Instance.BaseEndPoint);
+            Assert.Equal(fixture.Port, GlobalSettings.Instance.Port);
+            Assert.Equal(settings.MikroVeriTabanlari[0].MikroVtKodu, CrossSettings.Current.GetValueOrDefault("selectedDB", null));
+            Assert.True(CrossSettings.Current.Contains("language"));
+        }
+
+        [Fact]
+        public void Settings_popup_refuses_to_save_without_a_database()
+        {
+            CrossSettings.Current.Remove("servisurl");
+            CrossSettings.Current.Remove("selectedDB");
+            var vm = StartMobile();
+            vm.SettingCommand.Execute(null);
+            var popup = PopupNavigation.Instance.PopupStack.Last();
+            var settings = (SettingsPopupPageViewModel)popup.BindingContext;
+            settings.ServisUrl = "127.0.0.1";
+            settings.MusteriVergiNo = "1";
+            Phone.Dialogs.Clear();
+            settings.SaveCommand.Execute(null);
+            Assert.Contains(Phone.Dialogs, d => d.Contains(settings.Langmodel.MsgVeriTabaniBosMessage));
+            Assert.Same(popup, PopupNavigation.Instance.PopupStack.Last());
+            PopupNavigation.Instance.PopAsync().Wait();
+        }
+    }
+}
