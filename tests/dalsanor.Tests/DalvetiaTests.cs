@@ -14,6 +14,7 @@ using Syncfusion.SfDataGrid.XForms;
 using Syncfusion.SfPdfViewer.XForms;
 using Xamarin.Forms;
 using Xunit;
+using static dalsanor.Tests.Screen;
 using ZXing.Net.Mobile.Forms;
 using Tapped = Syncfusion.ListView.XForms.ItemTappedEventArgs;
 
@@ -54,7 +55,7 @@ namespace dalsanor.Tests
             login.MyCariHesap.CariPassword = "1234";
             login.LoginCommand.Execute(null);
             var customer = Vm<CustomerUserPage, CustomerUserPageViewModel>();
-            Assert.Equal($"Ad{musteri} Soyad", customer.PageTitle);
+            Until(() => customer.PageTitle == $"Ad{musteri} Soyad", "the customer's name as title");
             customer.MenuClose.Execute(null);
             login = Vm<LoginPage, LoginPageViewModel>();
             Assert.Equal(Mail(musteri), login.MyCariHesap.CariEpostaAdresi);
@@ -449,16 +450,6 @@ namespace dalsanor.Tests
         }
 
         private static void Said(string text) => Until(() => Phone.Dialogs.ToList().Any(d => d.Contains(text)), "dialog saying " + text);
-
-        // Commands run on to the service and back on their own; wait for what they show.
-        private static void Until(Func<bool> done, string what)
-        {
-            for (int i = 0; i < 200 && !done(); i++)
-            {
-                Thread.Sleep(50);
-            }
-            Assert.True(done(), what + "; top page " + Top()?.GetType().Name + "; dialogs: " + string.Join(" / ", Phone.Dialogs.ToList()));
-        }
 
         private static IEnumerable<Element> Tree(Element element) =>
             new[] { element }.Concat(((IElementController)element).LogicalChildren.SelectMany(Tree));

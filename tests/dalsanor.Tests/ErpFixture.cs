@@ -50,6 +50,19 @@ namespace dalsanor.Tests
         }
     }
 
+    public static class Screen
+    {
+        /// <summary>Commands run on to the service and back on their own; waits for what they show.</summary>
+        public static void Until(Func<bool> done, string what)
+        {
+            for (int i = 0; i < 200 && !done(); i++)
+            {
+                System.Threading.Thread.Sleep(50);
+            }
+            Assert.True(done(), what + "; dialogs: " + string.Join(" / ", PhoneHost.Phone.Dialogs.ToList()));
+        }
+    }
+
     [CollectionDefinition("app")]
     public class AppCollection : ICollectionFixture<ErpFixture>
     {

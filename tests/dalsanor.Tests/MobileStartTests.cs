@@ -7,6 +7,7 @@ using Plugin.Settings;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xunit;
+using static dalsanor.Tests.Screen;
 using PhoneHost;
 
 namespace dalsanor.Tests
@@ -50,7 +51,7 @@ namespace dalsanor.Tests
             vm.UserName = "";
             Phone.Dialogs.Clear();
             vm.LoginCommand.Execute(null);
-            Assert.Contains(Phone.Dialogs, d => d.Contains(new LoginPageViewModelLanguage().MsgKullaniciAdiSifreBosMessage));
+            Until(() => Phone.Dialogs.Any(d => d.Contains(new LoginPageViewModelLanguage().MsgKullaniciAdiSifreBosMessage)), "empty user name message");
         }
 
         [Fact]
@@ -65,12 +66,12 @@ namespace dalsanor.Tests
             settings.ServisPort = fixture.Port.ToString();
             settings.MusteriVergiNo = "1234567890";
             settings.ServisTestCommand.Execute(null);
-            Assert.NotEmpty(settings.MikroVeriTabanlari);
+            Until(() => settings.MikroVeriTabanlari.Count > 0 && settings.MyLangSingle.Count > 0, "the service's databases and languages");
             popup.FindByName<Picker>("PickerDatabaseList").SelectedIndex = 0;
             popup.FindByName<Picker>("PickerLanguageList").SelectedIndex = 0;
             settings.SaveCommand.Execute(null);
 
-            Assert.Empty(PopupNavigation.Instance.PopupStack);
+            Until(() => PopupNavigation.Instance.PopupStack.Count == 0, "popup closed");
             Assert.Equal($"http://127.0.0.1:{fixture.Port}", GlobalSettings.Instance.BaseEndPoint);
             Assert.Equal(fixture.Port, GlobalSettings.Instance.Port);
             Assert.Equal(settings.MikroVeriTabanlari[0].MikroVtKodu, CrossSettings.Current.GetValueOrDefault("selectedDB", null));
@@ -90,9 +91,9 @@ namespace dalsanor.Tests
             settings.MusteriVergiNo = "1";
             Phone.Dialogs.Clear();
             settings.SaveCommand.Execute(null);
-            Assert.Contains(Phone.Dialogs, d => d.Contains(settings.Langmodel.MsgVeriTabaniBosMessage));
+            Until(() => Phone.Dialogs.Any(d => d.Contains(settings.Langmodel.MsgVeriTabaniBosMessage)), "no database message");
             Assert.Same(popup, PopupNavigation.Instance.PopupStack.Last());
-            PopupNavigation.Instance.PopAsync().Wait();
+            PopupNavigation.Instance.PopAsync();
         }
     }
 }
