@@ -237,6 +237,8 @@ namespace PhoneHost
             }
             else if (element is Button button)
                 Add(texts, "Button", button.Text);
+            else if (element is Picker picker)
+                Add(texts, "Picker", picker.Title + " [" + string.Join(", ", picker.Items) + "] " + (picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : ""));
             foreach (var child in ((IElementController)element).LogicalChildren)
                 AddTexts(child, texts);
         }

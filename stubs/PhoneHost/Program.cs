@@ -49,6 +49,7 @@ namespace PhoneHost
                 };
                 if (!found)
                     Console.WriteLine("not on the screen: " + line);
+                Settle();
                 Print();
             }
             return 0;
@@ -64,6 +65,20 @@ namespace PhoneHost
         {
             Phone.Answers.Enqueue(text);
             return true;
+        }
+
+        // Waits until what the app started on its own (service calls) has come back: the screen
+        // and the dialogs stay the same for a while.
+        static void Settle()
+        {
+            string last = null;
+            for (int i = 0, same = 0; i < 100 && same < 5; i++)
+            {
+                System.Threading.Thread.Sleep(200);
+                var now = string.Join("\n", Phone.ShownTexts()) + Phone.Dialogs.Count;
+                same = now == last ? same + 1 : 0;
+                last = now;
+            }
         }
 
         static void Print()
