@@ -143,6 +143,9 @@ namespace PhoneHost
         static IEnumerable<Element> Elements(Element element)
         {
             yield return element;
+            if (element is Page page && NavigationPage.GetTitleView(page) is View title)
+                foreach (var e in Elements(title))
+                    yield return e;
             foreach (var child in ((IElementController)element).LogicalChildren)
                 foreach (var e in Elements(child))
                     yield return e;

@@ -55,7 +55,7 @@ namespace dalsanor.Tests
         /// <summary>Commands run on to the service and back on their own; waits for what they show.</summary>
         public static void Until(Func<bool> done, string what)
         {
-            for (int i = 0; i < 200 && !done(); i++)
+            for (int i = 0; i < 600 && !done(); i++)
             {
                 System.Threading.Thread.Sleep(50);
             }

@@ -47,6 +47,8 @@ namespace dalsanor.Tests
         public void Login_with_an_empty_user_name_shows_its_message()
         {
             CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
+            // No user kept from an earlier login, whose name the login would fill in again.
+            new dalsanor.architecture.Services.LocalStorage.LocalStorageService().DeleteFileAsync("Emfyazilim", "mobileuser").Wait();
             var vm = StartMobile();
             vm.UserName = "";
             Phone.Dialogs.Clear();
