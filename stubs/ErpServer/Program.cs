@@ -390,7 +390,7 @@ namespace ErpServer
         {
             Post(g, "/saveteklif/" + All3, (c, b) => SaveDoc(c, b, "VerilenTeklif"));
             // teklifDurumu 0 open / 1 approved / 2 closed, anything else all.
-            Get(g, "/teklifoperasyonlari/" + All3, c => R3(db.Rows($@"SELECT e.EvrakGuid AS TeklifGuid, 'Verilen Teklif' AS TeklifCinsi, s.SatirGuid AS Guid, s.StokKodu AS Kodu,
+            Get(g, "/teklifoperasyonlari/" + All3, c => R3(db.Rows($@"SELECT s.SatirGuid AS TeklifGuid, 'Verilen Teklif' AS TeklifCinsi, s.SatirGuid AS Guid, s.StokKodu AS Kodu,
                 st.StokIsmi AS Isim, st.StokBirim1Ad AS Birim, 0 AS HareketTipi, e.EvrakSeri AS TeklifEvrakSeri, e.EvrakSira AS TeklifEvrakSira,
                 e.EvrakSeri || '-' || e.EvrakSira AS TeklifEvrakSeriSira, s.SatirNo AS TeklifSiraNo, e.EvrakTarihi AS TeklifEvrakTarihi, e.CariKodu AS TeklifCariKodu,
                 c.CariHesapUnvan1 AS TeklifCariIsmi, s.Miktar AS TeklifMiktar, s.TeslimMiktar AS TeklifTamamlananMiktar, s.Miktar - s.TeslimMiktar AS TeklifKalanMiktar,

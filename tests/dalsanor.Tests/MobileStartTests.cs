@@ -54,6 +54,41 @@ namespace dalsanor.Tests
             Until(() => Phone.Dialogs.Any(d => d.Contains(new LoginPageViewModelLanguage().MsgKullaniciAdiSifreBosMessage)), "empty user name message");
         }
 
+        // Signs in against the service at the port (the settings as the popup leaves them) and waits for the message.
+        private static void LoginEndsIn(int port, string password, System.Func<LoginPageViewModelLanguage, string> message)
+        {
+            CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{port}");
+            CrossSettings.Current.AddOrUpdateValue("selectedDB", "DEMO");
+            var vm = StartMobile();
+            vm.UserName = "demo@demo.com";
+            vm.Password = password;
+            Phone.Dialogs.Clear();
+            vm.LoginCommand.Execute(null);
+            Until(() => Phone.Dialogs.Any(d => d.Contains(message(vm.Langmodel))), "login message");
+        }
+
+        [Fact]
+        public void Login_as_the_demo_user_ends_in_the_licence_message()
+        {
+            LoginEndsIn(fixture.Port, "1234", l => l.MsgLisansHatasiMessage);
+        }
+
+        [Fact]
+        public void Login_with_a_wrong_password_shows_the_wrong_user_message()
+        {
+            LoginEndsIn(fixture.Port, "4321", l => l.MsgKullaniciAdiHataliMessage);
+        }
+
+        [Fact]
+        public void Login_with_the_service_stopped_shows_the_unreachable_message()
+        {
+            var free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            var port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            LoginEndsIn(port, "1234", l => l.MsgInternetYokMessage);
+        }
+
         [Fact]
         public void Settings_popup_saves_what_GlobalSettings_then_gives()
         {
