@@ -6,15 +6,15 @@ using Xamarin.Forms.Xaml;
 namespace dalsanor.architecture.Converters
 {
     /// <summary>
-    /// Formats a number with the user's decimal places: as a MultiBinding (number, decimal places) gives "N{places}";
+    /// Formats a number: as a MultiBinding (number, the user's DecimalHaneSayisi, a format such as "N2", default "N2");
     /// as a single binding the parameter is "places [composite format]", e.g. '2 Bakiye:{0:N2}'.
     /// </summary>
     public class DecimalPlaceStringFormatConverter : IValueConverter, IMultiValueConverter
     {
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            var places = values.Length > 1 && values[1] is IConvertible ? System.Convert.ToInt32(values[1]) : 2;
-            return values[0] is IConvertible ? System.Convert.ToDecimal(values[0]).ToString("N" + places, culture) : null;
+            var format = values.Length > 1 && values[1] is string f && f != "" ? f : "N2";
+            return values[0] is IConvertible ? System.Convert.ToDecimal(values[0]).ToString(format, culture) : null;
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)

@@ -171,7 +171,7 @@ namespace ErpServer
                 ["EvrakGuid"] = (Find(h, "OzetGuid", "EvrakGuid") ?? Guid.NewGuid()).ToString(),
                 ["EvrakSeri"] = Find(h, "EvrakSeri", "Seri") ?? "",
                 ["EvrakSira"] = Find(h, "EvrakSira", "EvrakSiraNo", "SiraNo", "Sira") ?? NextSira(tipi),
-                ["EvrakTarihi"] = IsoDate(Find(h, "EvrakTarihi", "Tarih", "Tarihi")) ?? DateTime.Now.ToString("s"),
+                ["EvrakTarihi"] = IsoDay(Find(h, "EvrakTarihi", "Tarih", "Tarihi")) ?? DateTime.Now.ToString("s"),
                 ["CariKodu"] = Find(h, "CariKodu", "CariHarKodu", "MusteriKodu", "CariKod") ?? "",
                 ["DepoNo"] = Find(h, "CikisDepoNo", "KaynakDepo", "DepoNo"),
                 ["HedefDepoNo"] = Find(h, "GirisDepoNo", "HedefDepo"),
@@ -209,6 +209,9 @@ namespace ErpServer
         }
 
         public long NextSira(string tipi) => (long)Scalar("SELECT IFNULL(MAX(EvrakSira), 0) + 1 FROM Evrak WHERE EvrakTipi = @p0", tipi);
+
+        // A document date as the day alone (the app compares a delivery note's day with its order's date).
+        public static string IsoDay(object value) => IsoDate(value) is string s ? s[..10] + "T00:00:00" : null;
 
         // Dates come as dd.MM.yyyy, yyyyMMdd or ISO text; stored and compared as ISO (yyyy-MM-ddTHH:mm:ss).
         public static string IsoDate(object value)

@@ -60,12 +60,12 @@ namespace ErpServer
             return r;
         }
 
-        // A route or query value (query values may be absent or empty).
+        // A route or query value (query values may be absent, empty or blank: null).
         private static string Q(HttpContext c, string name)
         {
             var v = c.Request.RouteValues.FirstOrDefault(r => r.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Value?.ToString()
                 ?? c.Request.Query.FirstOrDefault(q => q.Key.Equals(name, StringComparison.OrdinalIgnoreCase)).Value.ToString();
-            return string.IsNullOrEmpty(v) ? null : Uri.UnescapeDataString(v);
+            return string.IsNullOrWhiteSpace(v) ? null : Uri.UnescapeDataString(v);
         }
 
         private static int QInt(HttpContext c, string name, int def) => int.TryParse(Q(c, name), out var v) ? v : def;
@@ -124,7 +124,7 @@ namespace ErpServer
                 return R3(Sent(b));
             });
             Get(tepsi, "/tepsitoplamcari/" + Srv, c => R3(db.Rows(@"SELECT e.CariKodu, IFNULL(MAX(c.CariHesapUnvan1), '') AS CariUnvan,
-                SUM(s.Miktar) AS TepsiToplamTeslimEdilen, SUM(s.TeslimMiktar) AS TepsiToplamTeslimAlinan, SUM(s.Miktar - s.TeslimMiktar) AS TepsiToplamEldekiMiktar
+                SUM(s.Miktar) AS ToplamTeslimEdilen, SUM(s.TeslimMiktar) AS ToplamTeslimAlinan, SUM(s.Miktar - s.TeslimMiktar) AS MusterininElindekiMiktar
                 FROM Evrak e JOIN EvrakSatir s ON s.EvrakId = e.EvrakId LEFT JOIN CariHesaplar c ON c.CariHesapKodu = e.CariKodu
                 WHERE e.EvrakTipi = 'Tepsi' GROUP BY e.CariKodu ORDER BY e.CariKodu")));
 
@@ -389,8 +389,9 @@ namespace ErpServer
         private void MapTeklif(RouteGroupBuilder g)
         {
             Post(g, "/saveteklif/" + All3, (c, b) => SaveDoc(c, b, "VerilenTeklif"));
-            // teklifDurumu 0 open / 1 approved / 2 closed, anything else all.
-            Get(g, "/teklifoperasyonlari/" + All3, c => R3(db.Rows($@"SELECT e.EvrakGuid AS TeklifGuid, 'Verilen Teklif' AS TeklifCinsi, s.SatirGuid AS Guid, s.StokKodu AS Kodu,
+            // One row a quote line; TeklifGuid is the line's (the page approves and closes a line by it).
+            // teklifDurumu as the page's chips send it: 3 unapproved, 0 open (not closed), 1 closed, anything else (2) all.
+            Get(g, "/teklifoperasyonlari/" + All3, c => R3(db.Rows($@"SELECT s.SatirGuid AS TeklifGuid, 'Verilen Teklif' AS TeklifCinsi, s.SatirGuid AS Guid, s.StokKodu AS Kodu,
                 st.StokIsmi AS Isim, st.StokBirim1Ad AS Birim, 0 AS HareketTipi, e.EvrakSeri AS TeklifEvrakSeri, e.EvrakSira AS TeklifEvrakSira,
                 e.EvrakSeri || '-' || e.EvrakSira AS TeklifEvrakSeriSira, s.SatirNo AS TeklifSiraNo, e.EvrakTarihi AS TeklifEvrakTarihi, e.CariKodu AS TeklifCariKodu,
                 c.CariHesapUnvan1 AS TeklifCariIsmi, s.Miktar AS TeklifMiktar, s.TeslimMiktar AS TeklifTamamlananMiktar, s.Miktar - s.TeslimMiktar AS TeklifKalanMiktar,
@@ -398,7 +399,7 @@ namespace ErpServer
                 CASE WHEN s.Miktar > 0 THEN s.Tutar / s.Miktar ELSE s.BirimFiyat END AS TeklifNetBirimFiyat, IFNULL(st.StokDovizIsmi, 'TL') AS TeklifDovizCinsi, s.SatirNo AS TeklifSatirNo,
                 CASE {Durum} WHEN 2 THEN 'Kapali' WHEN 1 THEN 'Onaylandi' ELSE 'Acik' END AS TekifDurumu1, CAST({Durum} AS TEXT) AS TeklifDurumNo
                 FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId LEFT JOIN Stoklar st ON st.StokKodu = s.StokKodu LEFT JOIN CariHesaplar c ON c.CariHesapKodu = e.CariKodu
-                WHERE e.EvrakTipi = 'VerilenTeklif' AND e.EvrakTarihi >= @p0 AND e.EvrakTarihi < @p1 AND (@p2 NOT IN (0, 1, 2) OR {Durum} = @p2) AND (@p3 IS NULL OR e.CariKodu = @p3)
+                WHERE e.EvrakTipi = 'VerilenTeklif' AND e.EvrakTarihi >= @p0 AND e.EvrakTarihi < @p1 AND CASE @p2 WHEN 3 THEN {Durum} = 0 WHEN 0 THEN {Durum} < 2 WHEN 1 THEN {Durum} = 2 ELSE 1 END AND (@p3 IS NULL OR e.CariKodu = @p3)
                 ORDER BY e.EvrakTarihi, e.EvrakSeri, e.EvrakSira, s.SatirNo", From(c, "ilkTarih"), To(c, "sonTarih"), QInt(c, "teklifDurumu", 99), Q(c, "cariKodu"))));
             Get(g, "/reportpdf/" + All3, c => db.Scalar("SELECT COUNT(*) FROM Evrak WHERE EvrakTipi = 'VerilenTeklif' AND EvrakSeri = @p0 AND EvrakSira = @p1",
                 Q(c, "evrakSeri") ?? "", QInt(c, "evrakSira", 0)) is long n && n > 0 ? R3($"Teklif_{Q(c, "evrakSeri")}_{QInt(c, "evrakSira", 0)}.pdf") : Fail3("Teklif bulunamadi"));
@@ -424,7 +425,8 @@ namespace ErpServer
                 {
                     db.Exec("UPDATE EvrakSatir SET Kapali = 1, TeslimMiktar = Miktar WHERE SatirId = @p0", l["SatirId"]);
                 }
-                return R3(true);
+                // TeklifToSiparisPopup takes only Messages.Ok as success.
+                return R3(true, "Ok");
             });
         }
 
@@ -434,12 +436,12 @@ namespace ErpServer
             Post(g, "/saveverilensiparis/" + Firma, (c, b) => SaveDoc(c, b, "VerilenSiparis"));
             const string lines = @"FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId LEFT JOIN Stoklar st ON st.StokKodu = s.StokKodu
                 LEFT JOIN CariHesaplar c ON c.CariHesapKodu = e.CariKodu LEFT JOIN Depolar d ON d.DepoNo = e.DepoNo WHERE e.EvrakTipi = 'AlinanSiparis'";
-            // siparisdurum 0 open lines / 1 closed lines, anything else all.
+            // siparisdurum 1 open lines / 2 closed lines, anything else (0) all.
             Get(g, "/carisiparisfoyu/" + All3, c => R3(db.Rows($@"SELECT s.SatirGuid AS SipKayitNo, e.CariKodu AS SipCariKodu, c.CariHesapUnvan1 AS SipCariUnvan, e.EvrakSeri AS SipEvrakSeri,
                 e.EvrakSira AS SipEvrakSira, e.EvrakTarihi AS SipEvrakTarihi, s.SatirNo AS SipSatirNo, s.StokKodu AS SipStokKodu, st.StokIsmi AS SipStokIsmi,
                 s.Miktar AS SipMiktar, s.TeslimMiktar AS SipTeslimMiktar, s.Miktar - s.TeslimMiktar AS SipKalanMiktar, s.BirimFiyat AS SipBirimFiyat, s.Tutar AS SipTutar, e.DepoNo AS SipDepoNo
                 {lines} AND (@p0 IS NULL OR e.CariKodu = @p0) AND e.EvrakTarihi >= @p1 AND e.EvrakTarihi < @p2
-                AND (@p3 NOT IN (0, 1) OR ({Durum} = 2) = @p3) ORDER BY e.EvrakTarihi, e.EvrakSira, s.SatirNo",
+                AND (@p3 NOT IN (1, 2) OR ({Durum} = 2) = (@p3 = 2)) ORDER BY e.EvrakTarihi, e.EvrakSira, s.SatirNo",
                 Q(c, "cariKodu"), From(c, "ilkTarih"), To(c, "sonTarih"), QInt(c, "siparisdurum", 99))));
             // Lines waiting for approval (neither approved nor closed).
             Get(g, "/alinansiparisonay/" + All3, c => R3(db.Rows($@"SELECT s.SatirGuid AS SiparisGuid, 'Alinan Siparis' AS SiparisCinsi, e.EvrakTarihi AS SiparisTarih,

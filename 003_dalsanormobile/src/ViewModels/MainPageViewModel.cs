@@ -299,6 +299,16 @@ namespace dalsanor.mobile.ViewModels
                 sync.IsEmirleriSyncDate = basla;
             tamam &= isEmri.Tamam && planlama.Tamam;
 
+            // Each customer's tray totals (Tepsi Listesi reads them locally) are replaced by the service's.
+            var tepsiToplam = Liste(await tepsiServices.GetRprTepsiToplamCariDetayliAsync(Oncelik, s, db, kul, sif));
+            if (tepsiToplam != null)
+            {
+                var tepsiToplamStore = ViewModelLocator.Resolve<IDataStoreAsync<RprTepsiToplamCariDetayli>>();
+                await tepsiToplamStore.TruncateTableAsync();
+                await tepsiToplamStore.AddItemsAsync(tepsiToplam);
+            }
+            tamam &= tepsiToplam != null;
+
             await baglanti.InsertOrReplaceAsync(sync);
             MenuPageViewModel.Instance?.GetLoadParams();
             MenuPageViewModel.Instance?.GenerateMenu();
