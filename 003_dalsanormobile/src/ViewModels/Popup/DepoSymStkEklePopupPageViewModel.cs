@@ -248,7 +248,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             }
         });
 
-        public DepoSymStkEklePopupPageViewModel(IDataStore<Stoklar> _stkServices, IPlgSettingsService _settingsService, IDialogService _dialogService)
+        public DepoSymStkEklePopupPageViewModel(IDataStore<Stoklar> _stkServices, IPlgSettingsService _settingsService, IDialogService _dialogService, ILocalStorageService _localFileService)
         {
             // The flags are set again in InitializeAsync, which enables the popup once data is
             // loaded.
@@ -256,6 +256,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             stkServices = _stkServices;
             settingsService = _settingsService;
             dialogService = _dialogService;
+            localFileService = _localFileService;
             GetLoadParams();
             LoadLanguage();
             // Miktar starts at 1 until navigation data overrides the quantity through NumMiktar.

@@ -672,7 +672,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                     {
                         // Searching only requires a target warehouse. The source warehouse is
                         // checked on the tab change and before scanning.
-                        await _dialogService.ShowAlertAsync(LangModel.MsgHedefDepoSecimBtnMsg, LangModel.MsgHedefDepoSecimTitle, LangModel.MsgHedefDepoSecimBtnMsg);
+                        await _dialogService.ShowAlertAsync(LangModel.MsgHedefDepoSecimCaption, LangModel.MsgHedefDepoSecimTitle, LangModel.MsgHedefDepoSecimBtnMsg);
                         TabSelectedIndex = 0;
                         return;
                     }
@@ -1199,6 +1199,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
             StokAramaTipi = StokAramaTipi.StokKodIsim;
             SatirSayisi = 0;
             ToplamMiktar = 0;
+            SelectedKaynakIndexDepo = SelectedHedefIndexDepo = -1;
             // The constructor cannot await, so the parameter and warehouse loads are queued on the
             // UI thread and run after it returns. Until they finish, both warehouse lists are
             // empty and the series and number are unset. GetLoadParams runs to completion before

@@ -1,0 +1,277 @@
+using System.Linq;
+using System.Net.Http;
+using dalsanor.architecture.Base;
+using dalsanor.architecture.Services.LocalStorage;
+using dalsanor.architecture.Services.Navigation;
+using dalsanor.mobile.Pages;
+using dalsanor.mobile.Models.Mobil;
+using dalsanor.mobile.Pages.StokYonetimi.Evrak;
+using dalsanor.mobile.Pages.StokYonetimi.Rapor;
+using dalsanor.mobile.ViewModels;
+using dalsanor.mobile.ViewModels.Popup;
+using dalsanor.mobile.ViewModels.StokYonetimi.Evrak;
+using dalsanor.mobile.ViewModels.StokYonetimi.Rapor;
+using Newtonsoft.Json.Linq;
+using PhoneHost;
+using Plugin.Settings;
+using Rg.Plugins.Popup.Services;
+using Xamarin.Forms;
+using Xunit;
+using ZXing.Net.Mobile.Forms;
+using Tapped = Syncfusion.ListView.XForms.ItemTappedEventArgs;
+using static dalsanor.Tests.Screen;
+
+namespace dalsanor.Tests
+{
+    /// <summary>dalsanor.mobile's stock jobs, from the state a login and a full synchronisation leave.</summary>
+    [Collection("app")]
+    public class StockTests : System.IDisposable
+    {
+        private static bool synced;
+        private readonly ErpFixture fixture;
+
+        public StockTests(ErpFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        /// <summary>The signed-in state (settings, user file), the master data synchronised once, then the job's page opened from the menu.</summary>
+        private TVm Open<TPage, TVm>()
+        {
+            CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
+            CrossSettings.Current.AddOrUpdateValue("selectedDB", "DEMO");
+            CrossSettings.Current.AddOrUpdateValue("musteriVkn", "1234567890");
+            MobileStartTests.StartMobile();
+            var login = new HttpClient().GetStringAsync($"http://127.0.0.1:{fixture.Port}/api/ErpSupports/MobilKullanicilar/login/demo@demo.com/1234/DEMO").Result;
+            ViewModelLocator.Resolve<ILocalStorageService>().SaveFileFromStringContent("Emfyazilim", "mobileuser", JObject.Parse(login)["Data"].ToString()).Wait();
+            if (!synced)
+            {
+                var main = ViewModelLocator.Resolve<MainPageViewModel>();
+                Phone.Answers.Enqueue(main.LangModel.DialogAktarimTipiTumu);
+                main.VerileriGuncelleCommand.Execute(null);
+                Until(() => Phone.Dialogs.Any(d => d.Contains(main.LangModel.LoadingAktarimTamamlandiMessage)), "synchronisation done");
+                synced = true;
+            }
+            MyMasterDetailPage.TargetType = typeof(TPage);
+            ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<MyMasterDetailPageViewModel>().Wait();
+            Phone.Dialogs.Clear();
+            Assert.IsType<TPage>(Phone.Shown());
+            return (TVm)Phone.Shown().BindingContext;
+        }
+
+        /// <summary>The other tests start signed out.</summary>
+        public void Dispose()
+        {
+            ViewModelLocator.Resolve<ILocalStorageService>().DeleteFileAsync("Emfyazilim", "mobileuser").Wait();
+        }
+
+        private static void Said(string text)
+        {
+            Until(() => Phone.Dialogs.Any(d => d.Contains(text)), "dialog " + text);
+        }
+
+        private static T Popup<T>()
+        {
+            Until(() => PopupNavigation.Instance.PopupStack.LastOrDefault()?.BindingContext is T, typeof(T).Name);
+            return (T)PopupNavigation.Instance.PopupStack.Last().BindingContext;
+        }
+
+        private static void Closed()
+        {
+            Until(() => PopupNavigation.Instance.PopupStack.Count == 0, "popup closed");
+        }
+
+        private static void Pick(string name, int index)
+        {
+            Until(() => Phone.Shown().FindByName<Picker>(name).Items.Count > index, name + " filled");
+            Phone.Shown().FindByName<Picker>(name).SelectedIndex = index;
+        }
+
+        /// <summary>The main page's "Verileri Gönder": every local document not yet sent goes to the service.</summary>
+        private static void SendAll()
+        {
+            var main = ViewModelLocator.Resolve<MainPageViewModel>();
+            Phone.Dialogs.Clear();
+            main.VerileriGonderCommand.Execute(null);
+            Said(main.LangModel.LoadingAktarimTamamlandiMessage);
+        }
+
+        private long Lines(string tipi, string json) => (long)fixture.Scalar(
+            "SELECT COUNT(*) FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakTipi = @t AND e.EvrakId = (SELECT MAX(EvrakId) FROM Evrak WHERE EvrakTipi = @t) AND " + json,
+            ("@t", tipi));
+
+        [Fact]
+        public void Stok_fiyat_gor_shows_the_price_of_a_typed_and_a_scanned_barcode_and_refuses_an_unknown_one()
+        {
+            var vm = Open<StokFiyatGorPage, StokFiyatGorPageViewModel>();
+            vm.Barkod = "8690000000028";
+            vm.BtnStokAraCommnad.Execute(null);
+            Until(() => vm.MyStok.StokKodu == "ST002" && vm.MyStok.StokSatisFiyati == 40, "typed barcode's stock and price");
+            ZXingScannerPage.NextScanText = "8690000000011";
+            vm.ImgBarkodStartCommand.Execute(null);
+            Until(() => vm.MyStok.StokKodu == "ST001" && vm.MyStok.StokSatisFiyati == 30, "scanned barcode's stock and price");
+            Assert.Contains(Phone.ShownTexts(), t => t.Contains("Un 1 kg"));
+            vm.Barkod = "999";
+            vm.BtnStokAraCommnad.Execute(null);
+            Said(vm.LangModel.MsgUrunBulunamadi);
+            Assert.Equal("ST001", vm.MyStok.StokKodu);
+        }
+
+        [Fact]
+        public void Depo_sayim_counts_a_scanned_and_a_typed_barcode_and_sends_the_count()
+        {
+            var vm = Open<DepoSayimPage, DepoSayimPageViewModel>();
+            vm.IsStokBarkodCommand.Execute(null);
+            vm.AramaFiltre = "8690000000011";
+            vm.StokAraCommand.Execute(null);
+            Said(vm.LangModel.MsgDepoSecimCaption);
+            Pick("PickerDepo", 1);
+            ZXingScannerPage.NextScanText = "8690000000011";
+            vm.ImgBarkodStartCommand.Execute(null);
+            var ekle = Popup<DepoSymStkEklePopupPageViewModel>();
+            ekle.NumMiktar = "7";
+            ekle.StokEkleCommand.Execute(null);
+            Closed();
+            vm.AramaFiltre = "8690000000042";
+            vm.StokAraCommand.Execute(null);
+            ekle = Popup<DepoSymStkEklePopupPageViewModel>();
+            ekle.NumMiktar = "3";
+            ekle.StokEkleCommand.Execute(null);
+            Closed();
+            Assert.Equal(2, vm.SatirSayisi);
+            vm.BtnVeriGonderCommand.Execute(null);
+            Said(vm.LangModel.LoadingAktarimTamamlandiMessage);
+            Assert.Equal(2L, fixture.Scalar("SELECT DepoNo FROM Evrak WHERE EvrakTipi = 'Sayim' ORDER BY EvrakId DESC LIMIT 1"));
+            Assert.Equal(2L, Lines("Sayim", "((s.StokKodu = 'ST001' AND s.Miktar = 7) OR (s.StokKodu = 'ST004' AND s.Miktar = 3))"));
+        }
+
+        [Fact]
+        public void Depolar_arasi_sevk_keeps_two_lines_locally_and_the_main_page_sends_them()
+        {
+            var vm = Open<DepolarArasiSevkPage, DepolarArasiSevkPageViewModel>();
+            vm.IsStokBarkodCommand.Execute(null);
+            vm.AramaFiltre = "8690000000028";
+            vm.StokAraCommand.Execute(null);
+            Said(vm.LangModel.MsgHedefDepoSecimCaption);
+            Pick("PickerKaynakDepo", 0);
+            Pick("PickerHedefDepo", 1);
+            ZXingScannerPage.NextScanText = "8690000000028";
+            vm.ImgBarkodStartCommand.Execute(null);
+            var ekle = Popup<DepoSevkStokEklePopupPageViewModel>();
+            ekle.NumMiktar = "4";
+            ekle.StokEkleCommand.Execute(null);
+            Closed();
+            vm.AramaFiltre = "8690000000011";
+            vm.StokAraCommand.Execute(null);
+            ekle = Popup<DepoSevkStokEklePopupPageViewModel>();
+            ekle.NumMiktar = "6";
+            ekle.StokEkleCommand.Execute(null);
+            Closed();
+            Assert.Equal(10, vm.ToplamMiktar);
+            vm.MenuSaveCommand.Execute(null);
+            Said(vm.LangModel.MsgKayitBasariliCaption);
+            SendAll();
+            Assert.Equal(2L, fixture.Scalar("SELECT HedefDepoNo FROM Evrak WHERE EvrakTipi = 'DepoSevk' AND DepoNo = 1 ORDER BY EvrakId DESC LIMIT 1"));
+            Assert.Equal(2L, Lines("DepoSevk", "((s.StokKodu = 'ST002' AND s.Miktar = 4) OR (s.StokKodu = 'ST001' AND s.Miktar = 6))"));
+        }
+
+        [Fact]
+        public void Stok_etiket_basim_sends_the_labels_of_two_barcodes()
+        {
+            var vm = Open<StokEtiketBasimPage, StokEtiketBasimPageViewModel>();
+            vm.IsStokBarkodCommand.Execute(null);
+            vm.AramaFiltre = "8690000000011";
+            vm.StokAraCommand.Execute(null);
+            Said(vm.LangModel.MsgDepoSecimCaption);
+            Pick("PickerDepo", 0);
+            Pick("PickerEtiket", 0);
+            ZXingScannerPage.NextScanText = "8690000000035";
+            vm.ImgBarkodStartCommand.Execute(null);
+            var miktar = Popup<MiktarPopupPageViewModel>();
+            miktar.NumMiktar = "3";
+            miktar.BtnEkleCommand.Execute(null);
+            Closed();
+            vm.AramaFiltre = "8690000000042";
+            vm.StokAraCommand.Execute(null);
+            miktar = Popup<MiktarPopupPageViewModel>();
+            miktar.NumMiktar = "5";
+            miktar.BtnEkleCommand.Execute(null);
+            Closed();
+            vm.MenuSaveCommand.Execute(null);
+            Said(vm.LangModel.MsgKayitBasariliCaption);
+            Assert.Equal(2L, Lines("Etiket", "((s.StokKodu = 'ST003' AND s.Miktar = 3) OR (s.StokKodu = 'ST004' AND s.Miktar = 5))"));
+        }
+
+        [Fact]
+        public void Kombine_uretim_sends_two_lines_against_a_work_order()
+        {
+            var vm = Open<KombineUretimPage, KombineUretimPageViewModel>();
+            vm.IsStokBarkodCommand.Execute(null);
+            vm.AramaFiltre = "8690000000042";
+            vm.StokAraCommand.Execute(null);
+            Said(vm.LangModel.MsgIsEmriSecimCaption);
+            vm.GoIsEmriCommand.Execute(null);
+            var isEmri = Popup<IsEmriListPopupPageViewModel>();
+            Until(() => isEmri.MyisEmri.Count > 0, "work orders");
+            isEmri.ListViewSelectedItemCommand.Execute(new Tapped(isEmri.MyisEmri[0]));
+            Closed();
+            Assert.Equal("IE001", vm.MyUretimHar.UretimIsEmriKodu);
+            ZXingScannerPage.NextScanText = "8690000000042";
+            vm.ImgBarkodStartCommand.Execute(null);
+            var ekle = Popup<UrtHarStokEklePopupPageViewModel>();
+            ekle.NumMiktar = "8";
+            ekle.BtnStokEkleCommand.Execute(null);
+            Closed();
+            vm.AramaFiltre = "8690000000028";
+            vm.StokAraCommand.Execute(null);
+            ekle = Popup<UrtHarStokEklePopupPageViewModel>();
+            ekle.NumMiktar = "2";
+            ekle.BtnStokEkleCommand.Execute(null);
+            Closed();
+            vm.MenuSaveCommand.Execute(null);
+            Said(vm.LangModel.MsgKayitBasariliCaption);
+            Assert.Equal(2L, Lines("Uretim", "((s.StokKodu = 'ST004' AND s.Miktar = 8) OR (s.StokKodu = 'ST002' AND s.Miktar = 2))"));
+        }
+
+        [Fact]
+        public void Stok_listesi_shows_the_synchronised_stocks_and_finds_one_by_barcode()
+        {
+            var vm = Open<RprStokListPage, RprStokListPageViewModel>();
+            Until(() => vm.MyStokList.Count == 4, "the service's four stocks");
+            Assert.Equal(new[] { "ST001", "ST002", "ST003", "ST004" }, vm.MyStokList.Select(i => i.StokKodu).OrderBy(k => k));
+            vm.AramaFiltre = "seker";
+            vm.StokSearchCommand.Execute(null);
+            Until(() => vm.MyStokList.Count == 1 && vm.MyStokList[0].StokKodu == "ST002", "search by name");
+        }
+
+        [Fact]
+        public void Stok_detay_shows_a_scanned_stock_with_its_batch_and_refuses_an_unknown_barcode()
+        {
+            var vm = Open<StokDetayPage, StokDetayPageViewModel>();
+            ZXingScannerPage.NextScanText = "8690000000035";
+            vm.ImgBarkodStartCommand.Execute(null);
+            Until(() => vm.MyStok.StokKodu == "ST003" && vm.MyParti.PartiKodu == "P01", "scanned stock and batch");
+            vm.Barkod = "1111";
+            vm.BtnStokAraCommnad.Execute(null);
+            Said(vm.LangModel.MsgUrunBulunamadi);
+        }
+
+        [Fact]
+        public void Stok_depo_miktar_pivot_shows_the_services_quantities_by_warehouse()
+        {
+            var vm = Open<RprDepoMiktarPivotPage, RprDepoMiktarPivotPageViewModel>();
+            Until(() => vm.MikroSQLiteDepolar.Count == 3, "warehouses");
+            vm.DepoSecim = true;
+            vm.MikroSQLiteDepolar[1].DepoSecim = true;
+            vm.MnuRefreshCommand.Execute(Phone.Shown().FindByName<StackLayout>("StackRapor"));
+            Until(() => vm.MyDepoMiktarPivot.Count > 0, "pivot rows");
+            Assert.Equal(fixture.Scalar("SELECT COUNT(DISTINCT StokKodu) FROM StokHareket WHERE DepoNo = 2"), (long)vm.MyDepoMiktarPivot.Count);
+            foreach (var row in vm.MyDepoMiktarPivot)
+            {
+                Assert.False(row.ContainsKey("Depo1"));
+                Assert.Equal(fixture.Scalar("SELECT SUM(Miktar) FROM StokHareket WHERE StokKodu = @k AND DepoNo = 2", ("@k", row["StokKodu"].ToString())), System.Convert.ToDouble(row["Depo2"]));
+            }
+            Assert.Contains(Phone.ShownTexts(), t => t == "Label: ST001");
+        }
+    }
+}
