@@ -13,8 +13,9 @@ namespace dalsanor.architecture.Converters
     {
         public object Convert(object[] values, Type targetType, object parameter, CultureInfo culture)
         {
-            var places = values.Length > 1 && values[1] is IConvertible ? System.Convert.ToInt32(values[1]) : 2;
-            return values[0] is IConvertible ? System.Convert.ToDecimal(values[0]).ToString("N" + places, culture) : null;
+            // The places are a count (2) or the user's number format (N2).
+            var places = values.Length > 1 ? values[1]?.ToString() : null;
+            return values[0] is IConvertible ? System.Convert.ToDecimal(values[0]).ToString(int.TryParse(places, out var n) ? "N" + n : places ?? "N2", culture) : null;
         }
 
         public object Convert(object value, Type targetType, object parameter, CultureInfo culture)

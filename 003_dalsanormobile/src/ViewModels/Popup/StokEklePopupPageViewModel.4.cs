@@ -717,7 +717,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     MyStokHizMasIsk.VergiTutar = this.IrsModel.SingleSelectSthDetay.SthStokKdvTutar;
                     MyStokHizMasIsk.BirimAd = this.IrsModel.SingleSelectSthDetay.SthBirimAd;
                     MyStokHizMasIsk.Birimpntr = this.IrsModel.SingleSelectSthDetay.SthBirimPntr;
-                    MyStokHizMasIsk.Iskonto1Yuzde = this.IrsModel.SingleSelectSthDetay.SthIskonto1Tutar;
+                    MyStokHizMasIsk.Iskonto1Yuzde = this.IrsModel.SingleSelectSthDetay.SthIskonto1Yuzde;
                     MyStokHizMasIsk.Iskonto1Tutar = this.IrsModel.SingleSelectSthDetay.SthIskonto1Tutar;
                     MyStokHizMasIsk.Iskonto1SonrasiNettutar = this.IrsModel.SingleSelectSthDetay.SthIskonto1SonrasiTutar;
                     MyStokHizMasIsk.Iskonto2Yuzde = this.IrsModel.SingleSelectSthDetay.SthIskonto2Yuzde;
@@ -827,7 +827,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     MyStokHizMasIsk.VergiTutar = this.FtrModel.SingleSelectSthDetay.SthStokKdvTutar;
                     MyStokHizMasIsk.BirimAd = this.FtrModel.SingleSelectSthDetay.SthBirimAd;
                     MyStokHizMasIsk.Birimpntr = this.FtrModel.SingleSelectSthDetay.SthBirimPntr;
-                    MyStokHizMasIsk.Iskonto1Yuzde = this.FtrModel.SingleSelectSthDetay.SthIskonto1Tutar;
+                    MyStokHizMasIsk.Iskonto1Yuzde = this.FtrModel.SingleSelectSthDetay.SthIskonto1Yuzde;
                     MyStokHizMasIsk.Iskonto1Tutar = this.FtrModel.SingleSelectSthDetay.SthIskonto1Tutar;
                     MyStokHizMasIsk.Iskonto1SonrasiNettutar = this.FtrModel.SingleSelectSthDetay.SthIskonto1SonrasiTutar;
                     MyStokHizMasIsk.Iskonto2Yuzde = this.FtrModel.SingleSelectSthDetay.SthIskonto2Yuzde;
@@ -938,7 +938,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     MyStokHizMasIsk.VergiTutar = AlisIrsModel.SingleSelectSthDetay.SthStokKdvTutar;
                     MyStokHizMasIsk.BirimAd = AlisIrsModel.SingleSelectSthDetay.SthBirimAd;
                     MyStokHizMasIsk.Birimpntr = AlisIrsModel.SingleSelectSthDetay.SthBirimPntr;
-                    MyStokHizMasIsk.Iskonto1Yuzde = AlisIrsModel.SingleSelectSthDetay.SthIskonto1Tutar;
+                    MyStokHizMasIsk.Iskonto1Yuzde = AlisIrsModel.SingleSelectSthDetay.SthIskonto1Yuzde;
                     MyStokHizMasIsk.Iskonto1Tutar = AlisIrsModel.SingleSelectSthDetay.SthIskonto1Tutar;
                     MyStokHizMasIsk.Iskonto1SonrasiNettutar = AlisIrsModel.SingleSelectSthDetay.SthIskonto1SonrasiTutar;
                     MyStokHizMasIsk.Iskonto2Yuzde = AlisIrsModel.SingleSelectSthDetay.SthIskonto2Yuzde;
@@ -1049,7 +1049,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     MyStokHizMasIsk.VergiTutar = this.AlisFtrModel.SingleSelectSthDetay.SthStokKdvTutar;
                     MyStokHizMasIsk.BirimAd = this.AlisFtrModel.SingleSelectSthDetay.SthBirimAd;
                     MyStokHizMasIsk.Birimpntr = this.AlisFtrModel.SingleSelectSthDetay.SthBirimPntr;
-                    MyStokHizMasIsk.Iskonto1Yuzde = this.AlisFtrModel.SingleSelectSthDetay.SthIskonto1Tutar;
+                    MyStokHizMasIsk.Iskonto1Yuzde = this.AlisFtrModel.SingleSelectSthDetay.SthIskonto1Yuzde;
                     MyStokHizMasIsk.Iskonto1Tutar = this.AlisFtrModel.SingleSelectSthDetay.SthIskonto1Tutar;
                     MyStokHizMasIsk.Iskonto1SonrasiNettutar = this.AlisFtrModel.SingleSelectSthDetay.SthIskonto1SonrasiTutar;
                     MyStokHizMasIsk.Iskonto2Yuzde = this.AlisFtrModel.SingleSelectSthDetay.SthIskonto2Yuzde;

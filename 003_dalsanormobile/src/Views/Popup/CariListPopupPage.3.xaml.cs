@@ -249,6 +249,7 @@ namespace dalsanor.mobile.Views.Popup
                 ViewCell viewCell = new ViewCell { View = grid };
                 return viewCell;
             });
+            LstCariList.ItemTemplate = loadDataTemplate;
 
 
 		}
