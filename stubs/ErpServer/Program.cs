@@ -129,7 +129,8 @@ namespace ErpServer
                 WHERE e.EvrakTipi = 'Tepsi' GROUP BY e.CariKodu ORDER BY e.CariKodu")));
 
             var cha = app.MapGroup("/api/Mikro_XVI_CariHareketleri");
-            Post(cha, "/savetahsilattediye/" + All3, (c, b) => SaveDoc(c, b, "Tahsilat", true));
+            // CariHarEvrakTipi 0 is a collection (Tahsilat), 1 a payment (Tediye).
+            Post(cha, "/savetahsilattediye/" + All3, (c, b) => SaveDoc(c, b, ErpDb.Flat(b).GetValueOrDefault("CariHarEvrakTipi") is long t && t == 1 ? "Tediye" : "Tahsilat", true));
             Get(cha, "/carifoyu/" + Srv, CariFoyu);
             Get(cha, "/faturalistesi/" + Srv, c => R3(Faturalar(c, false, null)));
             Get(cha, "/bedelsizfaturalar/" + Srv, c => R3(Faturalar(c, true, null)));

@@ -55,6 +55,7 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
         private string _numTutar = "0";
         private int _tabSelectedIndex;
         private double _nakitToplam, _cekToplam, _senetToplam, _krediKartiToplam;
+        private Kasalar _kasa;
         #endregion
 
         #region PROPERTIES
@@ -326,13 +327,8 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
             var prm = await _localFileService.ReadFileAsString("MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null), "param");
             if (!string.IsNullOrEmpty(prm))
                 Myparams = JsonConvert.DeserializeObject<MobilParams>(prm);
+            _kasa = await _kasaservices.GetItemAsync(i => i.KasaKodu == Myparams.KullaniciParams.KasaVarsayilan);
             MyCariDetayOne = YeniDetay();
-            var kasa = await _kasaservices.GetItemAsync(i => i.KasaKodu == Myparams.KullaniciParams.KasaVarsayilan);
-            if (kasa != null)
-            {
-                MyCariDetayOne.CariHarDetayKarsiCariIsmi = kasa.KasaIsmi;
-                MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = kasa.KasaDovizIsmi;
-            }
             MyEvrakOzet.CariHarEvrakSiraNo = await _cariharozetservices.GetMaxEvrak(MyEvrakOzet.CariHarEvrakSeri, MyEvrakOzet.CariHarEvrakTipi) + 1;
             await base.InitializeAsync(navigationData);
         }
@@ -355,6 +351,8 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
                 CariHarDetayVade = DateTime.Now.Date,
                 CariHarDetayAdatVadesi = DateTime.Now.Date,
                 CariHarDetayKarsiCariKodu = Myparams.KullaniciParams.KasaVarsayilan,
+                CariHarDetayKarsiCariIsmi = _kasa?.KasaIsmi,
+                CariHarDetayKasaBankaDovizIsmi = _kasa?.KasaDovizIsmi,
                 CariHarDetayKasaBankaDovizKuru = 1,
                 CariHarDetaySrmMerkezKodu = MyEvrakOzet.CariHarSrmMerkezKodu,
                 CariHarDetaySrmMerkezIsmi = MyEvrakOzet.CariHarSrmMerkezIsmi,

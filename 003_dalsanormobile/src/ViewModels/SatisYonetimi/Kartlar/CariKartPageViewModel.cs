@@ -477,6 +477,16 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
         #endregion
 
         #region Methods
+        /// <summary>
+        /// The constructor reads the parameters without waiting, so the new card gets the customer
+        /// code prefix here, once they are read.
+        /// </summary>
+        public override async Task InitializeAsync(object navigationData)
+        {
+            await GetLoadParams();
+            if (string.IsNullOrEmpty(MyCariHesap.CariHesapKodu))
+                MyCariHesap.CariHesapKodu = Myparams.KullaniciParams.MusteriKodBaslangic;
+        }
         private void LoadLanguage()
         {
             if (CrossSettings.Current.Contains("language"))
