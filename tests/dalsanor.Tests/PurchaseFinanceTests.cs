@@ -189,6 +189,7 @@ namespace dalsanor.Tests
             CrossSettings.Current.AddOrUpdateValue("servisurl", "http://127.0.0.1:1");
             vm.MenuSaveCommand.Execute(null);
             Said(vm.LangModel.MsgKayitBasariliCaption + " (" + vm.LangModel.MsgExceptionCaption + ")");
+            Until(() => Phone.Shown().BindingContext != vm, "the save's own return to a new page");
             var guid = vm.MySthOzet.SthOzetGuid.ToString();
             Assert.Equal(0L, fixture.Scalar("SELECT COUNT(*) FROM Evrak WHERE lower(EvrakGuid) = lower(@g)", ("@g", guid)));
 
@@ -197,6 +198,7 @@ namespace dalsanor.Tests
             Assert.Equal((3.0, 82.5), (vm.ToplamMiktar, vm.MySthOzet.SthYekun));
             vm.MenuSaveCommand.Execute(null);
             Said(vm.LangModel.MsgKayitBasariliCaption);
+            Until(() => Phone.Shown().BindingContext != vm, "the save's own return to a new page");
             Assert.Equal(1L, fixture.Scalar("SELECT COUNT(*) FROM Evrak WHERE lower(EvrakGuid) = lower(@g)", ("@g", guid)));
 
             vm = Open<MalKabulPage, MalKabulPageViewModel>();

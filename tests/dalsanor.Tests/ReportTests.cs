@@ -55,7 +55,7 @@ namespace dalsanor.Tests
             Doc("Siparis/savesiparis", "ONY", 2, "120.01.002", DateTime.Now, ("ST003", 1, 40));
             var vm = Open<AlinanSiparisOnaylamaPage, AlinanSiparisOnaylamaPageViewModel>();
             vm.MenuRefreshCommand.Execute(null);
-            Until(() => Rows(vm).Length == 3, "three lines of the two orders");
+            Until(() => !vm.IsBusy && Rows(vm).Length == 3, "three lines of the two orders");
 
             Phone.Answers.Enqueue(vm.LangModel.MsjSiparisSatirOnayla);
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Rows(vm).First(r => r.SiparisStokKodu == "ST001"), null));
@@ -68,7 +68,8 @@ namespace dalsanor.Tests
 
             var pdf = Export(vm.MenuExportCommand, "GridCariSiparisList", "CariSiparisList.pdf");
             Assert.Contains("ST002", pdf);
-            Assert.DoesNotContain("ST003", pdf);
+            // Other tests' open orders may hold ST003 too: the closed order's line is not among the words.
+            Assert.Equal(vm.MyCariSiparisOnay.Count(r => r.SiparisStokKodu == "ST003"), pdf.Split(' ').Count(w => w == "ST003"));
         }
 
         [Fact]
@@ -78,7 +79,7 @@ namespace dalsanor.Tests
             Doc("Siparis/savesiparis", "SVK", 2, "120.01.002", DateTime.Now, ("ST004", 3, 2));
             var vm = Open<SiparisSevkiyatPage, SiparisSevkiyatPageViewModel>();
             vm.BtnAcikCommand.Execute(null);
-            Until(() => Svk(vm).Length == 1, "the default customer's open SVK line");
+            Until(() => !vm.IsBusy && Svk(vm).Length == 1, "the default customer's open SVK line");
             Phone.Answers.Enqueue("Seçili Satır İçin Satış İrsaliyesi Olulştur");
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Svk(vm)[0], null));
             var popup = Popup<SiparisToIrsaliyeOrFaturaPopupPageViewModel>();
@@ -99,7 +100,7 @@ namespace dalsanor.Tests
             Doc("KombineTeklif/saveteklif", "TKF", 1, "120.01.001", DateTime.Now, ("ST001", 4, 20), ("ST002", 6, 25));
             var vm = Open<TeklifOperasyonlariPage, TeklifOperasyonlariPageViewModel>();
             vm.MenuRefreshCommand.Execute(null);
-            Until(() => Tkf(vm).Length == 2, "the quote's two unapproved lines");
+            Until(() => !vm.IsBusy && Tkf(vm).Length == 2, "the quote's two unapproved lines");
             Phone.Answers.Enqueue(vm.LangModel.MsjSatirOnayla);
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Tkf(vm).First(t => t.Kodu == "ST001"), null));
             Until(() => Tkf(vm).Length == 1, "the approved line leaves the unapproved list");

@@ -57,6 +57,7 @@ namespace dalsanor.Tests
             Totals(vm.LangView.Aratoplam, vm.LangView.IskontoToplam, vm.LangView.VergiToplam, vm.LangView.Yekun);
             vm.MenuSaveCommand.Execute(null);
             Said(vm.LangModel.MsgTeklifKayitBasariliCaption);
+            Until(() => Phone.Shown().BindingContext != vm, "the save's own return to a new quote");
             var sira = vm.MyTeklifOzet.TeklifEvrakSira;
             Kept<TeklifOzet>(i => i.TeklifEvrakSira == sira && !i.TeklifMikroyaGonderildi);
 

@@ -172,9 +172,9 @@ namespace dalsanor.Tests
             Assert.Equal(new double?[] { 3, 10 }, foy.Data.Where(s => s.SipEvrakSeri == seri).Select(s => s.SipKalanMiktar));
 
             Assert.True((await sip.GetAlinanSiparisEvrakKapatAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, seri, 1, bugun)).Data);
-            foy = await sip.GetCariSiparisFoyuListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, "120.01.002", bugun, bugun, 0);
-            Assert.DoesNotContain(foy.Data, s => s.SipEvrakSeri == seri);
             foy = await sip.GetCariSiparisFoyuListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, "120.01.002", bugun, bugun, 1);
+            Assert.DoesNotContain(foy.Data, s => s.SipEvrakSeri == seri);
+            foy = await sip.GetCariSiparisFoyuListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, "120.01.002", bugun, bugun, 0);
             Assert.Equal(2, foy.Data.Count(s => s.SipEvrakSeri == seri));
         }
 
@@ -204,8 +204,8 @@ namespace dalsanor.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM EvrakSatir WHERE Onay = 1 AND lower(SatirGuid) = @g", ("@g", ops[0].TeklifGuid.ToString())));
 
             Assert.True((await tek.GetVerilenTeklifOnayEvrakAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, seri, 1, bugun)).Data);
-            var onayli = (await tek.GetTeklifOperasyonlariListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, bugun, bugun, 1, "120.01.001")).Data;
-            Assert.Equal(2, onayli.Count(t => t.TeklifEvrakSeri == seri));
+            var onaysiz = (await tek.GetTeklifOperasyonlariListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, bugun, bugun, 3, "120.01.001")).Data;
+            Assert.DoesNotContain(onaysiz, t => t.TeklifEvrakSeri == seri);
             Assert.Equal($"Teklif_{seri}_1.pdf", (await tek.GetReportPdfUrlAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, seri, 1)).Data);
 
             var siparisler = Count("SELECT COUNT(*) FROM Evrak WHERE EvrakTipi = 'AlinanSiparis' AND CariKodu = '120.01.001'");

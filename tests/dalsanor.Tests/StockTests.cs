@@ -11,6 +11,7 @@ using dalsanor.mobile.ViewModels;
 using dalsanor.mobile.ViewModels.Popup;
 using dalsanor.mobile.ViewModels.StokYonetimi.Evrak;
 using dalsanor.mobile.ViewModels.StokYonetimi.Rapor;
+using dalsanor.mobile.Services.SQLiteServices.Repository;
 using Newtonsoft.Json.Linq;
 using PhoneHost;
 using Plugin.Settings;
@@ -110,7 +111,7 @@ namespace dalsanor.Tests
             ZXingScannerPage.NextScanText = "8690000000011";
             vm.ImgBarkodStartCommand.Execute(null);
             Until(() => vm.MyStok.StokKodu == "ST001" && vm.MyStok.StokSatisFiyati == 30, "scanned barcode's stock and price");
-            Assert.Contains(Phone.ShownTexts(), t => t.Contains("Un 1 kg"));
+            Assert.Contains(Phone.ShownTexts(), t => t.Contains((string)fixture.Scalar("SELECT StokIsmi FROM Stoklar WHERE StokKodu = 'ST001'")));
             vm.Barkod = "999";
             vm.BtnStokAraCommnad.Execute(null);
             Said(vm.LangModel.MsgUrunBulunamadi);
@@ -237,9 +238,11 @@ namespace dalsanor.Tests
         public void Stok_listesi_shows_the_synchronised_stocks_and_finds_one_by_barcode()
         {
             var vm = Open<RprStokListPage, RprStokListPageViewModel>();
-            Until(() => vm.MyStokList.Count == 4, "the service's four stocks");
-            Assert.Equal(new[] { "ST001", "ST002", "ST003", "ST004" }, vm.MyStokList.Select(i => i.StokKodu).OrderBy(k => k));
-            vm.AramaFiltre = "seker";
+            // Other tests add and rename stocks; the page shows what the local store holds.
+            var yerel = ViewModelLocator.Resolve<IDataStoreAsync<Stoklar>>().GetItemsAsync().Result;
+            Until(() => vm.MyStokList.Count == yerel.Count, "the synchronised stocks");
+            Assert.Equal(yerel.Select(i => i.StokKodu).OrderBy(k => k), vm.MyStokList.Select(i => i.StokKodu).OrderBy(k => k));
+            vm.AramaFiltre = yerel.Single(i => i.StokKodu == "ST002").StokIsmi.ToLower();
             vm.StokSearchCommand.Execute(null);
             Until(() => vm.MyStokList.Count == 1 && vm.MyStokList[0].StokKodu == "ST002", "search by name");
         }
