@@ -170,7 +170,18 @@ namespace PhoneHost
                 }
                 if (e is Label label && label.Text == text && label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
                 {
-                    tap.Command?.Execute(tap.CommandParameter);
+                    tap.SendTapped(label);
+                    return true;
+                }
+                // A row of a list or tree showing the text: the row is tapped.
+                for (var p = (e as Label)?.Text == text ? e.Parent : null; p != null; p = p.Parent)
+                {
+                    if (p is Syncfusion.ListView.XForms.SfListView list)
+                        list.TapItem(e.BindingContext);
+                    else if (p is Syncfusion.XForms.TreeView.SfTreeView tree)
+                        tree.TapNode(e.BindingContext);
+                    else
+                        continue;
                     return true;
                 }
             }
