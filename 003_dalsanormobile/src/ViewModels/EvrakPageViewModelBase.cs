@@ -54,10 +54,10 @@ namespace dalsanor.mobile.ViewModels
         public MobilParams Myparams { get { return _myparams ?? (_myparams = new MobilParams()); } set { _myparams = value; RaisePropertyChanged(() => Myparams); } }
         public CariHesaplar MyCariHesap { get { return _myCariHesap ?? (_myCariHesap = new CariHesaplar()); } set { _myCariHesap = value; RaisePropertyChanged(() => MyCariHesap); } }
         public IList<Dovizler> MyCariDovizList { get { return _myCariDovizList ?? (_myCariDovizList = new ObservableCollection<Dovizler>()); } set { _myCariDovizList = value; RaisePropertyChanged(() => MyCariDovizList); } }
-        public int CaridovizSelectedIndex { get { return _caridovizSelectedIndex; } set { _caridovizSelectedIndex = value; RaisePropertyChanged(() => CaridovizSelectedIndex); } }
+        public virtual int CaridovizSelectedIndex { get { return _caridovizSelectedIndex; } set { _caridovizSelectedIndex = value; RaisePropertyChanged(() => CaridovizSelectedIndex); } }
         public IList<Depolar> MikroSQLiteDepolar { get { return _mikroSQLiteDepolar ?? (_mikroSQLiteDepolar = new ObservableCollection<Depolar>()); } set { _mikroSQLiteDepolar = value; RaisePropertyChanged(() => MikroSQLiteDepolar); } }
         public Depolar SelectedDepo { get { return _selectedDepo ?? (_selectedDepo = new Depolar()); } set { _selectedDepo = value; RaisePropertyChanged(() => SelectedDepo); } }
-        public int SelectedIndexDepo { get { return _selectedIndexDepo; } set { _selectedIndexDepo = value; RaisePropertyChanged(() => SelectedIndexDepo); } }
+        public virtual int SelectedIndexDepo { get { return _selectedIndexDepo; } set { _selectedIndexDepo = value; RaisePropertyChanged(() => SelectedIndexDepo); } }
         /// <summary>The header can be changed only while the document has no lines.</summary>
         public bool ControlIsEnabled { get { return _controlIsEnabled; } set { _controlIsEnabled = value; RaisePropertyChanged(() => ControlIsEnabled); } }
         public int TabSelectedIndex { get { return _tabSelectedIndex; } set { _tabSelectedIndex = value; RaisePropertyChanged(() => TabSelectedIndex); } }
@@ -105,7 +105,7 @@ namespace dalsanor.mobile.ViewModels
                         TabSelectedIndex = 0;
                         return;
                     }
-                    await NavigationService.NavigateToPopupAsync<StokListPopupPageViewModel>(this);
+                    await StokListesiAc();
                 });
             }
         }
@@ -174,6 +174,12 @@ namespace dalsanor.mobile.ViewModels
         protected abstract string AramaCaption(StokAramaTipi tip);
         protected abstract void DepoSecildi(Depolar depo);
         protected abstract void DovizSecildi(Dovizler doviz);
+
+        /// <summary>The list StokAraCommand opens once the header is complete.</summary>
+        protected virtual Task StokListesiAc()
+        {
+            return NavigationService.NavigateToPopupAsync<StokListPopupPageViewModel>(this);
+        }
 
         private void SetArama(StokAramaTipi tip)
         {

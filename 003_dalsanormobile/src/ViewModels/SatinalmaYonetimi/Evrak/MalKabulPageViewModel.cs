@@ -1,5 +1,3 @@
-using dalsanor.architecture.Base;
-using dalsanor.architecture.Helper;
 using dalsanor.architecture.Models.Common;
 using dalsanor.architecture.Services.Connectivity;
 using dalsanor.architecture.Services.Dialog;
@@ -7,13 +5,11 @@ using dalsanor.architecture.Services.LocalStorage;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil;
-using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.Mobile.MikroXVI;
 using dalsanor.mobile.Services.SQLiteServices.EnumType;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.Popup;
 using Newtonsoft.Json;
-using Plugin.Settings;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -30,43 +26,22 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
     /// MySthDetay its lines; saving stores the header with its lines as JSON in SQLite and sends it
     /// to the service, and a sent document is marked SthMikroyaGonderildi.
     /// </summary>
-    public class MalKabulPageViewModel : ViewModelBase
+    public class MalKabulPageViewModel : SatinalmaEvrakPageViewModelBase
     {
         #region FIELDS
-        private readonly IDialogService _dialogService;
-        private readonly ILocalStorageService _localFileService;
-        private readonly IPlgSettingsService _settingsService;
-        private readonly IConnectivityService _connectivityService;
-        private readonly IDataStoreAsync<Stoklar> _stkServices;
-        private readonly IDataStoreAsync<Depolar> _deposervices;
         private readonly IDataStoreStokHareketAsync<StokHareketleriOzet> _sthozetservices;
         private readonly IMikro_XVI_StokHareketleriServices _stokhareketservices;
 
         private MalKabulPageLanguage _langView;
         private MalKabulPageViewModelLanguage _langModel;
-        private MobilParams _myparams;
         private StokHareketleriOzet _mySthOzet;
         private IList<StokHareketleriDetay> _mySthDetay;
         private StokHareketleriDetay _singleSelectSthDetay;
-        private Stoklar _singleStok;
-        private CariHesaplar _myCariHesap;
-        private IList<Dovizler> _myCariDovizList;
-        private int _caridovizSelectedIndex = -1;
-        private IList<Depolar> _mikroSQLiteDepolar;
-        private Depolar _selectedDepo;
-        private int _selectedIndexDepo = -1;
-        private bool _controlIsEnabled = true;
-        private string _aramaFiltre;
-        private int _aramaTipiSelectedIndex;
-        private int _tabSelectedIndex;
-        private double _toplamMiktar;
-        private static readonly StokAramaTipi[] AramaTipleri = { StokAramaTipi.StokKodIsim, StokAramaTipi.StokAnaGrupKodIsim, StokAramaTipi.StokAltGrupKodIsim, StokAramaTipi.StokMarkaKodIsim, StokAramaTipi.StokReyonKodIsim, StokAramaTipi.StokBarkod };
         #endregion
 
         #region PROPERTIES
         public MalKabulPageLanguage LangView { get => _langView ?? (_langView = new MalKabulPageLanguage()); set { _langView = value; RaisePropertyChanged(() => LangView); } }
         public MalKabulPageViewModelLanguage LangModel { get => _langModel ?? (_langModel = new MalKabulPageViewModelLanguage()); set { _langModel = value; RaisePropertyChanged(() => LangModel); } }
-        public MobilParams Myparams { get => _myparams ?? (_myparams = new MobilParams()); set { _myparams = value; RaisePropertyChanged(() => Myparams); } }
         public StokHareketleriOzet MySthOzet
         {
             get => _mySthOzet;
@@ -94,109 +69,25 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             }
         }
         public StokHareketleriDetay SingleSelectSthDetay { get => _singleSelectSthDetay; set { _singleSelectSthDetay = value; RaisePropertyChanged(() => SingleSelectSthDetay); } }
-        public Stoklar SingleStok { get => _singleStok; set { _singleStok = value; RaisePropertyChanged(() => SingleStok); } }
-        public CariHesaplar MyCariHesap { get => _myCariHesap; set { _myCariHesap = value; RaisePropertyChanged(() => MyCariHesap); } }
-        public IList<Dovizler> MyCariDovizList { get => _myCariDovizList; set { _myCariDovizList = value; RaisePropertyChanged(() => MyCariDovizList); } }
-        /// <summary>
-        /// Picking a currency writes its number and name into the header.
-        /// </summary>
-        public int CaridovizSelectedIndex
-        {
-            get => _caridovizSelectedIndex;
-            set
-            {
-                _caridovizSelectedIndex = value;
-                if (value >= 0 && MyCariDovizList != null && value < MyCariDovizList.Count)
-                {
-                    MySthOzet.SthDovizCinsi = MyCariDovizList[value].DovizNo ?? 0;
-                    MySthOzet.SthDovizSembolu = MyCariDovizList[value].DovizIsmi;
-                }
-                RaisePropertyChanged(() => CaridovizSelectedIndex);
-            }
-        }
-        public IList<Depolar> MikroSQLiteDepolar { get => _mikroSQLiteDepolar; set { _mikroSQLiteDepolar = value; RaisePropertyChanged(() => MikroSQLiteDepolar); } }
-        public Depolar SelectedDepo { get => _selectedDepo; set { _selectedDepo = value; RaisePropertyChanged(() => SelectedDepo); } }
-        /// <summary>
-        /// Picking a warehouse makes it the receiving warehouse of the document.
-        /// </summary>
-        public int SelectedIndexDepo
-        {
-            get => _selectedIndexDepo;
-            set
-            {
-                _selectedIndexDepo = value;
-                if (value >= 0 && value < MikroSQLiteDepolar.Count)
-                {
-                    SelectedDepo = MikroSQLiteDepolar[value];
-                    MySthOzet.SthGirisDepoNo = SelectedDepo.DepoNo;
-                }
-                RaisePropertyChanged(() => SelectedIndexDepo);
-            }
-        }
         public int EvrakTipiSelectedIndex { get => MySthOzet.SthEvrakTipi; set { if (value >= 0) MySthOzet.SthEvrakTipi = (byte)value; RaisePropertyChanged(() => EvrakTipiSelectedIndex); } }
         public int NormalIadeSelectedIndex { get => MySthOzet.SthNormalIade; set { if (value >= 0) MySthOzet.SthNormalIade = (byte)value; RaisePropertyChanged(() => NormalIadeSelectedIndex); } }
         public IList<string> MyEvrakTipleri => new List<string> { LangModel.IrsaliyeTipSatisIrsaliyesi, LangModel.IrsaliyeTipIhracKayitliIrsaliye, LangModel.IrsaliyeTipiIthalatIrsaliyesi, LangModel.IrsaliyeTipiPerakende };
         public IList<string> MyNormalIade => new List<string> { LangModel.Normal, LangModel.Iade };
         public IList<string> MyAramaTipleri => new List<string> { LangModel.StokKodIsmineGoreAra, LangModel.AnaGrupKodIsmineGoreAra, LangModel.AltgrupKodIsmineGoreAra, LangModel.MarkaKodunaGoreAra, LangModel.ReyonKodunaGoreAra, LangModel.BarkodKodunaGoreAra };
-        public int AramaTipiSelectedIndex { get => _aramaTipiSelectedIndex; set { _aramaTipiSelectedIndex = value; RaisePropertyChanged(() => AramaTipiSelectedIndex); RaisePropertyChanged(() => StokAramaTipi); } }
-        public StokAramaTipi StokAramaTipi => AramaTipleri[Math.Max(0, AramaTipiSelectedIndex)];
-        public bool ControlIsEnabled { get => _controlIsEnabled; set { _controlIsEnabled = value; RaisePropertyChanged(() => ControlIsEnabled); } }
-        public string AramaFiltre { get => _aramaFiltre; set { _aramaFiltre = value; RaisePropertyChanged(() => AramaFiltre); } }
-        public int TabSelectedIndex { get => _tabSelectedIndex; set { _tabSelectedIndex = value; RaisePropertyChanged(() => TabSelectedIndex); } }
-        public double ToplamMiktar { get => _toplamMiktar; set { _toplamMiktar = value; RaisePropertyChanged(() => ToplamMiktar); } }
         #endregion
 
         #region COMMANDS
-        public ICommand GoCariCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<CariListPopupPageViewModel>(this));
         public ICommand BtnEvrakGetirCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<RprMalKabulListPopupPageViewModel>(this));
-        public ICommand GoVadeGunCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<VadeGunPopupPageViewModel>(this));
-        public ICommand GoVadeTarihCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<VadeTarihPopupPageViewModel>(this));
-        public ICommand GoOdemePlaniCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<OdemeListesiPopupPageViewModel>(this));
-        /// <summary>
-        /// The parameter names the record kind (SorumlulukMerkezi, Projeler, IthalatDosyalari).
-        /// </summary>
-        public ICommand GoKayitSecimCommand => new Command<string>(async tur =>
-        {
-            KayitSecimPopupPageViewModel.KayitSecimTurus = (KayitSecimTuruEnum)Enum.Parse(typeof(KayitSecimTuruEnum), tur);
-            await NavigationService.NavigateToPopupAsync<KayitSecimPopupPageViewModel>(this);
-        });
-        /// <summary>
-        /// A new series gets the next free number of that series.
-        /// </summary>
-        public ICommand TxtEvrakSeriComplateCommand => new Command(async () =>
-        {
-            MySthOzet.SthEvrakSira = await _sthozetservices.GetMaxEvrak(MySthOzet.SthEvrakSeri, MySthOzet.SthEvrakTipi, MySthOzet.SthEvrakCinsi) + 1;
-        });
-        /// <summary>
-        /// Lines need a supplier and a warehouse first; then the stock list popup searches with
-        /// the chosen kind and filter.
-        /// </summary>
-        public ICommand StokAraCommand => new Command(async () =>
-        {
-            if (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu))
-            {
-                await _dialogService.ShowAlertAsync(LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg);
-                TabSelectedIndex = 0;
-                return;
-            }
-            if (SelectedDepo == null)
-            {
-                await _dialogService.ShowAlertAsync(LangModel.MsgDepoSecimCaption, LangModel.MsgsDepoSecimTitle, LangModel.MsgsDepoSecimBtnMsg);
-                TabSelectedIndex = 0;
-                return;
-            }
-            await NavigationService.NavigateToPopupAsync<StokListPopupPageViewModel>(this);
-        });
         public ICommand ListViewSelectedItemCommand => new Command(async o =>
         {
             var res = (o as Syncfusion.ListView.XForms.ItemTappedEventArgs)?.ItemData as StokHareketleriDetay;
             if (res == null) return;
             if (MySthOzet.SthMikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
-            var secim = await _dialogService.ShowOptionsAlertAsync(res.SthStokIsmi + " " + LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil);
+            var secim = await dialogService.ShowOptionsAlertAsync(res.SthStokIsmi + " " + LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil);
             if (secim == LangModel.SeciliSatirSil)
             {
                 MySthDetay.Remove(res);
@@ -205,7 +96,7 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             else if (secim == LangModel.SeciliSatirDuzenle)
             {
                 SingleSelectSthDetay = res;
-                SingleStok = await _stkServices.GetItemAsync(i => i.StokKodu == res.SthStokKodu);
+                SingleStok = await stkServices.GetItemAsync(i => i.StokKodu == res.SthStokKodu);
                 await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(this);
             }
         });
@@ -213,22 +104,22 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
         {
             if (MySthOzet.SthMikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
             if (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu))
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg);
                 return;
             }
             if (MySthDetay.Count == 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg);
                 return;
             }
             if (MySthOzet.SthEvrakSira <= 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraCaption, LangModel.MsgEvrakSiraTitle, LangModel.MsgEvrakSiraBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraCaption, LangModel.MsgEvrakSiraTitle, LangModel.MsgEvrakSiraBtnMsg);
                 return;
             }
             try
@@ -239,15 +130,15 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
                 IsBusy = false;
                 if (gonderildi == null)
                 {
-                    await _dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
+                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
                     return;
                 }
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
                 await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
             }
             catch (Exception ex)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
             }
             finally { IsBusy = false; IsEnable = true; }
         });
@@ -255,61 +146,70 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
         {
             if (MySthOzet.Id <= 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
                 return;
             }
             if (MySthOzet.SthMikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
-            if (await _dialogService.ShowOptionsAlertAsync(LangModel.MsgKayitSilmeEminmisinCaption, LangModel.MsgKayitSilmeEminmisinKapat, LangModel.MsgKayitSilmeEminmisinEvet, LangModel.MsgKayitSilmeEminmisinHayir) != LangModel.MsgKayitSilmeEminmisinEvet)
+            if (await dialogService.ShowOptionsAlertAsync(LangModel.MsgKayitSilmeEminmisinCaption, LangModel.MsgKayitSilmeEminmisinKapat, LangModel.MsgKayitSilmeEminmisinEvet, LangModel.MsgKayitSilmeEminmisinHayir) != LangModel.MsgKayitSilmeEminmisinEvet)
                 return;
             if (await _sthozetservices.DeleteItemAsync(MySthOzet))
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
                 await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
             }
             else
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
         });
         #endregion
 
         #region CONSTRUCTION
         public MalKabulPageViewModel(IDialogService dialogService, ILocalStorageService localFileService, IPlgSettingsService settingsService, IConnectivityService connectivityService,
             IDataStoreAsync<Stoklar> stkServices, IDataStoreAsync<Depolar> deposervices, IDataStoreStokHareketAsync<StokHareketleriOzet> sthozetservices, IMikro_XVI_StokHareketleriServices stokhareketservices)
+            : base(dialogService, localFileService, settingsService, connectivityService, deposervices, stkServices)
         {
-            _dialogService = dialogService;
-            _localFileService = localFileService;
-            _settingsService = settingsService;
-            _connectivityService = connectivityService;
-            _stkServices = stkServices;
-            _deposervices = deposervices;
             _sthozetservices = sthozetservices;
             _stokhareketservices = stokhareketservices;
-            LoadLanguage();
+            LangView = LoadLanguage(LangView);
+            LangModel = LoadLanguage(LangModel);
             MySthOzet = new StokHareketleriOzet { SthEvrakCinsi = (byte)EvrakCinsi.MALKABUL, SthOzetGuid = Guid.NewGuid() };
             MySthDetay = new ObservableCollection<StokHareketleriDetay>();
-            MikroSQLiteDepolar = new ObservableCollection<Depolar>();
-            MyCariDovizList = new ObservableCollection<Dovizler>();
         }
         #endregion
 
         #region METHODS
-        /// <summary>
-        /// Loads the user parameters and the warehouses, selects the default warehouse and gives
-        /// the document the next free number.
-        /// </summary>
-        public override async Task InitializeAsync(object navigationData)
+        protected override async Task YeniEvrakNo()
         {
-            var prm = await _localFileService.ReadFileAsString("MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null), "param");
-            if (!string.IsNullOrEmpty(prm))
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(prm);
-            MikroSQLiteDepolar = (await _deposervices.GetItemsAsync(null)).OrderBy(i => i.DepoNo).ToList();
-            var depo = MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == Myparams.KullaniciParams.DepoNoVarsayilan);
-            if (depo != null) SelectedIndexDepo = MikroSQLiteDepolar.IndexOf(depo);
             MySthOzet.SthEvrakSira = await _sthozetservices.GetMaxEvrak(MySthOzet.SthEvrakSeri, MySthOzet.SthEvrakTipi, MySthOzet.SthEvrakCinsi) + 1;
-            await base.InitializeAsync(navigationData);
+        }
+        /// <summary>
+        /// Lines need a supplier and a warehouse first.
+        /// </summary>
+        protected override async Task<bool> BaslikKontrol()
+        {
+            if (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu))
+            {
+                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg);
+                return false;
+            }
+            if (SelectedDepo.DepoGuid == Guid.Empty)
+            {
+                await dialogService.ShowAlertAsync(LangModel.MsgDepoSecimCaption, LangModel.MsgsDepoSecimTitle, LangModel.MsgsDepoSecimBtnMsg);
+                return false;
+            }
+            return true;
+        }
+        protected override void DepoSecildi(Depolar depo)
+        {
+            MySthOzet.SthGirisDepoNo = depo.DepoNo;
+        }
+        protected override void DovizSecildi(Dovizler doviz)
+        {
+            MySthOzet.SthDovizCinsi = doviz.DovizNo ?? 0;
+            MySthOzet.SthDovizSembolu = doviz.DovizIsmi;
         }
         /// <summary>
         /// Header totals from the lines: amount, discounts, tax, grand total, count and quantity.
@@ -350,30 +250,16 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             MySthOzet.SthStokDetaylari = JsonConvert.SerializeObject(MySthDetay);
             if (await _sthozetservices.AddItemAsync(MySthOzet) == null)
                 return null;
-            if (!(await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && _connectivityService.IsConnected))
+            var kullanici = await GetMobilUserOnline();
+            if (kullanici == null)
                 return false;
-            var svalue = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-            if (string.IsNullOrWhiteSpace(svalue))
-                return false;
-            var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(svalue);
-            var res = await _stokhareketservices.PostMikroAlisIrsaliyeSaveAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null),
+            var res = await _stokhareketservices.PostMikroAlisIrsaliyeSaveAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, MikroDb,
                 kullanici.KullaniciFirma.FirmaSqlKullaniciAdi, kullanici.KullaniciFirma.FirmaSqlSifre, kullanici.KullaniciEposta, MySthOzet);
             if (res == null || !res.Result || !res.Data)
                 return false;
             MySthOzet.SthMikroyaGonderildi = true;
             await _sthozetservices.AddItemAsync(MySthOzet);
             return true;
-        }
-        private void LoadLanguage()
-        {
-            if (CrossSettings.Current.Contains("language"))
-            {
-                var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
-                var vw = l.FirstOrDefault(i => i.MobilLangPage == "MalKabulPageLanguage");
-                var mdl = l.FirstOrDefault(i => i.MobilLangPage == "MalKabulPageViewModelLanguage");
-                LangView = vw == null ? new MalKabulPageLanguage() : JsonConvert.DeserializeObject<MalKabulPageLanguage>(vw.MobilLangDetail);
-                LangModel = mdl == null ? new MalKabulPageViewModelLanguage() : JsonConvert.DeserializeObject<MalKabulPageViewModelLanguage>(mdl.MobilLangDetail);
-            }
         }
         #endregion
     }
