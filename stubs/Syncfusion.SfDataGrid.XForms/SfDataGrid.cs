@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion SfDataGrid: a read-only table of Labels by column MappingName and Format, with header sort, grouping with collapse, and GridTapped/SelectionChanged.
+// Stand-in for Syncfusion SfDataGrid: a read-only table of Labels by column MappingName (a property, or a key of dictionary rows) and Format, with header sort, grouping with collapse, and GridTapped/SelectionChanged.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -57,7 +57,7 @@ namespace Syncfusion.SfDataGrid.XForms
 
         public object ValueOf(object row)
         {
-            return row?.GetType().GetProperty(MappingName)?.GetValue(row);
+            return row is IDictionary d ? d[MappingName] : row?.GetType().GetProperty(MappingName)?.GetValue(row);
         }
 
         public string GetText(object row)

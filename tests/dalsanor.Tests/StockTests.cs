@@ -274,7 +274,27 @@ namespace dalsanor.Tests
                 Assert.False(row.ContainsKey("Depo1"));
                 Assert.Equal(fixture.Scalar("SELECT SUM(Miktar) FROM StokHareket WHERE StokKodu = @k AND DepoNo = 2", ("@k", row["StokKodu"].ToString())), System.Convert.ToDouble(row["Depo2"]));
             }
-            Assert.Contains(Phone.ShownTexts(), t => t == "Label: ST001");
+            Until(() => Phone.ShownTexts().Contains("Label: ST001"), "report table shown");
+        }
+
+        [Fact]
+        public void Stok_depo_miktar_pivot_exports_its_table_as_pdf()
+        {
+            var vm = Open<RprDepoMiktarPivotPage, RprDepoMiktarPivotPageViewModel>();
+            var stack = Phone.Shown().FindByName<StackLayout>("StackRapor");
+            vm.MnuRefreshCommand.Execute(stack);
+            Until(() => vm.MyDepoMiktarPivot.Count > 0, "pivot rows");
+            var path = System.IO.Path.Combine(Phone.OutputFolder, "DepoMiktarPivot.pdf");
+            System.IO.Directory.CreateDirectory(Phone.OutputFolder);
+            System.IO.File.Delete(path);
+            vm.MenuExportCommand.Execute(stack);
+            Until(() => System.IO.File.Exists(path), "pdf saved");
+            System.Threading.Thread.Sleep(200);
+            using var pdf = UglyToad.PdfPig.PdfDocument.Open(path);
+            var words = pdf.GetPages().SelectMany(p => p.GetWords()).Select(w => w.Text).ToList();
+            Assert.Contains("ST001", words);
+            Assert.Contains("Depo1", words);
+            Assert.Contains("Depo2", words);
         }
     }
 }

@@ -6,6 +6,7 @@ using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;
 using dalsanor.architecture.Services.Settings;
 using dalsanor.language.Mobile;
+using dalsanor.mobile.DependencyServices;
 using dalsanor.mobile.Models.Enums;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
@@ -14,9 +15,15 @@ using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.Popup;
 using Newtonsoft.Json;
 using Plugin.Settings;
+using Syncfusion.Drawing;
+using Syncfusion.Pdf;
+using Syncfusion.Pdf.Graphics;
+using Syncfusion.SfDataGrid.XForms;
+using Syncfusion.SfDataGrid.XForms.Exporting;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -282,7 +289,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                 if (o is StackLayout stack)
                 {
                     stack.Children.Clear();
-                    stack.Children.Add(new ScrollView { Orientation = ScrollOrientation.Both, Content = Tablo(res.Data) });
+                    stack.Children.Add(Tablo(res.Data));
                 }
                 TabSelectedIndex = 1;
             }
@@ -291,6 +298,31 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                 await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " " + ex.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
             }
             finally { IsBusy = false; IsEnable = true; }
+        });
+
+        /// <summary>
+        /// Saves the report's table (the grid in the given layout) as a PDF, as the other reports do.
+        /// </summary>
+        public ICommand MenuExportCommand => new Command(async o =>
+        {
+            var dataGrid = (o as StackLayout)?.Children.OfType<SfDataGrid>().FirstOrDefault();
+            if (dataGrid == null)
+                return;
+            var pdfExport = new DataGridPdfExportingController();
+            pdfExport.HeaderAndFooterExporting += (sender, e) =>
+            {
+                var header = new PdfPageTemplateElement(e.PdfPage.GetClientSize().Width, 38);
+                header.Graphics.DrawString(LangView.PageTitle, new PdfStandardFont(PdfFontFamily.TimesRoman, 20, PdfFontStyle.Bold), PdfPens.Black, 70, 3);
+                e.PdfDocumentTemplate.Top = header;
+            };
+            var stream = new MemoryStream();
+            var document = new PdfDocument();
+            document.PageSettings.Orientation = PdfPageOrientation.Landscape;
+            var page = document.Pages.Add();
+            pdfExport.ExportToPdfGrid(dataGrid, dataGrid.View, new DataGridPdfExportOption { FitAllColumnsInOnePage = true, ExportHeader = true }, document).Draw(page, new PointF(5, 5));
+            document.Save(stream);
+            document.Close(true);
+            await DependencyService.Get<ISave>().Save("DepoMiktarPivot.pdf", "application/pdf", stream);
         });
         #endregion
 
@@ -348,17 +380,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
             return KodYapisi;
         }
 
-        Grid Tablo(IList<DynamicModel> rows)
+        SfDataGrid Tablo(IList<DynamicModel> rows)
         {
-            var grid = new Grid { ColumnSpacing = 10, RowSpacing = 2 };
+            var grid = new SfDataGrid { ItemsSource = rows };
             var kolonlar = rows.SelectMany(i => i.Keys).Distinct().ToList();
             for (int c = 0; c < kolonlar.Count; c++)
-            {
-                var baslik = c == 0 ? LangModel.GrdHeaderStokKodu : c == 1 ? LangModel.GrdHeaderStokIsmi : kolonlar[c];
-                grid.Children.Add(new Label { Text = baslik, FontAttributes = FontAttributes.Bold, FontSize = 11, TextColor = Color.Black }, c, 0);
-                for (int r = 0; r < rows.Count; r++)
-                    grid.Children.Add(new Label { Text = rows[r].TryGetValue(kolonlar[c], out var v) ? v?.ToString() : "", FontSize = 11, TextColor = Color.Black }, c, r + 1);
-            }
+                grid.Columns.Add(new GridTextColumn { MappingName = kolonlar[c], HeaderText = c == 0 ? LangModel.GrdHeaderStokKodu : c == 1 ? LangModel.GrdHeaderStokIsmi : kolonlar[c] });
             return grid;
         }
 
