@@ -94,7 +94,7 @@ CREATE TABLE Stoklar (
     StokEldekiMiktar REAL,
     StokSatisFiyati REAL,
     StokSatisDovizIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE CariHesaplar (
     CariHesapId INTEGER,
@@ -137,7 +137,7 @@ CREATE TABLE CariHesaplar (
     CariSatisIskontoKodu TEXT,
     CariSatisFiyatNo INTEGER,
     CariPerakende BOOLEAN,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE CariHesapAdresleri (
     AdresGuid GUID,
@@ -156,7 +156,7 @@ CREATE TABLE CariHesapAdresleri (
     AdresTelNo1 TEXT,
     AdresTelNo2 TEXT,
     AdresOzelNot TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE Bankalar (
     BankaGuid GUID,
@@ -179,7 +179,7 @@ CREATE TABLE Bankalar (
     BankaAlternatifDovizBakiye REAL,
     BankaOrjinalBakiye REAL,
     Id INTEGER,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE Kasalar (
     Id INTEGER,
@@ -197,7 +197,7 @@ CREATE TABLE Kasalar (
     KasaAlternatifDovizDurum TEXT,
     KasaOrjinalDovizBakiye REAL,
     KasaOrjinalDovizDurum TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokSatisFiyatListeleri (
     SfiyatListId INTEGER,
@@ -211,7 +211,7 @@ CREATE TABLE StokSatisFiyatListeleri (
     SfiyatOdemePlaniNo INTEGER,
     SfiyatBirimPntr INTEGER,
     SfiyatDepoSiraNo INTEGER,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokSatisFiyatListeTanimlari (
     SfiyatNoId INTEGER,
@@ -221,7 +221,7 @@ CREATE TABLE StokSatisFiyatListeTanimlari (
     SfiyatSabitDoviz REAL,
     SfiyatKurHesapla INTEGER,
     SfiyatKdvDahil BOOLEAN,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE PartiLot (
     Id INTEGER,
@@ -249,7 +249,7 @@ CREATE TABLE PartiLot (
     PartiKod8 TEXT,
     PartiKod9 TEXT,
     PartiKod10 TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE IthalatDosyalari (
     Id INTEGER,
@@ -258,7 +258,7 @@ CREATE TABLE IthalatDosyalari (
     IthalatIsmi TEXT,
     IthalatCariKodu TEXT,
     IthalatCariUnvan TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE MasrafHesaplari (
     Id INTEGER,
@@ -270,7 +270,7 @@ CREATE TABLE MasrafHesaplari (
     MasrafKdvOrani INTEGER,
     MasrafDovizCinsi INTEGER,
     MasrafDovizIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE HizmetHesaplari (
     Id INTEGER,
@@ -283,14 +283,14 @@ CREATE TABLE HizmetHesaplari (
     HizmetDovizCinsi INTEGER,
     HizmetDovizIsmi TEXT,
     HizmetFiyat REAL,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE OdemePlani (
     Id INTEGER,
     OdemePlaniNo INTEGER,
     OdemePlaniKodu TEXT,
     OdemePlaniAdi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE IsEmirleri (
     IsEmriId INTEGER,
@@ -364,7 +364,7 @@ CREATE TABLE IsEmirleri (
     IsEmriUretimPerTalepEvrakSeri TEXT,
     IsEmriUretimPerTalepEvrakSira INTEGER,
     IsEmriUretimPerTalepAciklama TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE UretimMalzemePlanlama (
     UrtMlzPlnId INTEGER,
@@ -383,7 +383,7 @@ CREATE TABLE UretimMalzemePlanlama (
     UrtMlzPlnMiktar REAL,
     UrtMlzPlnGerceklesenMiktar REAL,
     UrtMlzPlnKalanMiktar REAL,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE MagazaStoklar (
     Id INTEGER,
@@ -394,42 +394,42 @@ CREATE TABLE MagazaStoklar (
     StokMarkaIsmi TEXT,
     StokResimUrl TEXT,
     StokSlide TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokMarkalar (
     MarkaId INTEGER,
     MarkaKodu TEXT,
     MarkaIsmi TEXT,
     MarkaGuid GUID,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokKategoriTanimlari (
     KategoriId INTEGER,
     KategoriGuid GUID,
     KategoriKodu TEXT,
     KategoriIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokReyonTanimlari (
     ReyonId INTEGER,
     ReyonGuid GUID,
     ReyonKodu TEXT,
     ReyonIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE TeslimTurleri (
     TeslimTuruId INTEGER,
     TeslimTuruGuid GUID,
     TeslimTuruKodu TEXT,
     TeslimTuruIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE Projeler (
     ProjeId INTEGER,
     ProjeGuid GUID,
     ProjeKodu TEXT,
     ProjeIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE CariPersonelTanimlari (
     Id INTEGER,
@@ -437,7 +437,7 @@ CREATE TABLE CariPersonelTanimlari (
     CariPersonelKodu TEXT,
     CariPersonelAd TEXT,
     CariPersonelSoyad TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE IsMerkezleri (
     IsMerkezId INTEGER,
@@ -446,27 +446,27 @@ CREATE TABLE IsMerkezleri (
     IsMerkezAciklama TEXT,
     IsMerkeziCreateDate DATETIME,
     IsMerkeziUpdateDate DATETIME,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE BarkodEtiketTanimlari (
     EtiketGuid GUID,
     EtiketAciklama TEXT,
     Id INTEGER,
     EtiketNo INTEGER,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE Depolar (
     DepoId INTEGER,
     DepoGuid GUID,
     DepoNo INTEGER,
     DepoAdi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE Dovizler (
     DovizNo INTEGER,
     DovizIsmi TEXT,
     DovizSembol TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE DovizKurlari (
     DovizGuid GUID,
@@ -475,7 +475,7 @@ CREATE TABLE DovizKurlari (
     DovizTarih DATETIME,
     DovizAlis REAL,
     DovizSatis REAL,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokBarkodTanimlari (
     BarkodId INTEGER,
@@ -485,7 +485,7 @@ CREATE TABLE StokBarkodTanimlari (
     BarkodPartiKodu TEXT,
     BarkodPartLotNo INTEGER,
     BarkodBirimPntr INTEGER,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE YerelBankaKodlari (
     BankaYerelGuid GUID,
@@ -495,7 +495,7 @@ CREATE TABLE YerelBankaKodlari (
     BankaYerelSubeAdi TEXT,
     BankaYerelIlKodu TEXT,
     BankaYerelIlAdi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE IhracatDosyalari (
     Id INTEGER,
@@ -504,25 +504,25 @@ CREATE TABLE IhracatDosyalari (
     IhracatIsmi TEXT,
     IhracatCariKodu TEXT,
     IhracatCariUnvan TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokAnaGruplari (
     AnaGrupGuid GUID,
     AnaGrupKodu TEXT,
     AnaGrupIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokAltGruplari (
     AltGrupGuid GUID,
     AltGrupKodu TEXT,
     AltGrupIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE SorumlulukMerkezleri (
     SrmMerkezGuid GUID,
     SrmMerkezKodu TEXT,
     SrmMerkezIsmi TEXT,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE StokCariIskontoTanimlari (
     IskontoId INTEGER,
@@ -534,7 +534,7 @@ CREATE TABLE StokCariIskontoTanimlari (
     IskontoYuzde4 REAL,
     IskontoYuzde5 REAL,
     IskontoYuzde6 REAL,
-    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now'))
+    GuncellemeTarihi DATETIME DEFAULT (strftime('%Y-%m-%dT%H:%M:%S','now','localtime'))
 );
 CREATE TABLE VeriTabanlari (
     MikroVtKodu TEXT,
