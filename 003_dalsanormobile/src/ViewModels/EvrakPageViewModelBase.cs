@@ -7,7 +7,6 @@ using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.SQLiteServices.EnumType;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.Popup;
-using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -24,16 +23,12 @@ namespace dalsanor.mobile.ViewModels
     /// and the popups for due date, payment plan and the KayitSecim codes. Each document keeps its
     /// own header, lines, texts and save, delete and send commands.
     /// </summary>
-    public abstract class EvrakPageViewModelBase : ViewModelBase
+    public abstract class EvrakPageViewModelBase : MobilPageViewModelBase
     {
         #region FIELDS
-        protected readonly IDialogService dialogService;
-        protected readonly ILocalStorageService localFileService;
-        protected readonly IPlgSettingsService settingsService;
         protected readonly IDataStoreAsync<Depolar> deposervices;
         protected readonly IDataStoreAsync<Stoklar> stkServices;
 
-        private MobilParams _myparams;
         private CariHesaplar _myCariHesap;
         private IList<Dovizler> _myCariDovizList;
         private int _caridovizSelectedIndex = -1;
@@ -51,7 +46,6 @@ namespace dalsanor.mobile.ViewModels
         #endregion
 
         #region PROPERTIES
-        public MobilParams Myparams { get { return _myparams ?? (_myparams = new MobilParams()); } set { _myparams = value; RaisePropertyChanged(() => Myparams); } }
         public CariHesaplar MyCariHesap { get { return _myCariHesap ?? (_myCariHesap = new CariHesaplar()); } set { _myCariHesap = value; RaisePropertyChanged(() => MyCariHesap); } }
         public IList<Dovizler> MyCariDovizList { get { return _myCariDovizList ?? (_myCariDovizList = new ObservableCollection<Dovizler>()); } set { _myCariDovizList = value; RaisePropertyChanged(() => MyCariDovizList); } }
         public virtual int CaridovizSelectedIndex { get { return _caridovizSelectedIndex; } set { _caridovizSelectedIndex = value; RaisePropertyChanged(() => CaridovizSelectedIndex); } }
@@ -159,10 +153,8 @@ namespace dalsanor.mobile.ViewModels
 
         #region CONSTRUCTION
         protected EvrakPageViewModelBase(IDialogService dialogService, ILocalStorageService localFileService, IPlgSettingsService settingsService, IDataStoreAsync<Depolar> deposervices, IDataStoreAsync<Stoklar> stkServices)
+            : base(dialogService, localFileService, settingsService)
         {
-            this.dialogService = dialogService;
-            this.localFileService = localFileService;
-            this.settingsService = settingsService;
             this.deposervices = deposervices;
             this.stkServices = stkServices;
         }
@@ -181,19 +173,11 @@ namespace dalsanor.mobile.ViewModels
             return NavigationService.NavigateToPopupAsync<StokListPopupPageViewModel>(this);
         }
 
-        private void SetArama(StokAramaTipi tip)
+        protected virtual void SetArama(StokAramaTipi tip)
         {
             StokAramaTipi = tip;
             TxtAramaCaption = AramaCaption(tip);
             AramaFiltre = string.Empty;
-        }
-
-        /// <summary>Reads the user parameters the sync wrote for the selected database.</summary>
-        protected async Task GetLoadParams()
-        {
-            var prm = await localFileService.ReadFileAsString(MikroDb, "param");
-            if (!string.IsNullOrEmpty(prm))
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(prm);
         }
 
         /// <summary>Fills the warehouse picker and selects the user's default warehouse.</summary>
@@ -220,25 +204,6 @@ namespace dalsanor.mobile.ViewModels
                 MyCariDovizList.Add(new Dovizler { DovizNo = MyCariHesap.CariDovizCinsi1, DovizIsmi = MyCariHesap.CariDovizIsmi1 });
             if (!string.IsNullOrWhiteSpace(MyCariHesap.CariDovizIsmi2))
                 MyCariDovizList.Add(new Dovizler { DovizNo = MyCariHesap.CariDovizCinsi2, DovizIsmi = MyCariHesap.CariDovizIsmi2 });
-        }
-
-        protected string MikroDb => "MikroDB_V16_" + settingsService.GetValueOrDefault("selectedDB", null);
-
-        /// <summary>The signed-in user that the login stored, or null.</summary>
-        protected async Task<MobilKullanicilarBase> GetMobilUser()
-        {
-            var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-            return string.IsNullOrWhiteSpace(mobiluser) ? null : JsonConvert.DeserializeObject<MobilKullanicilarBase>(mobiluser);
-        }
-
-        /// <summary>The stored translation of T, a new T when the list lacks it, or current when no list is stored.</summary>
-        protected T LoadLanguage<T>(T current) where T : new()
-        {
-            if (!settingsService.Contains("language"))
-                return current;
-            var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-            var page = l?.FirstOrDefault(i => i.MobilLangPage == typeof(T).Name);
-            return page == null ? new T() : JsonConvert.DeserializeObject<T>(page.MobilLangDetail);
         }
         #endregion
     }

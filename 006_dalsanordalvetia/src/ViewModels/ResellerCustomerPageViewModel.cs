@@ -1,16 +1,7 @@
-using dalsanor.architecture.Base;
-using dalsanor.architecture.Helper;
-using dalsanor.architecture.Models.Common;
 using dalsanor.architecture.Services.Connectivity;
 using dalsanor.architecture.Services.Dialog;
-using dalsanor.modelentity.ErpSupportsV2;
-using dalsanor.modelentity.ErpSupportsV2.Base;
 using dalsanor.dalvetia.Contants;
 using dalsanor.dalvetia.Services.ErpSupports;
-using Syncfusion.SfDataGrid.XForms;
-using System;
-using System.Collections.Generic;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -21,204 +12,53 @@ namespace dalsanor.dalvetia.ViewModels
     /// The reseller's landing page. It lists the accounts linked to the reseller, filters them by
     /// code or name, and opens a tapped account's edit popup, sub-accounts or request histories.
     /// </summary>
-    public class ResellerCustomerPageViewModel : ViewModelBase
+    public class ResellerCustomerPageViewModel : CariListPageViewModelBase
     {
-        IConnectivityService _connectivityService;
-        IDialogService _dialogService;
-        IDalsanorCariHesaplarServices _cariservice;
-
-        private DalsanorCariHesaplar _myCariHesap;
-        private ToolsBase _myTools;
-        private DalsanorCariHesaplar _selectedCariHesap;
-        private List<DalsanorCariHesaplar> _myCariList;
-        private List<DalsanorCariHesaplar> _tumCariList;
-        private string _pageTitle;
-        private string _aramaFiltre;
-
-        public DalsanorCariHesaplar MyCariHesap
-        {
-            get { if (_myCariHesap == null) { _myCariHesap = new DalsanorCariHesaplar(); } return _myCariHesap; }
-            set { _myCariHesap = value; RaisePropertyChanged(() => MyCariHesap); }
-        }
-
-        public ToolsBase MyTools
-        {
-            get { if (_myTools == null) { _myTools = new ToolsBase(); } return _myTools; }
-            set { _myTools = value; RaisePropertyChanged(() => MyTools); }
-        }
-
-        /// <summary>
-        /// The account of the tapped row. The edit popup and the history pages read it from here.
-        /// </summary>
-        public DalsanorCariHesaplar SelectedCariHesap
-        {
-            get { if (_selectedCariHesap == null) { _selectedCariHesap = new DalsanorCariHesaplar(); } return _selectedCariHesap; }
-            set { _selectedCariHesap = value; RaisePropertyChanged(() => SelectedCariHesap); }
-        }
-
-        public List<DalsanorCariHesaplar> MyCariList
-        {
-            get { if (_myCariList == null) { _myCariList = new List<DalsanorCariHesaplar>(); } return _myCariList; }
-            set { _myCariList = value; RaisePropertyChanged(() => MyCariList); }
-        }
-
-        public string PageTitle
-        {
-            get { return _pageTitle; }
-            set { _pageTitle = value; RaisePropertyChanged(() => PageTitle); }
-        }
-
-        public string AramaFiltre
-        {
-            get { return _aramaFiltre; }
-            set { _aramaFiltre = value; RaisePropertyChanged(() => AramaFiltre); }
-        }
-
         public ResellerCustomerPageViewModel(IConnectivityService connectivityService, IDialogService dialogService, IDalsanorCariHesaplarServices cariservice)
+            : base(connectivityService, dialogService, cariservice)
         {
             // As on the customer page, Back cannot lead to the login page.
             Device.BeginInvokeOnMainThread(async () =>
             {
                 await NavigationService.RemoveBackStackAsync(false);
             });
-
-            _connectivityService = connectivityService;
-            _dialogService = dialogService;
-            _cariservice = cariservice;
         }
 
         public override async Task InitializeAsync(object navigationData)
         {
             if (navigationData is LoginPageViewModel source)
             {
-                MyCariHesap = source.MyCariHesap;
-                MyTools = source.MyTools;
-                PageTitle = CariBaslik(MyCariHesap);
-                await GetCariList();
+                await CariAc(source.MyCariHesap, source.MyTools);
             }
             await base.InitializeAsync(navigationData);
         }
 
         /// <summary>
-        /// "Unvan-Ad Soyad", the name once when both are equal, the name alone without an unvan.
+        /// Edit, its sub-accounts, its payout requests and its promotion requests.
         /// </summary>
-        public static string CariBaslik(DalsanorCariHesaplar cari)
+        protected override async Task SatirSecenekleri()
         {
-            string adSoyad = cari.CariAdi + " " + cari.CariSoyadi;
-            if (string.IsNullOrEmpty(cari.CariUnvani))
-            {
-                return adSoyad;
-            }
-            return cari.CariUnvani == adSoyad ? adSoyad : cari.CariUnvani + "-" + adSoyad;
-        }
+            string secim = await _dialogService.ShowOptionsAlertAsync(ToolsContant.Instance.SecimYapiniz, ToolsContant.Instance.Vazgec,
+                ToolsContant.Instance.CariDuzenle, ToolsContant.Instance.CariyeBagliAltCarileriListele,
+                ToolsContant.Instance.CariOdemeTalepleri, ToolsContant.Instance.CariPromosyonTalepleri);
 
-        /// <summary>
-        /// Keeps the accounts whose code, unvan, name or surname contains the filter text, case
-        /// ignored. An empty filter keeps all.
-        /// </summary>
-        public static List<DalsanorCariHesaplar> Filtrele(List<DalsanorCariHesaplar> liste, string filtre)
-        {
-            if (string.IsNullOrWhiteSpace(filtre))
+            if (secim == ToolsContant.Instance.CariDuzenle)
             {
-                return liste;
+                await NavigationService.NavigateToPopupAsync<CustomerEditPoupPageViewModel>(this);
             }
-            string f = filtre.Trim().ToUpperInvariant();
-            return liste.Where(i => i.CariKodu.ToString().Contains(f)
-                || (i.CariUnvani ?? "").ToUpperInvariant().Contains(f)
-                || (i.CariAdi + " " + i.CariSoyadi).ToUpperInvariant().Contains(f)).ToList();
-        }
-
-        /// <summary>
-        /// Reads the accounts linked to MyCariHesap from the service, then applies the filter.
-        /// </summary>
-        public async Task GetCariList()
-        {
-            try
+            else if (secim == ToolsContant.Instance.CariyeBagliAltCarileriListele)
             {
-                IsBusy = true;
-                IsEnable = false;
-                if (!_connectivityService.IsConnected)
-                {
-                    await _dialogService.ShowAlertAsync(ToolsContant.Instance.MesajInternet, ToolsContant.Instance.MesajBaslik, ToolsContant.Instance.MesajButon);
-                    return;
-                }
-                if (!await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000))
-                {
-                    await _dialogService.ShowAlertAsync(ToolsContant.Instance.MesajServis, ToolsContant.Instance.MesajBaslik, ToolsContant.Instance.MesajButon);
-                    return;
-                }
-
-                var result = await _cariservice.GetDalsanorCariHesapList(PriorityType.High, MyCariHesap.CariKodu);
-                if (result.Succsess)
-                {
-                    _tumCariList = result.Data ?? new List<DalsanorCariHesaplar>();
-                    MyCariList = Filtrele(_tumCariList, AramaFiltre);
-                }
-                else
-                {
-                    await _dialogService.ShowAlertAsync(result.MyException.Message, result.Message, ToolsContant.Instance.MesajButon);
-                }
+                await NavigationService.NavigateToAsync<SubCustomerPageViewModel>(this);
             }
-            catch (Exception ex)
+            else if (secim == ToolsContant.Instance.CariOdemeTalepleri)
             {
-                await _dialogService.ShowAlertAsync(ex.Message, ToolsContant.Instance.MesajHata, ToolsContant.Instance.MesajButon);
+                await NavigationService.NavigateToAsync<RequestPaymentRprPageViewModel>(this);
             }
-            finally
+            else if (secim == ToolsContant.Instance.CariPromosyonTalepleri)
             {
-                IsBusy = false;
-                IsEnable = true;
+                await NavigationService.NavigateToAsync<RequestPromotionRprPageViewModel>(this);
             }
         }
-
-        /// <summary>
-        /// Reloads the list, so changes made in the edit popup show, and filters it.
-        /// </summary>
-        public ICommand BtnCariAraCommand => new Command(async (o) =>
-        {
-            await GetCariList();
-        });
-
-        /// <summary>
-        /// A tapped row offers edit, its sub-accounts, its payout requests and its promotion
-        /// requests. Cancel or a header tap does nothing.
-        /// </summary>
-        public ICommand GridOneTabbedCommand => new Command(async (o) =>
-        {
-            try
-            {
-                var row = (o as GridTappedEventArgs)?.RowData as DalsanorCariHesaplar;
-                if (row == null)
-                {
-                    return;
-                }
-                SelectedCariHesap = row;
-
-                string secim = await _dialogService.ShowOptionsAlertAsync(ToolsContant.Instance.SecimYapiniz, ToolsContant.Instance.Vazgec,
-                    ToolsContant.Instance.CariDuzenle, ToolsContant.Instance.CariyeBagliAltCarileriListele,
-                    ToolsContant.Instance.CariOdemeTalepleri, ToolsContant.Instance.CariPromosyonTalepleri);
-
-                if (secim == ToolsContant.Instance.CariDuzenle)
-                {
-                    await NavigationService.NavigateToPopupAsync<CustomerEditPoupPageViewModel>(this);
-                }
-                else if (secim == ToolsContant.Instance.CariyeBagliAltCarileriListele)
-                {
-                    await NavigationService.NavigateToAsync<SubCustomerPageViewModel>(this);
-                }
-                else if (secim == ToolsContant.Instance.CariOdemeTalepleri)
-                {
-                    await NavigationService.NavigateToAsync<RequestPaymentRprPageViewModel>(this);
-                }
-                else if (secim == ToolsContant.Instance.CariPromosyonTalepleri)
-                {
-                    await NavigationService.NavigateToAsync<RequestPromotionRprPageViewModel>(this);
-                }
-            }
-            catch (Exception ex)
-            {
-                await _dialogService.ShowAlertAsync(ex.Message, ToolsContant.Instance.MesajHata, ToolsContant.Instance.MesajButon);
-            }
-        });
 
         public ICommand MenuCustomerEditCommand => new Command(async () =>
         {

@@ -9,11 +9,7 @@ using dalsanor.language.Mobile;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.Mobile.MikroXVI;
-using Newtonsoft.Json;
-using Plugin.Settings;
 using System;
-using System.Collections.ObjectModel;
-using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -24,13 +20,10 @@ namespace dalsanor.mobile.ViewModels.Raporlar
     /// Daily status: the day's order, sales and purchase invoice totals and the collections by kind,
     /// as the web service computes them for RaporTarih.
     /// </summary>
-    public class RprGunlukDurumPageViewModel : ViewModelBase
+    public class RprGunlukDurumPageViewModel : MobilPageViewModelBase
     {
         private IMikro_XVI_RaporlarServices raporlarServices;
         private IConnectivityService connectivityService;
-        private IDialogService dialogService;
-        private ILocalStorageService localFileService;
-        private IPlgSettingsService settingsService;
 
         private DateTime raporTarih;
         public DateTime RaporTarih
@@ -44,13 +37,6 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         {
             get { if (myGunlukDurum == null) myGunlukDurum = new RprGunlukDurum(); return myGunlukDurum; }
             set { myGunlukDurum = value; RaisePropertyChanged(() => MyGunlukDurum); }
-        }
-
-        private MobilParams _myparams;
-        public MobilParams Myparams
-        {
-            get { if (_myparams == null) _myparams = new MobilParams(); return _myparams; }
-            set { _myparams = value; RaisePropertyChanged(() => Myparams); }
         }
 
         private RprGunlukDurumPageLanguage langView;
@@ -78,15 +64,13 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     await dialogService.ShowAlertAsync(LangModel.MsgInternetYokMessage, LangModel.MsgInternetYokTitle, LangModel.MsgInternetYokBtn);
                     return;
                 }
-                string read = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-                if (string.IsNullOrWhiteSpace(read))
+                MobilKullanicilarBase child = await GetMobilUser();
+                if (child == null)
                 {
                     IsBusy = false;
                     return;
                 }
-                MobilKullanicilarBase child = JsonConvert.DeserializeObject<MobilKullanicilarBase>(read);
-                string selectedVeri = settingsService.GetValueOrDefault("selectedDB", null);
-                var result = await raporlarServices.GetMikroRprGunlukDurumAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + selectedVeri, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre, RaporTarih.ToString("dd.MM.yyyy"));
+                var result = await raporlarServices.GetMikroRprGunlukDurumAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, MikroDb, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre, RaporTarih.ToString("dd.MM.yyyy"));
                 IsBusy = false;
                 if (result.Result && result.Data != null)
                 {
@@ -115,13 +99,12 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             IDialogService _dialogService,
             ILocalStorageService _localFileService,
             IPlgSettingsService _settingsService)
+            : base(_dialogService, _localFileService, _settingsService)
         {
             raporlarServices = _raporlarServices;
             connectivityService = _connectivityService;
-            dialogService = _dialogService;
-            localFileService = _localFileService;
-            settingsService = _settingsService;
-            LoadLanguage();
+            LangView = LoadLanguage(LangView);
+            LangModel = LoadLanguage(LangModel);
             RaporTarih = DateTime.Today;
         }
 
@@ -129,28 +112,6 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         {
             await GetLoadParams();
             MenuRefreshCommand.Execute(null);
-        }
-
-        public async Task GetLoadParams()
-        {
-            string selectedVeri = settingsService.GetValueOrDefault("selectedDB", null);
-            string readParam = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedVeri, "param");
-            if (!string.IsNullOrEmpty(readParam))
-            {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(readParam);
-            }
-        }
-
-        void LoadLanguage()
-        {
-            if (CrossSettings.Current.Contains("language"))
-            {
-                var langs = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                MobilLanguage mbPage = langs.FirstOrDefault(i => i.MobilLangPage == "RprGunlukDurumPageLanguage");
-                MobilLanguage mbModel = langs.FirstOrDefault(i => i.MobilLangPage == "RprGunlukDurumPageViewModelLanguage");
-                LangView = mbPage != null ? JsonConvert.DeserializeObject<RprGunlukDurumPageLanguage>(mbPage.MobilLangDetail) : new RprGunlukDurumPageLanguage();
-                LangModel = mbModel != null ? JsonConvert.DeserializeObject<RprGunlukDurumPageViewModelLanguage>(mbModel.MobilLangDetail) : new RprGunlukDurumPageViewModelLanguage();
-            }
         }
     }
 }

@@ -12,7 +12,6 @@ using dalsanor.mobile.Services.Mobile.MikroXVI;
 using dalsanor.mobile.Services.SQLiteServices.Repository;
 using dalsanor.mobile.ViewModels.Popup;
 using Newtonsoft.Json;
-using Plugin.Settings;
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
@@ -30,12 +29,9 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
     /// CariHarDetayCinsi is 0 cash, 1 customer cheque, 2 customer note, 3 customer credit card,
     /// 4 company cheque, 5 company note, 6 company credit card.
     /// </summary>
-    public class TahsilatTediyePageViewModel : ViewModelBase
+    public class TahsilatTediyePageViewModel : MobilPageViewModelBase
     {
         #region FIELDS
-        private readonly IDialogService _dialogService;
-        private readonly ILocalStorageService _localFileService;
-        private readonly IPlgSettingsService _settingsService;
         private readonly IConnectivityService _connectivityService;
         private readonly IDataStoreAsync<Kasalar> _kasaservices;
         private readonly IDataStoreTahsilatTediyeAsync<CariHesapHareketlerOzet> _cariharozetservices;
@@ -43,7 +39,6 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
 
         private TahsilatTediyePageLanguage _langView;
         private TahsilatTediyePageViewModelLanguage _langModel;
-        private MobilParams _myparams;
         private CariHesapHareketlerOzet _myEvrakOzet;
         private IList<CariHesapHareketlerDetay> _myEvrakDetayLst;
         private CariHesapHareketlerDetay _myCariDetayOne;
@@ -61,7 +56,6 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
         #region PROPERTIES
         public TahsilatTediyePageLanguage LangView { get => _langView ?? (_langView = new TahsilatTediyePageLanguage()); set { _langView = value; RaisePropertyChanged(() => LangView); } }
         public TahsilatTediyePageViewModelLanguage LangModel { get => _langModel ?? (_langModel = new TahsilatTediyePageViewModelLanguage()); set { _langModel = value; RaisePropertyChanged(() => LangModel); } }
-        public MobilParams Myparams { get => _myparams ?? (_myparams = new MobilParams()); set { _myparams = value; RaisePropertyChanged(() => Myparams); } }
         public CariHesapHareketlerOzet MyEvrakOzet
         {
             get => _myEvrakOzet;
@@ -169,23 +163,23 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
         {
             if (MyEvrakOzet.MikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
             if (string.IsNullOrWhiteSpace(MyEvrakOzet.CariHarKodu))
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg);
                 return;
             }
             if (string.IsNullOrWhiteSpace(MyCariDetayOne.CariHarDetayKarsiCariKodu))
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgKasaBankaSecimiCaption, LangModel.MsgKasaBankaSecimiTitle, LangModel.MsgKasaBankaSecimiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKasaBankaSecimiCaption, LangModel.MsgKasaBankaSecimiTitle, LangModel.MsgKasaBankaSecimiBtnMsg);
                 return;
             }
             double.TryParse(NumTutar, NumberStyles.Any, CultureInfo.CurrentCulture, out var tutar);
             if (tutar <= 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgTutarSifirdanBuyukCaption, LangModel.MsgTutarSifirdanBuyukTitle, LangModel.MsgTutarSifirdanBuyukBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgTutarSifirdanBuyukCaption, LangModel.MsgTutarSifirdanBuyukTitle, LangModel.MsgTutarSifirdanBuyukBtnMsg);
                 return;
             }
             MyCariDetayOne.CariHarDetayMeblag = tutar;
@@ -215,10 +209,10 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
             if (res == null) return;
             if (MyEvrakOzet.MikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
-            var secim = await _dialogService.ShowOptionsAlertAsync(LangModel.MsgSeciliSatirNeYapmakIstersiniz, LangModel.MsgSeciliSatirKapat, LangModel.MsgSeciliSatirDuzenle, LangModel.MsgSeciliSatirSil);
+            var secim = await dialogService.ShowOptionsAlertAsync(LangModel.MsgSeciliSatirNeYapmakIstersiniz, LangModel.MsgSeciliSatirKapat, LangModel.MsgSeciliSatirDuzenle, LangModel.MsgSeciliSatirSil);
             if (secim == LangModel.MsgSeciliSatirSil)
             {
                 MyEvrakDetayLst.Remove(res);
@@ -238,22 +232,22 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
         {
             if (MyEvrakOzet.MikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
             if (string.IsNullOrWhiteSpace(MyEvrakOzet.CariHarKodu))
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg);
                 return;
             }
             if (MyEvrakDetayLst.Count == 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitListBosCaption, LangModel.MsgKayitListBosTitle, LangModel.MsgKayitListBosBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitListBosCaption, LangModel.MsgKayitListBosTitle, LangModel.MsgKayitListBosBtnMsg);
                 return;
             }
             if (MyEvrakOzet.CariHarEvrakSiraNo <= 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraNoBuyukSifirCaption, LangModel.MsgEvrakSiraNoBuyukSifirTitle, LangModel.MsgEvrakSiraNoBuyukSifirBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraNoBuyukSifirCaption, LangModel.MsgEvrakSiraNoBuyukSifirTitle, LangModel.MsgEvrakSiraNoBuyukSifirBtnMsg);
                 return;
             }
             try
@@ -264,15 +258,15 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
                 IsBusy = false;
                 if (gonderildi == null)
                 {
-                    await _dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
+                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
                     return;
                 }
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
                 await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
             }
             catch (Exception ex)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
             }
             finally { IsBusy = false; IsEnable = true; }
         });
@@ -280,36 +274,35 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
         {
             if (MyEvrakOzet.Id <= 0)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitBulunamadiSayfaYenileniyorCaption, LangModel.MsgKayitBulunamadiSayfaYenileniyorTitle, LangModel.MsgKayitBulunamadiSayfaYenileniyorBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitBulunamadiSayfaYenileniyorCaption, LangModel.MsgKayitBulunamadiSayfaYenileniyorTitle, LangModel.MsgKayitBulunamadiSayfaYenileniyorBtnMsg);
                 return;
             }
             if (MyEvrakOzet.MikroyaGonderildi)
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
                 return;
             }
             if (await _cariharozetservices.DeleteItemAsync(MyEvrakOzet))
             {
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitSilmeBasariliCaption, LangModel.MsgKayitSilmeBasariliTitle, LangModel.MsgKayitSilmeBasariliBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilmeBasariliCaption, LangModel.MsgKayitSilmeBasariliTitle, LangModel.MsgKayitSilmeBasariliBtnMsg);
                 await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
             }
             else
-                await _dialogService.ShowAlertAsync(LangModel.MsgKayitSilmeBasarisizCaption, LangModel.MsgKayitSilmeBasarisizTitle, LangModel.MsgKayitSilmeBasarisizBtnMsg);
+                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilmeBasarisizCaption, LangModel.MsgKayitSilmeBasarisizTitle, LangModel.MsgKayitSilmeBasarisizBtnMsg);
         });
         #endregion
 
         #region CONSTRUCTION
         public TahsilatTediyePageViewModel(IDialogService dialogService, ILocalStorageService localFileService, IPlgSettingsService settingsService, IConnectivityService connectivityService,
             IDataStoreAsync<Kasalar> kasaservices, IDataStoreTahsilatTediyeAsync<CariHesapHareketlerOzet> cariharozetservices, IMikro_XVI_CariHareketleriServices cariharservices)
+            : base(dialogService, localFileService, settingsService)
         {
-            _dialogService = dialogService;
-            _localFileService = localFileService;
-            _settingsService = settingsService;
             _connectivityService = connectivityService;
             _kasaservices = kasaservices;
             _cariharozetservices = cariharozetservices;
             _cariharservices = cariharservices;
-            LoadLanguage();
+            LangView = LoadLanguage(LangView);
+            LangModel = LoadLanguage(LangModel);
             MyEvrakOzet = new CariHesapHareketlerOzet { CariHarTarih = DateTime.Now.Date };
             MyEvrakDetayLst = new ObservableCollection<CariHesapHareketlerDetay>();
             MyCariDovizList = new ObservableCollection<Dovizler>();
@@ -324,9 +317,7 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
         /// </summary>
         public override async Task InitializeAsync(object navigationData)
         {
-            var prm = await _localFileService.ReadFileAsString("MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null), "param");
-            if (!string.IsNullOrEmpty(prm))
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(prm);
+            await GetLoadParams();
             _kasa = await _kasaservices.GetItemAsync(i => i.KasaKodu == Myparams.KullaniciParams.KasaVarsayilan);
             MyCariDetayOne = YeniDetay();
             MyEvrakOzet.CariHarEvrakSiraNo = await _cariharozetservices.GetMaxEvrak(MyEvrakOzet.CariHarEvrakSeri, MyEvrakOzet.CariHarEvrakTipi) + 1;
@@ -381,28 +372,16 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
                 return null;
             if (!(await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && _connectivityService.IsConnected))
                 return false;
-            var svalue = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-            if (string.IsNullOrWhiteSpace(svalue))
+            var kullanici = await GetMobilUser();
+            if (kullanici == null)
                 return false;
-            var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(svalue);
-            var res = await _cariharservices.PostMikroTahsilatTediyeSaveAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null),
+            var res = await _cariharservices.PostMikroTahsilatTediyeSaveAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, MikroDb,
                 kullanici.KullaniciFirma.FirmaSqlKullaniciAdi, kullanici.KullaniciFirma.FirmaSqlSifre, kullanici.KullaniciEposta, MyEvrakOzet);
             if (res == null || !res.Result)
                 return false;
             MyEvrakOzet.MikroyaGonderildi = true;
             await _cariharozetservices.AddItemAsync(MyEvrakOzet);
             return true;
-        }
-        private void LoadLanguage()
-        {
-            if (CrossSettings.Current.Contains("language"))
-            {
-                var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
-                var vw = l.FirstOrDefault(i => i.MobilLangPage == "TahsilatTediyePageLanguage");
-                var mdl = l.FirstOrDefault(i => i.MobilLangPage == "TahsilatTediyePageViewModelLanguage");
-                LangView = vw == null ? new TahsilatTediyePageLanguage() : JsonConvert.DeserializeObject<TahsilatTediyePageLanguage>(vw.MobilLangDetail);
-                LangModel = mdl == null ? new TahsilatTediyePageViewModelLanguage() : JsonConvert.DeserializeObject<TahsilatTediyePageViewModelLanguage>(mdl.MobilLangDetail);
-            }
         }
         #endregion
     }

@@ -1,0 +1,69 @@
+using dalsanor.architecture.Base;
+using dalsanor.architecture.Services.Dialog;
+using dalsanor.architecture.Services.LocalStorage;
+using dalsanor.architecture.Services.Settings;
+using dalsanor.mobile.Models.Mobil;
+using dalsanor.mobile.Models.Mobil.Base;
+using Newtonsoft.Json;
+using System.Collections.ObjectModel;
+using System.Linq;
+using System.Threading.Tasks;
+
+namespace dalsanor.mobile.ViewModels
+{
+    /// <summary>
+    /// What the screens that work with the signed-in state share: the user parameters the sync wrote
+    /// for the selected database, the user file the login stored and the stored translations.
+    /// </summary>
+    public abstract class MobilPageViewModelBase : ViewModelBase
+    {
+        #region FIELDS
+        protected readonly IDialogService dialogService;
+        protected readonly ILocalStorageService localFileService;
+        protected readonly IPlgSettingsService settingsService;
+        private MobilParams _myparams;
+        #endregion
+
+        #region PROPERTIES
+        public MobilParams Myparams { get { return _myparams ?? (_myparams = new MobilParams()); } set { _myparams = value; RaisePropertyChanged(() => Myparams); } }
+        #endregion
+
+        #region CONSTRUCTION
+        protected MobilPageViewModelBase(IDialogService dialogService, ILocalStorageService localFileService, IPlgSettingsService settingsService)
+        {
+            this.dialogService = dialogService;
+            this.localFileService = localFileService;
+            this.settingsService = settingsService;
+        }
+        #endregion
+
+        #region METHODS
+        protected string MikroDb => "MikroDB_V16_" + settingsService.GetValueOrDefault("selectedDB", null);
+
+        /// <summary>Reads the user parameters the sync wrote for the selected database.</summary>
+        protected async Task GetLoadParams()
+        {
+            var prm = await localFileService.ReadFileAsString(MikroDb, "param");
+            if (!string.IsNullOrEmpty(prm))
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(prm);
+        }
+
+        /// <summary>The signed-in user that the login stored, or null.</summary>
+        protected async Task<MobilKullanicilarBase> GetMobilUser()
+        {
+            var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+            return string.IsNullOrWhiteSpace(mobiluser) ? null : JsonConvert.DeserializeObject<MobilKullanicilarBase>(mobiluser);
+        }
+
+        /// <summary>The stored translation of T, a new T when the list lacks it, or current when no list is stored.</summary>
+        protected T LoadLanguage<T>(T current) where T : new()
+        {
+            if (!settingsService.Contains("language"))
+                return current;
+            var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
+            var page = l?.FirstOrDefault(i => i.MobilLangPage == typeof(T).Name);
+            return page == null ? new T() : JsonConvert.DeserializeObject<T>(page.MobilLangDetail);
+        }
+        #endregion
+    }
+}
