@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using dalsanor.mobile.DependencyServices;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
@@ -24,6 +25,41 @@ namespace PhoneHost
 
         /// <summary>Where ISave writes files: &lt;LocalApplicationData&gt;/output.</summary>
         public static string OutputFolder => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData, Environment.SpecialFolderOption.DoNotVerify), "output");
+
+        /// <summary>The phone's main thread: what the app posts to it waits here until Run takes it.</summary>
+        static readonly MainThread Main = new MainThread();
+
+        class MainThread : SynchronizationContext
+        {
+            public readonly System.Collections.Concurrent.BlockingCollection<Action> Work = new System.Collections.Concurrent.BlockingCollection<Action>();
+
+            public override void Post(SendOrPostCallback d, object state) => Work.Add(() => d(state));
+
+            public override SynchronizationContext CreateCopy() => this;
+        }
+
+        /// <summary>
+        /// Runs the main thread's work on this thread until done holds (true) or the time is up (false);
+        /// done is asked, as the user looks, only when no work is ready.
+        /// </summary>
+        public static bool Run(Func<bool> done, TimeSpan time)
+        {
+            var end = DateTime.Now + time;
+            while (true)
+            {
+                while (Main.Work.TryTake(out var ready))
+                    ready();
+                if (done())
+                    return true;
+                if (DateTime.Now > end)
+                    return false;
+                if (Main.Work.TryTake(out var work, 20))
+                    work();
+            }
+        }
+
+        /// <summary>Runs an action on the main thread (later, when Run takes it).</summary>
+        internal static void Post(Action action) => Main.Work.Add(action);
 
         public static void Init()
         {
@@ -55,6 +91,13 @@ namespace PhoneHost
         /// </summary>
         public static void Start(Application app)
         {
+            // This thread becomes the main thread; what the previous app left waiting, answers and dialogs are dropped.
+            SynchronizationContext.SetSynchronizationContext(Main);
+            while (Main.Work.TryTake(out _))
+            {
+            }
+            Answers.Clear();
+            Dialogs.Clear();
             Application.Current = app;
             app.PropertyChanging += (s, e) =>
             {

@@ -1,4 +1,4 @@
-// Stand-in for the Android platform services of Xamarin.Forms: one thread, timers on System.Threading, fixed font sizes.
+// Stand-in for the Android platform services of Xamarin.Forms: one main thread (Phone.Run), timers on System.Threading posting to it, fixed font sizes.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -24,7 +24,7 @@ namespace PhoneHost
 
         public void BeginInvokeOnMainThread(Action action)
         {
-            action();
+            Phone.Post(action);
         }
 
         public Ticker CreateTicker()
@@ -109,11 +109,11 @@ namespace PhoneHost
         public void StartTimer(TimeSpan interval, Func<bool> callback)
         {
             Timer timer = null;
-            timer = new Timer(_ =>
+            timer = new Timer(_ => Phone.Post(() =>
             {
                 if (!callback())
                     timer.Dispose();
-            }, null, interval, interval);
+            }), null, interval, interval);
         }
 
         public void QuitApplication()
@@ -132,7 +132,7 @@ namespace PhoneHost
 
             protected override void EnableTimer()
             {
-                _timer = new Timer(_ => SendSignals(), null, 16, 16);
+                _timer = new Timer(_ => Phone.Post(() => SendSignals()), null, 16, 16);
             }
 
             protected override void DisableTimer()

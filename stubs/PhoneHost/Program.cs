@@ -74,7 +74,7 @@ namespace PhoneHost
             string last = null;
             for (int i = 0, same = 0; i < 100 && same < 5; i++)
             {
-                System.Threading.Thread.Sleep(200);
+                Phone.Run(() => false, TimeSpan.FromMilliseconds(200));
                 var now = string.Join("\n", Phone.ShownTexts()) + Phone.Dialogs.Count;
                 same = now == last ? same + 1 : 0;
                 last = now;

@@ -1,5 +1,6 @@
-// Stand-in for Rg.Plugins.Popup PopupNavigation: pushes popups as modal pages of the main page and keeps their stack.
+// Stand-in for Rg.Plugins.Popup PopupNavigation: pushes popups as modal pages of the main page; its stack is theirs.
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Pages;
@@ -29,22 +30,19 @@ namespace Rg.Plugins.Popup.Services
 
         class ModalPopupNavigation : IPopupNavigation
         {
-            readonly List<PopupPage> _stack = new List<PopupPage>();
-
-            public IReadOnlyList<PopupPage> PopupStack => _stack;
+            /// <summary>The popups among the current app's modal pages.</summary>
+            public IReadOnlyList<PopupPage> PopupStack => Application.Current.MainPage.Navigation.ModalStack.OfType<PopupPage>().ToList();
 
             public Task PushAsync(PopupPage page, bool animate = true)
             {
-                _stack.Add(page);
                 return Application.Current.MainPage.Navigation.PushModalAsync(page, animate);
             }
 
             /// <summary>Closes the top popup; does nothing when none is open.</summary>
             public Task PopAsync(bool animate = true)
             {
-                if (_stack.Count == 0)
+                if (!(Application.Current.MainPage.Navigation.ModalStack.LastOrDefault() is PopupPage))
                     return Task.CompletedTask;
-                _stack.RemoveAt(_stack.Count - 1);
                 return Application.Current.MainPage.Navigation.PopModalAsync(animate);
             }
         }

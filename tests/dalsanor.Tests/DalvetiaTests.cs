@@ -394,22 +394,10 @@ namespace dalsanor.Tests
             page.PasswordDogrulama = "9999";
         }
 
-        // The app started afresh on the phone (popups of an earlier start closed), on its login page.
+        // The app started afresh on the phone, on its login page.
         private static LoginPageViewModel Start()
         {
-            while (PopupNavigation.Instance.PopupStack.Count > 0)
-            {
-                try
-                {
-                    PopupNavigation.Instance.PopAsync().Wait();
-                }
-                catch (AggregateException)
-                {
-                }
-            }
             Phone.Start(new dalsanor.dalvetia.App());
-            Phone.Answers.Clear();
-            Phone.Dialogs.Clear();
             return Vm<LoginPage, LoginPageViewModel>();
         }
 
@@ -428,7 +416,7 @@ namespace dalsanor.Tests
             customer.WinPaymentCommand.Execute(null);
         }
 
-        private static void Back() => Application.Current.MainPage.Navigation.PopAsync().Wait();
+        private static void Back() => Wait(Application.Current.MainPage.Navigation.PopAsync());
 
         // The page on screen: the top popup or modal page, else the navigation page's current page.
         private static Page Top()

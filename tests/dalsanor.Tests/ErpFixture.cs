@@ -55,11 +55,21 @@ namespace dalsanor.Tests
         /// <summary>Commands run on to the service and back on their own; waits for what they show.</summary>
         public static void Until(Func<bool> done, string what)
         {
-            for (int i = 0; i < 600 && !done(); i++)
-            {
-                System.Threading.Thread.Sleep(50);
-            }
+            PhoneHost.Phone.Run(done, TimeSpan.FromSeconds(30));
             Assert.True(done(), what + "; dialogs: " + string.Join(" / ", PhoneHost.Phone.Dialogs.ToList()));
+        }
+
+        /// <summary>Waits for an app task, running the phone's main thread meanwhile.</summary>
+        public static void Wait(Task task)
+        {
+            Until(() => task.IsCompleted, "task done");
+            task.GetAwaiter().GetResult();
+        }
+
+        public static T Wait<T>(Task<T> task)
+        {
+            Wait((Task)task);
+            return task.Result;
         }
     }
 

@@ -48,7 +48,7 @@ namespace dalsanor.Tests
         {
             CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
             // No user kept from an earlier login, whose name the login would fill in again.
-            new dalsanor.architecture.Services.LocalStorage.LocalStorageService().DeleteFileAsync("Emfyazilim", "mobileuser").Wait();
+            Wait(new dalsanor.architecture.Services.LocalStorage.LocalStorageService().DeleteFileAsync("Emfyazilim", "mobileuser"));
             var vm = StartMobile();
             vm.UserName = "";
             Phone.Dialogs.Clear();

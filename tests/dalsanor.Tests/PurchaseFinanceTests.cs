@@ -210,6 +210,7 @@ namespace dalsanor.Tests
 
         private static void Reopen(MalKabulPageViewModel vm, string guid)
         {
+            Until(() => vm.MikroSQLiteDepolar.Count > 0, "warehouses loaded");
             vm.BtnEvrakGetirCommand.Execute(null);
             var list = Popup<RprMalKabulListPopupPageViewModel>();
             Until(() => list.MyStokHareketOzet.Any(o => o.SthOzetGuid.ToString() == guid), "kept document listed");
@@ -230,8 +231,6 @@ namespace dalsanor.Tests
         /// <summary>The state a login leaves (settings, user file), then once the synchronisation's master data.</summary>
         private void LoggedIn()
         {
-            while (PopupNavigation.Instance.PopupStack.Count > 0)
-                PopupNavigation.Instance.PopAsync().Wait();
             CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
             CrossSettings.Current.AddOrUpdateValue("selectedDB", "DEMO");
             CrossSettings.Current.AddOrUpdateValue("musteriVkn", "1234567890");

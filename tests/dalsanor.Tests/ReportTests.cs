@@ -132,7 +132,7 @@ namespace dalsanor.Tests
             sip.SonTarih = new DateTime(2024, 3, 9);
             sip.MenuRefreshCommand.Execute(null);
             Until(() => sip.MyCariSiparisFoyu.Count == 0, "an end date before the start date gives no rows");
-            Application.Current.MainPage.Navigation.PopAsync().Wait();
+            Wait(Application.Current.MainPage.Navigation.PopAsync());
 
             var har = Report<CariHareketFoyuPageViewModel>("Yildiz", l => l.DlgMsjCariHareketFoyu);
             har.IlkTarih = new DateTime(2024, 3, 10);

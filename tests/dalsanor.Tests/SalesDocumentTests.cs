@@ -220,7 +220,7 @@ namespace dalsanor.Tests
         /// <summary>The document stands in the phone's local database.</summary>
         private static void Kept<T>(System.Linq.Expressions.Expression<Func<T, bool>> which) where T : new()
         {
-            Assert.Single(new RepoSQLiteContext().mydcasync.Table<T>().Where(which).ToListAsync().Result);
+            Assert.Single(Wait(new RepoSQLiteContext().mydcasync.Table<T>().Where(which).ToListAsync()));
         }
 
         private static T Popup<T>() where T : class

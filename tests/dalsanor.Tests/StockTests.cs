@@ -44,7 +44,7 @@ namespace dalsanor.Tests
             CrossSettings.Current.AddOrUpdateValue("musteriVkn", "1234567890");
             MobileStartTests.StartMobile();
             var login = new HttpClient().GetStringAsync($"http://127.0.0.1:{fixture.Port}/api/ErpSupports/MobilKullanicilar/login/demo@demo.com/1234/DEMO").Result;
-            ViewModelLocator.Resolve<ILocalStorageService>().SaveFileFromStringContent("Emfyazilim", "mobileuser", JObject.Parse(login)["Data"].ToString()).Wait();
+            Wait(ViewModelLocator.Resolve<ILocalStorageService>().SaveFileFromStringContent("Emfyazilim", "mobileuser", JObject.Parse(login)["Data"].ToString()));
             if (!synced)
             {
                 var main = ViewModelLocator.Resolve<MainPageViewModel>();
@@ -54,7 +54,7 @@ namespace dalsanor.Tests
                 synced = true;
             }
             MyMasterDetailPage.TargetType = typeof(TPage);
-            ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<MyMasterDetailPageViewModel>().Wait();
+            Wait(ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<MyMasterDetailPageViewModel>());
             Phone.Dialogs.Clear();
             Assert.IsType<TPage>(Phone.Shown());
             return (TVm)Phone.Shown().BindingContext;
@@ -63,7 +63,7 @@ namespace dalsanor.Tests
         /// <summary>The other tests start signed out.</summary>
         public void Dispose()
         {
-            ViewModelLocator.Resolve<ILocalStorageService>().DeleteFileAsync("Emfyazilim", "mobileuser").Wait();
+            Wait(ViewModelLocator.Resolve<ILocalStorageService>().DeleteFileAsync("Emfyazilim", "mobileuser"));
         }
 
         private static void Said(string text)
@@ -239,7 +239,7 @@ namespace dalsanor.Tests
         {
             var vm = Open<RprStokListPage, RprStokListPageViewModel>();
             // Other tests add and rename stocks; the page shows what the local store holds.
-            var yerel = ViewModelLocator.Resolve<IDataStoreAsync<Stoklar>>().GetItemsAsync().Result;
+            var yerel = Wait(ViewModelLocator.Resolve<IDataStoreAsync<Stoklar>>().GetItemsAsync());
             Until(() => vm.MyStokList.Count == yerel.Count, "the synchronised stocks");
             Assert.Equal(yerel.Select(i => i.StokKodu).OrderBy(k => k), vm.MyStokList.Select(i => i.StokKodu).OrderBy(k => k));
             vm.AramaFiltre = yerel.Single(i => i.StokKodu == "ST002").StokIsmi.ToLower();

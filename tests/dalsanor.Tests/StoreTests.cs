@@ -80,7 +80,7 @@ namespace dalsanor.Tests
             MobileStartTests.StartMobile();
             var navigation = ViewModelLocator.Resolve<INavigationService>();
             navigation.HasNavigationBar = true;
-            navigation.SetMainPageAsync<ShopMainPageViewModel>().Wait();
+            Wait(navigation.SetMainPageAsync<ShopMainPageViewModel>());
             return Assert.IsType<ShopMainPage>(((NavigationPage)Application.Current.MainPage).CurrentPage);
         }
 

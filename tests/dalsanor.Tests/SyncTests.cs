@@ -37,7 +37,7 @@ namespace dalsanor.Tests
         /// <summary>The user file would make the login page's tests sign in as the stored user.</summary>
         public void Dispose()
         {
-            ViewModelLocator.Resolve<ILocalStorageService>().DeleteFileAsync("Emfyazilim", "mobileuser").Wait();
+            Wait(ViewModelLocator.Resolve<ILocalStorageService>().DeleteFileAsync("Emfyazilim", "mobileuser"));
         }
 
         /// <summary>The state a login leaves (settings, user file), then the app on its master-detail page showing the given page.</summary>
@@ -48,20 +48,20 @@ namespace dalsanor.Tests
             CrossSettings.Current.AddOrUpdateValue("musteriVkn", "1234567890");
             CrossSettings.Current.Remove("myparam");
             var storage = ViewModelLocator.Resolve<ILocalStorageService>();
-            storage.DeleteFileAsync("MikroDB_V16_DEMO", "param").Wait();
+            Wait(storage.DeleteFileAsync("MikroDB_V16_DEMO", "param"));
             if (param != null)
             {
                 CrossSettings.Current.AddOrUpdateValue("myparam", param);
-                storage.SaveFileFromStringContent("MikroDB_V16_DEMO", "param", param).Wait();
+                Wait(storage.SaveFileFromStringContent("MikroDB_V16_DEMO", "param", param));
             }
             using var http = new HttpClient();
             var login = JObject.Parse(http.GetStringAsync($"http://127.0.0.1:{fixture.Port}/api/ErpSupports/MobilKullanicilar/login/demo@demo.com/1234/DEMO").Result);
-            storage.SaveFileFromStringContent("Emfyazilim", "mobileuser", login.GetValue("Data", StringComparison.OrdinalIgnoreCase).ToString()).Wait();
+            Wait(storage.SaveFileFromStringContent("Emfyazilim", "mobileuser", login.GetValue("Data", StringComparison.OrdinalIgnoreCase).ToString()));
 
             var app = new dalsanor.mobile.App();
             Phone.Start(app);
             MyMasterDetailPage.TargetType = page;
-            ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<MyMasterDetailPageViewModel>().Wait();
+            Wait(ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<MyMasterDetailPageViewModel>());
             Until(() => Phone.Shown().GetType() == page, page.Name + " shown");
             return (T)Phone.Shown().BindingContext;
         }
@@ -79,7 +79,7 @@ namespace dalsanor.Tests
 
         private static long Local(string table) => new RepoSQLiteContext().mydc.ExecuteScalar<long>("SELECT COUNT(*) FROM " + table);
 
-        private static Stoklar LocalStok(string kod) => ViewModelLocator.Resolve<IDataStoreAsync<Stoklar>>().GetItemAsync(s => s.StokKodu == kod).Result;
+        private static Stoklar LocalStok(string kod) => Wait(ViewModelLocator.Resolve<IDataStoreAsync<Stoklar>>().GetItemAsync(s => s.StokKodu == kod));
 
         private string ServiceParams() => (string)fixture.Scalar("SELECT ParamsDetailClass FROM MobilParametreler WHERE ParamsUserEmail = @e", ("@e", "demo@demo.com"));
 
@@ -98,7 +98,7 @@ namespace dalsanor.Tests
             Assert.Equal("PAKET", stok.StokBirim2Ad);
             Assert.Equal(-6, stok.StokBirim2KatSayi);
             Assert.Equal(ServiceParams(), CrossSettings.Current.GetValueOrDefault("myparam", null));
-            Assert.Equal(ServiceParams(), ViewModelLocator.Resolve<ILocalStorageService>().ReadFileAsString("MikroDB_V16_DEMO", "param").Result);
+            Assert.Equal(ServiceParams(), Wait(ViewModelLocator.Resolve<ILocalStorageService>().ReadFileAsString("MikroDB_V16_DEMO", "param")));
             Assert.True(main.Myparams.ModulParams.DepoSayimAktif);
         }
 
@@ -113,7 +113,7 @@ namespace dalsanor.Tests
             var store = ViewModelLocator.Resolve<IDataStoreAsync<Stoklar>>();
             var yerel = LocalStok("ST002");
             yerel.StokIsmi = "yerel degisiklik";
-            Assert.True(store.UpdateItemAsync(yerel).Result);
+            Assert.True(Wait(store.UpdateItemAsync(yerel)));
 
             var now = DateTime.Now.ToString("s");
             fixture.Scalar("UPDATE Stoklar SET StokIsmi = 'Un 5 kg', GuncellemeTarihi = @t WHERE StokKodu = 'ST001'", ("@t", now));
@@ -142,14 +142,14 @@ namespace dalsanor.Tests
                 DepoSevkOzetEvrakTarihi = DateTime.Now, DepoSevkOzetEvrakSeri = "TST", DepoSevkOzetEvrakSira = sira, DepoSevkOzetKaynakDepo = 1, DepoSevkOzetHedefDepo = 2,
                 DepoSevkHareketDetay = JsonConvert.SerializeObject(satirlar)
             };
-            Assert.True(store.AddItemAsync(evrak).Result);
+            Assert.True(Wait(store.AddItemAsync(evrak)));
 
             Aktar(main, main.VerileriGonderCommand);
 
             var id = fixture.Scalar("SELECT EvrakId FROM Evrak WHERE EvrakTipi = 'DepoSevk' AND EvrakSeri = 'TST' AND EvrakSira = @s AND DepoNo = 1 AND HedefDepoNo = 2", ("@s", sira));
             Assert.NotNull(id);
             Assert.Equal(8.0, fixture.Scalar("SELECT SUM(Miktar) FROM EvrakSatir WHERE EvrakId = @id", ("@id", id)));
-            Assert.True(store.GetItemAsync(i => i.Id == evrak.Id).Result.MikroyaGonderildi);
+            Assert.True(Wait(store.GetItemAsync(i => i.Id == evrak.Id)).MikroyaGonderildi);
         }
 
         [Fact]
