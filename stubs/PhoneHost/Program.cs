@@ -1,3 +1,4 @@
+// Stand-in for the phone (Android and the missing MainActivity): starts an app and lets the console drive its screen.
 using System;
 using System.Linq;
 using Xamarin.Forms;
