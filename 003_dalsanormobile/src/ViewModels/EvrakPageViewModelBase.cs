@@ -1,4 +1,5 @@
 using dalsanor.architecture.Base;
+using dalsanor.architecture.Models.Response;
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;
 using dalsanor.architecture.Services.Settings;
@@ -192,6 +193,60 @@ namespace dalsanor.mobile.ViewModels
                 SelectedIndexDepo = MikroSQLiteDepolar.IndexOf(varsayilan);
                 DepoSecildi(varsayilan);
             }
+        }
+
+        /// <summary>
+        /// The save (and with gonder, send) sequence the documents share. Each message is caption, title
+        /// and button text; hazirla fills the totals and line JSON, gonderAsync posts the document,
+        /// gonderildiIsaretle marks it sent and kaydetAsync stores it (null when storing failed).
+        /// </summary>
+        protected async Task EvrakKaydet(bool gonder, int satirSayisi, bool gonderildi, string[] msgListeBos, string[] msgGonderildi, string[] msgBasarili, string[] msgBasarisiz, string[] msgHata,
+            Action hazirla, Func<MobilKullanicilarBase, Task<BaseResponse<bool>>> gonderAsync, Action gonderildiIsaretle, Func<Task<object>> kaydetAsync)
+        {
+            if (satirSayisi == 0)
+            {
+                await dialogService.ShowAlertAsync(msgListeBos[0], msgListeBos[1], msgListeBos[2]);
+                return;
+            }
+            if (gonderildi)
+            {
+                await dialogService.ShowAlertAsync(msgGonderildi[0], msgGonderildi[1], msgGonderildi[2]);
+                return;
+            }
+            if (!await BaslikKontrol())
+                return;
+            IsBusy = true;
+            IsEnable = false;
+            try
+            {
+                hazirla();
+                string hata = null;
+                if (gonder)
+                {
+                    var muser = await GetMobilUser();
+                    var res = muser == null ? null : await gonderAsync(muser);
+                    if (res != null && res.Result && res.Data)
+                        gonderildiIsaretle();
+                    else
+                        hata = res?.Message ?? "";
+                }
+                // The document is kept locally in both cases, sent or not.
+                var kayit = await kaydetAsync();
+                IsBusy = false;
+                IsEnable = true;
+                if (kayit != null && hata == null)
+                {
+                    await dialogService.ShowAlertAsync(msgBasarili[0], msgBasarili[1], msgBasarili[2]);
+                    await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
+                }
+                else
+                    await dialogService.ShowAlertAsync(msgBasarisiz[0] + " " + hata, msgBasarisiz[1], msgBasarisiz[2]);
+            }
+            catch (Exception ex)
+            {
+                await dialogService.ShowAlertAsync(msgHata[0] + " " + ex.Message, msgHata[1], msgHata[2]);
+            }
+            finally { IsBusy = false; IsEnable = true; }
         }
 
         /// <summary>The customer's up to three currencies, as the customer list popup builds them.</summary>

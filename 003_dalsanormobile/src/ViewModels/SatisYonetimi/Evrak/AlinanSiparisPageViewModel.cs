@@ -180,58 +180,32 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
             MySiparis.SiparisEvrakSira = await _siparisservices.GetMaxEvrak(MySiparis.SiparisEvrakSeri, MySiparis.SiparisEvrakTipi, MySiparis.SiparisCinsi) + 1;
         }
 
-        private async Task Kaydet(bool gonder)
+        private Task Kaydet(bool gonder)
         {
-            if (MySipStokDetay.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisStokListBosCaption, LangModel.MsgSiparisStokListBosTitle, LangModel.MsgSiparisStokListBosBtnMsg);
-                return;
-            }
-            if (MySiparis.SiparisMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (!await BaslikKontrol())
-                return;
-            IsBusy = true;
-            IsEnable = false;
-            try
-            {
-                AltToplamHesapla();
-                MySiparis.SiparisStokDetay = JsonConvert.SerializeObject(MySipStokDetay);
-                string hata = null;
-                if (gonder)
+            return EvrakKaydet(gonder, MySipStokDetay.Count, MySiparis.SiparisMikroyaGonderildi,
+                new[] { LangModel.MsgSiparisStokListBosCaption, LangModel.MsgSiparisStokListBosTitle, LangModel.MsgSiparisStokListBosBtnMsg },
+                new[] { LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg },
+                new[] { LangModel.MsgSiparisKayitBasariliCaption, LangModel.MsgSiparisKayitBasariliTitle, LangModel.MsgSiparisKayitBasariliBtnMsg },
+                new[] { LangModel.MsgSiparisKayitBasarisizCaption, LangModel.MsgSiparisKayitBasarisizTitle, LangModel.MsgSiparisKayitBasarisizBtnMsg },
+                new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+                () =>
                 {
-                    var muser = await GetMobilUser();
-                    var res = muser == null ? null : await _mikrosiparisservices.PostMikroSiparisSaveAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MySiparis);
-                    if (res != null && res.Result && res.Data)
-                        MySiparis.SiparisMikroyaGonderildi = true;
-                    else
-                        hata = res?.Message ?? "";
-                }
-                var kayit = await _siparisservices.AddItemAsync(MySiparis);
-                if (kayit != null && MyTepsiHareket != null)
+                    AltToplamHesapla();
+                    MySiparis.SiparisStokDetay = JsonConvert.SerializeObject(MySipStokDetay);
+                },
+                muser => _mikrosiparisservices.PostMikroSiparisSaveAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MySiparis),
+                () => MySiparis.SiparisMikroyaGonderildi = true,
+                async () =>
                 {
-                    MyTepsiHareket.TepsiHarSiparisSeri = MySiparis.SiparisEvrakSeri;
-                    MyTepsiHareket.TepsiHarSiparisSira = MySiparis.SiparisEvrakSira;
-                    await _tepsiharservices.AddItemAsync(MyTepsiHareket);
-                }
-                IsBusy = false;
-                IsEnable = true;
-                if (kayit != null && hata == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgSiparisKayitBasariliCaption, LangModel.MsgSiparisKayitBasariliTitle, LangModel.MsgSiparisKayitBasariliBtnMsg);
-                    await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-                }
-                else
-                    await dialogService.ShowAlertAsync(LangModel.MsgSiparisKayitBasarisizCaption + " " + hata, LangModel.MsgSiparisKayitBasarisizTitle, LangModel.MsgSiparisKayitBasarisizBtnMsg);
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
+                    var kayit = await _siparisservices.AddItemAsync(MySiparis);
+                    if (kayit != null && MyTepsiHareket != null)
+                    {
+                        MyTepsiHareket.TepsiHarSiparisSeri = MySiparis.SiparisEvrakSeri;
+                        MyTepsiHareket.TepsiHarSiparisSira = MySiparis.SiparisEvrakSira;
+                        await _tepsiharservices.AddItemAsync(MyTepsiHareket);
+                    }
+                    return kayit;
+                });
         }
 
         protected override async Task<bool> BaslikKontrol()

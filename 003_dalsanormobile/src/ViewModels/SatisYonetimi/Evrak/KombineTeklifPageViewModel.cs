@@ -170,53 +170,22 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
             MyTeklifOzet.TeklifEvrakSira = await _teklifozetservices.GetMaxEvrak(MyTeklifOzet.TeklifEvrakSeri, MyTeklifOzet.TeklifCinsi) + 1;
         }
 
-        private async Task Kaydet(bool gonder)
+        private Task Kaydet(bool gonder)
         {
-            if (MyTeklifDetay.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgTeklifStokListBosCaption, LangModel.MsgTeklifStokListBosTitle, LangModel.MsgTeklifStokListBosBtnMsg);
-                return;
-            }
-            if (MyTeklifOzet.TeklifMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgTeklifMikroyaGonderildiCaption, LangModel.MsgTeklifMikroyaGonderildiTitle, LangModel.MsgTeklifMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (!await BaslikKontrol())
-                return;
-            IsBusy = true;
-            IsEnable = false;
-            try
-            {
-                AltToplamHesapla();
-                MyTeklifOzet.TeklifStokDetay = JsonConvert.SerializeObject(MyTeklifDetay);
-                string hata = null;
-                if (gonder)
+            return EvrakKaydet(gonder, MyTeklifDetay.Count, MyTeklifOzet.TeklifMikroyaGonderildi,
+                new[] { LangModel.MsgTeklifStokListBosCaption, LangModel.MsgTeklifStokListBosTitle, LangModel.MsgTeklifStokListBosBtnMsg },
+                new[] { LangModel.MsgTeklifMikroyaGonderildiCaption, LangModel.MsgTeklifMikroyaGonderildiTitle, LangModel.MsgTeklifMikroyaGonderildiBtnMsg },
+                new[] { LangModel.MsgTeklifKayitBasariliCaption, LangModel.MsgTeklifKayitBasariliTitle, LangModel.MsgTeklifKayitBasariliBtnMsg },
+                new[] { LangModel.MsgTeklifKayitBasarisizCaption, LangModel.MsgTeklifKayitBasarisizTitle, LangModel.MsgTeklifKayitBasarisizBtnMsg },
+                new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+                () =>
                 {
-                    var muser = await GetMobilUser();
-                    var res = muser == null ? null : await _teklifservices.PostMikroVerilenTeklifSaveAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MyTeklifOzet);
-                    if (res != null && res.Result && res.Data)
-                        MyTeklifOzet.TeklifMikroyaGonderildi = true;
-                    else
-                        hata = res?.Message ?? "";
-                }
-                // The quote is kept locally in both cases, sent or not.
-                var kayit = await _teklifozetservices.AddItemAsync(MyTeklifOzet);
-                IsBusy = false;
-                IsEnable = true;
-                if (kayit != null && hata == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgTeklifKayitBasariliCaption, LangModel.MsgTeklifKayitBasariliTitle, LangModel.MsgTeklifKayitBasariliBtnMsg);
-                    await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-                }
-                else
-                    await dialogService.ShowAlertAsync(LangModel.MsgTeklifKayitBasarisizCaption + " " + hata, LangModel.MsgTeklifKayitBasarisizTitle, LangModel.MsgTeklifKayitBasarisizBtnMsg);
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
+                    AltToplamHesapla();
+                    MyTeklifOzet.TeklifStokDetay = JsonConvert.SerializeObject(MyTeklifDetay);
+                },
+                muser => _teklifservices.PostMikroVerilenTeklifSaveAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MyTeklifOzet),
+                () => MyTeklifOzet.TeklifMikroyaGonderildi = true,
+                async () => await _teklifozetservices.AddItemAsync(MyTeklifOzet));
         }
 
         protected override async Task<bool> BaslikKontrol()

@@ -200,53 +200,23 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
             MySthOzet.SthEvrakSira = await _stokharozetservices.GetMaxEvrak(MySthOzet.SthEvrakSeri, MySthOzet.SthEvrakTipi, MySthOzet.SthEvrakCinsi) + 1;
         }
 
-        private async Task Kaydet(bool gonder)
+        private Task Kaydet(bool gonder)
         {
-            if (MySthDetay.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg);
-                return;
-            }
-            if (MySthOzet.SthMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (!await BaslikKontrol())
-                return;
-            IsBusy = true;
-            IsEnable = false;
-            try
-            {
-                AltToplamHesapla();
-                MySthOzet.SthStokDetaylari = JsonConvert.SerializeObject(MySthDetay);
-                MySthOzet.SthEirsaliyeDetay = JsonConvert.SerializeObject(MySevkDetay);
-                string hata = null;
-                if (gonder)
+            return EvrakKaydet(gonder, MySthDetay.Count, MySthOzet.SthMikroyaGonderildi,
+                new[] { LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg },
+                new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg },
+                new[] { LangModel.MsgKayitBasariliCaption, LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg },
+                new[] { LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg },
+                new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+                () =>
                 {
-                    var muser = await GetMobilUser();
-                    var res = muser == null ? null : await _stokhareketservices.PostMikroIrsaliyeSaveAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MySthOzet);
-                    if (res != null && res.Result && res.Data)
-                        MySthOzet.SthMikroyaGonderildi = true;
-                    else
-                        hata = res?.Message ?? "";
-                }
-                var kayit = await _stokharozetservices.AddItemAsync(MySthOzet);
-                IsBusy = false;
-                IsEnable = true;
-                if (kayit != null && hata == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption, LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
-                    await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-                }
-                else
-                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption + " " + hata, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
+                    AltToplamHesapla();
+                    MySthOzet.SthStokDetaylari = JsonConvert.SerializeObject(MySthDetay);
+                    MySthOzet.SthEirsaliyeDetay = JsonConvert.SerializeObject(MySevkDetay);
+                },
+                muser => _stokhareketservices.PostMikroIrsaliyeSaveAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MySthOzet),
+                () => MySthOzet.SthMikroyaGonderildi = true,
+                async () => await _stokharozetservices.AddItemAsync(MySthOzet));
         }
 
         protected override async Task<bool> BaslikKontrol()
