@@ -249,6 +249,33 @@ namespace dalsanor.mobile.ViewModels
             finally { IsBusy = false; IsEnable = true; }
         }
 
+        /// <summary>
+        /// Deletes the stored document unless it was sent or never stored; with msgEminmisin (caption,
+        /// close, yes, no) only after the user's yes. Other messages as in EvrakKaydet.
+        /// </summary>
+        protected async Task EvrakSil(bool gonderildi, int id, string[] msgGonderildi, string[] msgBulunamadi, string[] msgEminmisin, string[] msgSilindi, string[] msgSilinemedi, Func<Task<bool>> silAsync)
+        {
+            if (gonderildi)
+            {
+                await dialogService.ShowAlertAsync(msgGonderildi[0], msgGonderildi[1], msgGonderildi[2]);
+                return;
+            }
+            if (id <= 0)
+            {
+                await dialogService.ShowAlertAsync(msgBulunamadi[0], msgBulunamadi[1], msgBulunamadi[2]);
+                return;
+            }
+            if (msgEminmisin != null && await Application.Current.MainPage.DisplayActionSheet(msgEminmisin[0], msgEminmisin[1], null, msgEminmisin[2], msgEminmisin[3]) != msgEminmisin[2])
+                return;
+            if (await silAsync())
+            {
+                await dialogService.ShowAlertAsync(msgSilindi[0], msgSilindi[1], msgSilindi[2]);
+                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
+            }
+            else
+                await dialogService.ShowAlertAsync(msgSilinemedi[0], msgSilinemedi[1], msgSilinemedi[2]);
+        }
+
         /// <summary>The customer's up to three currencies, as the customer list popup builds them.</summary>
         protected void CariDovizListesi()
         {

@@ -109,32 +109,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
         public ICommand MenuSaveCommand => new Command(async () => await Kaydet(false));
         /// <summary>Stores the order and sends it to the company's service, marking it sent.</summary>
         public ICommand MenuGonderCommand => new Command(async () => await Kaydet(true));
-        public ICommand MenuDeleteCommand
-        {
-            get
-            {
-                return new Command(async () =>
-                {
-                    if (MySiparis.SiparisMikroyaGonderildi)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg);
-                        return;
-                    }
-                    if (MySiparis.Id <= 0)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
-                        return;
-                    }
-                    if (await _siparisservices.DeleteItemAsync(MySiparis))
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
-                        await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-                    }
-                    else
-                        await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
-                });
-            }
-        }
+        public ICommand MenuDeleteCommand => new Command(async () => await EvrakSil(MySiparis.SiparisMikroyaGonderildi, MySiparis.Id,
+            new[] { LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg },
+            new[] { LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg },
+            null,
+            new[] { LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg },
+            new[] { LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg },
+            () => _siparisservices.DeleteItemAsync(MySiparis)));
         #endregion
 
         #region CONSTRUCTION

@@ -154,35 +154,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
         public ICommand MenuSaveCommand => new Command(async () => await Kaydet(false));
         /// <summary>Stores the invoice and sends it to the company's service, marking it sent.</summary>
         public ICommand MenuGonderCommand => new Command(async () => await Kaydet(true));
-        public ICommand MenuDeleteCommand
-        {
-            get
-            {
-                return new Command(async () =>
-                {
-                    if (MySthOzet.SthMikroyaGonderildi)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                        return;
-                    }
-                    if (MySthOzet.Id <= 0)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
-                        return;
-                    }
-                    var eminmisiniz = await Application.Current.MainPage.DisplayActionSheet(LangModel.MsgKayitSilmeEminmisinCaption, LangModel.MsgKayitSilmeEminmisinKapat, null, LangModel.MsgKayitSilmeEminmisinEvet, LangModel.MsgKayitSilmeEminmisinHayir);
-                    if (eminmisiniz != LangModel.MsgKayitSilmeEminmisinEvet)
-                        return;
-                    if (await _stokharozetservices.DeleteItemAsync(MySthOzet))
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
-                        await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-                    }
-                    else
-                        await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
-                });
-            }
-        }
+        public ICommand MenuDeleteCommand => new Command(async () => await EvrakSil(MySthOzet.SthMikroyaGonderildi, MySthOzet.Id,
+            new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg },
+            new[] { LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg },
+            new[] { LangModel.MsgKayitSilmeEminmisinCaption, LangModel.MsgKayitSilmeEminmisinKapat, LangModel.MsgKayitSilmeEminmisinEvet, LangModel.MsgKayitSilmeEminmisinHayir },
+            new[] { LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg },
+            new[] { LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg },
+            () => _stokharozetservices.DeleteItemAsync(MySthOzet)));
         #endregion
 
         #region CONSTRUCTION

@@ -95,32 +95,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
         public ICommand MenuSaveCommand => new Command(async () => await Kaydet(false));
         /// <summary>Stores the quote and sends it to the company's service, marking it sent.</summary>
         public ICommand MenuGonderCommand => new Command(async () => await Kaydet(true));
-        public ICommand MenuDeleteCommand
-        {
-            get
-            {
-                return new Command(async () =>
-                {
-                    if (MyTeklifOzet.TeklifMikroyaGonderildi)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgTeklifMikroyaGonderildiCaption, LangModel.MsgTeklifMikroyaGonderildiTitle, LangModel.MsgTeklifMikroyaGonderildiBtnMsg);
-                        return;
-                    }
-                    if (MyTeklifOzet.Id <= 0)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
-                        return;
-                    }
-                    if (await _teklifozetservices.DeleteItemAsync(MyTeklifOzet))
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
-                        await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-                    }
-                    else
-                        await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
-                });
-            }
-        }
+        public ICommand MenuDeleteCommand => new Command(async () => await EvrakSil(MyTeklifOzet.TeklifMikroyaGonderildi, MyTeklifOzet.Id,
+            new[] { LangModel.MsgTeklifMikroyaGonderildiCaption, LangModel.MsgTeklifMikroyaGonderildiTitle, LangModel.MsgTeklifMikroyaGonderildiBtnMsg },
+            new[] { LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg },
+            null,
+            new[] { LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg },
+            new[] { LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg },
+            () => _teklifozetservices.DeleteItemAsync(MyTeklifOzet)));
         #endregion
 
         #region CONSTRUCTION
