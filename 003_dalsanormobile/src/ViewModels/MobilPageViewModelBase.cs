@@ -5,6 +5,7 @@ using dalsanor.architecture.Services.Settings;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using Newtonsoft.Json;
+using System;
 using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
@@ -56,6 +57,42 @@ namespace dalsanor.mobile.ViewModels
         }
 
         /// <summary>The stored translation of T, a new T when the list lacks it, or current when no list is stored.</summary>
+        /// <summary>
+        /// The save command of the purchase and payment documents: the first check that holds shows its
+        /// message (caption, title, button text), else kaydetGonder stores and sends the document (null:
+        /// not stored, false: stored but not sent, shown as a success with the error caption added).
+        /// </summary>
+        protected async Task KaydetGonder(Func<Task<bool?>> kaydetGonder, string[] msgBasarili, string[] msgBasarisiz, string[] msgHata, params (bool Hata, string[] Mesaj)[] kontroller)
+        {
+            foreach (var kontrol in kontroller)
+            {
+                if (kontrol.Hata)
+                {
+                    await dialogService.ShowAlertAsync(kontrol.Mesaj[0], kontrol.Mesaj[1], kontrol.Mesaj[2]);
+                    return;
+                }
+            }
+            try
+            {
+                IsBusy = true;
+                IsEnable = false;
+                var gonderildi = await kaydetGonder();
+                IsBusy = false;
+                if (gonderildi == null)
+                {
+                    await dialogService.ShowAlertAsync(msgBasarisiz[0], msgBasarisiz[1], msgBasarisiz[2]);
+                    return;
+                }
+                await dialogService.ShowAlertAsync(msgBasarili[0] + (gonderildi.Value ? "" : " (" + msgHata[0] + ")"), msgBasarili[1], msgBasarili[2]);
+                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
+            }
+            catch (Exception ex)
+            {
+                await dialogService.ShowAlertAsync(msgHata[0] + " " + ex.Message, msgHata[1], msgHata[2]);
+            }
+            finally { IsBusy = false; IsEnable = true; }
+        }
+
         protected T LoadLanguage<T>(T current) where T : new()
         {
             if (!settingsService.Contains("language"))

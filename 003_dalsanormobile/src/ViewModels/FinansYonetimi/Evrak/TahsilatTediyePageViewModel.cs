@@ -228,48 +228,14 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
                 TabSelectedIndex = 1;
             }
         });
-        public ICommand MenuSaveCommand => new Command(async () =>
-        {
-            if (MyEvrakOzet.MikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (string.IsNullOrWhiteSpace(MyEvrakOzet.CariHarKodu))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg);
-                return;
-            }
-            if (MyEvrakDetayLst.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitListBosCaption, LangModel.MsgKayitListBosTitle, LangModel.MsgKayitListBosBtnMsg);
-                return;
-            }
-            if (MyEvrakOzet.CariHarEvrakSiraNo <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraNoBuyukSifirCaption, LangModel.MsgEvrakSiraNoBuyukSifirTitle, LangModel.MsgEvrakSiraNoBuyukSifirBtnMsg);
-                return;
-            }
-            try
-            {
-                IsBusy = true;
-                IsEnable = false;
-                var gonderildi = await EvrakKaydetGonder();
-                IsBusy = false;
-                if (gonderildi == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
-                    return;
-                }
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
-        });
+        public ICommand MenuSaveCommand => new Command(async () => await KaydetGonder(EvrakKaydetGonder,
+            new[] { LangModel.MsgKayitBasariliCaption, LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg },
+            new[] { LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg },
+            new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+            (MyEvrakOzet.MikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }),
+            (string.IsNullOrWhiteSpace(MyEvrakOzet.CariHarKodu), new[] { LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg }),
+            (MyEvrakDetayLst.Count == 0, new[] { LangModel.MsgKayitListBosCaption, LangModel.MsgKayitListBosTitle, LangModel.MsgKayitListBosBtnMsg }),
+            (MyEvrakOzet.CariHarEvrakSiraNo <= 0, new[] { LangModel.MsgEvrakSiraNoBuyukSifirCaption, LangModel.MsgEvrakSiraNoBuyukSifirTitle, LangModel.MsgEvrakSiraNoBuyukSifirBtnMsg })));
         public ICommand MenuDeleteCommand => new Command(async () =>
         {
             if (MyEvrakOzet.Id <= 0)

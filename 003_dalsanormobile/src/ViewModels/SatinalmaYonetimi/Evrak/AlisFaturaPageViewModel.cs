@@ -122,48 +122,14 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
                 }
             }
         });
-        public ICommand MenuSaveCommand => new Command(async () =>
-        {
-            if (MySthOzet.SthMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg);
-                return;
-            }
-            if (MySthDetay.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg);
-                return;
-            }
-            if (MySthOzet.SthEvrakSira <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraCaption, LangModel.MsgEvrakSiraTitle, LangModel.MsgEvrakSiraBtnMsg);
-                return;
-            }
-            try
-            {
-                IsBusy = true;
-                IsEnable = false;
-                var gonderildi = await EvrakKaydetGonder();
-                IsBusy = false;
-                if (gonderildi == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
-                    return;
-                }
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
-        });
+        public ICommand MenuSaveCommand => new Command(async () => await KaydetGonder(EvrakKaydetGonder,
+            new[] { LangModel.MsgKayitBasariliCaption, LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg },
+            new[] { LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg },
+            new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+            (MySthOzet.SthMikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }),
+            (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu), new[] { LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg }),
+            (MySthDetay.Count == 0, new[] { LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg }),
+            (MySthOzet.SthEvrakSira <= 0, new[] { LangModel.MsgEvrakSiraCaption, LangModel.MsgEvrakSiraTitle, LangModel.MsgEvrakSiraBtnMsg })));
         public ICommand MenuDeleteCommand => new Command(async () =>
         {
             if (MySthOzet.Id <= 0)

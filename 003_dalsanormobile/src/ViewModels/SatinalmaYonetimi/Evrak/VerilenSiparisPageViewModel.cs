@@ -99,48 +99,14 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
                 await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(this);
             }
         });
-        public ICommand MenuSaveCommand => new Command(async () =>
-        {
-            if (MySiparis.SiparisMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (string.IsNullOrWhiteSpace(MySiparis.SiparisCariKodu))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisCariSecimCaption, LangModel.MsgSiparisCariSecimTitle, LangModel.MsgSiparisCariSecimBtnMsg);
-                return;
-            }
-            if (MySipStokDetay.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisStokListBosCaption, LangModel.MsgSiparisStokListBosTitle, LangModel.MsgSiparisStokListBosBtnMsg);
-                return;
-            }
-            if (MySiparis.SiparisEvrakSira <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisEvrakSiraCaption, LangModel.MsgSiparisEvrakSiraTitle, LangModel.MsgSiparisEvrakSiraBtnMsg);
-                return;
-            }
-            try
-            {
-                IsBusy = true;
-                IsEnable = false;
-                var gonderildi = await EvrakKaydetGonder();
-                IsBusy = false;
-                if (gonderildi == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgSiparisKayitBasarisizCaption, LangModel.MsgSiparisKayitBasarisizTitle, LangModel.MsgSiparisKayitBasarisizBtnMsg);
-                    return;
-                }
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgSiparisKayitBasariliTitle, LangModel.MsgSiparisKayitBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
-        });
+        public ICommand MenuSaveCommand => new Command(async () => await KaydetGonder(EvrakKaydetGonder,
+            new[] { LangModel.MsgSiparisKayitBasariliCaption, LangModel.MsgSiparisKayitBasariliTitle, LangModel.MsgSiparisKayitBasariliBtnMsg },
+            new[] { LangModel.MsgSiparisKayitBasarisizCaption, LangModel.MsgSiparisKayitBasarisizTitle, LangModel.MsgSiparisKayitBasarisizBtnMsg },
+            new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+            (MySiparis.SiparisMikroyaGonderildi, new[] { LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg }),
+            (string.IsNullOrWhiteSpace(MySiparis.SiparisCariKodu), new[] { LangModel.MsgSiparisCariSecimCaption, LangModel.MsgSiparisCariSecimTitle, LangModel.MsgSiparisCariSecimBtnMsg }),
+            (MySipStokDetay.Count == 0, new[] { LangModel.MsgSiparisStokListBosCaption, LangModel.MsgSiparisStokListBosTitle, LangModel.MsgSiparisStokListBosBtnMsg }),
+            (MySiparis.SiparisEvrakSira <= 0, new[] { LangModel.MsgSiparisEvrakSiraCaption, LangModel.MsgSiparisEvrakSiraTitle, LangModel.MsgSiparisEvrakSiraBtnMsg })));
         public ICommand MenuDeleteCommand => new Command(async () =>
         {
             if (MySiparis.Id <= 0)
