@@ -93,6 +93,33 @@ namespace dalsanor.mobile.ViewModels
             finally { IsBusy = false; IsEnable = true; }
         }
 
+        /// <summary>
+        /// The delete command of the purchase and payment documents: not when never stored or already
+        /// sent; with msgEminmisin (caption, close, yes, no) only after the user's yes.
+        /// </summary>
+        protected async Task EvrakSilOnayli(int id, bool gonderildi, string[] msgBulunamadi, string[] msgGonderildi, string[] msgEminmisin, string[] msgSilindi, string[] msgSilinemedi, Func<Task<bool>> silAsync)
+        {
+            if (id <= 0)
+            {
+                await dialogService.ShowAlertAsync(msgBulunamadi[0], msgBulunamadi[1], msgBulunamadi[2]);
+                return;
+            }
+            if (gonderildi)
+            {
+                await dialogService.ShowAlertAsync(msgGonderildi[0], msgGonderildi[1], msgGonderildi[2]);
+                return;
+            }
+            if (msgEminmisin != null && await dialogService.ShowOptionsAlertAsync(msgEminmisin[0], msgEminmisin[1], msgEminmisin[2], msgEminmisin[3]) != msgEminmisin[2])
+                return;
+            if (await silAsync())
+            {
+                await dialogService.ShowAlertAsync(msgSilindi[0], msgSilindi[1], msgSilindi[2]);
+                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
+            }
+            else
+                await dialogService.ShowAlertAsync(msgSilinemedi[0], msgSilinemedi[1], msgSilinemedi[2]);
+        }
+
         protected T LoadLanguage<T>(T current) where T : new()
         {
             if (!settingsService.Contains("language"))

@@ -236,26 +236,13 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
             (string.IsNullOrWhiteSpace(MyEvrakOzet.CariHarKodu), new[] { LangModel.MsgCariSecimiCaption, LangModel.MsgCariSecimiTitle, LangModel.MsgCariSecimiBtnMsg }),
             (MyEvrakDetayLst.Count == 0, new[] { LangModel.MsgKayitListBosCaption, LangModel.MsgKayitListBosTitle, LangModel.MsgKayitListBosBtnMsg }),
             (MyEvrakOzet.CariHarEvrakSiraNo <= 0, new[] { LangModel.MsgEvrakSiraNoBuyukSifirCaption, LangModel.MsgEvrakSiraNoBuyukSifirTitle, LangModel.MsgEvrakSiraNoBuyukSifirBtnMsg })));
-        public ICommand MenuDeleteCommand => new Command(async () =>
-        {
-            if (MyEvrakOzet.Id <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitBulunamadiSayfaYenileniyorCaption, LangModel.MsgKayitBulunamadiSayfaYenileniyorTitle, LangModel.MsgKayitBulunamadiSayfaYenileniyorBtnMsg);
-                return;
-            }
-            if (MyEvrakOzet.MikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (await _cariharozetservices.DeleteItemAsync(MyEvrakOzet))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilmeBasariliCaption, LangModel.MsgKayitSilmeBasariliTitle, LangModel.MsgKayitSilmeBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            else
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilmeBasarisizCaption, LangModel.MsgKayitSilmeBasarisizTitle, LangModel.MsgKayitSilmeBasarisizBtnMsg);
-        });
+        public ICommand MenuDeleteCommand => new Command(async () => await EvrakSilOnayli(MyEvrakOzet.Id, MyEvrakOzet.MikroyaGonderildi,
+            new[] { LangModel.MsgKayitBulunamadiSayfaYenileniyorCaption, LangModel.MsgKayitBulunamadiSayfaYenileniyorTitle, LangModel.MsgKayitBulunamadiSayfaYenileniyorBtnMsg },
+            new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg },
+            null,
+            new[] { LangModel.MsgKayitSilmeBasariliCaption, LangModel.MsgKayitSilmeBasariliTitle, LangModel.MsgKayitSilmeBasariliBtnMsg },
+            new[] { LangModel.MsgKayitSilmeBasarisizCaption, LangModel.MsgKayitSilmeBasarisizTitle, LangModel.MsgKayitSilmeBasarisizBtnMsg },
+            () => _cariharozetservices.DeleteItemAsync(MyEvrakOzet)));
         #endregion
 
         #region CONSTRUCTION

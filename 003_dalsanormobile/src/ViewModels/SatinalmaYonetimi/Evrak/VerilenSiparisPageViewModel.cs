@@ -107,26 +107,13 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             (string.IsNullOrWhiteSpace(MySiparis.SiparisCariKodu), new[] { LangModel.MsgSiparisCariSecimCaption, LangModel.MsgSiparisCariSecimTitle, LangModel.MsgSiparisCariSecimBtnMsg }),
             (MySipStokDetay.Count == 0, new[] { LangModel.MsgSiparisStokListBosCaption, LangModel.MsgSiparisStokListBosTitle, LangModel.MsgSiparisStokListBosBtnMsg }),
             (MySiparis.SiparisEvrakSira <= 0, new[] { LangModel.MsgSiparisEvrakSiraCaption, LangModel.MsgSiparisEvrakSiraTitle, LangModel.MsgSiparisEvrakSiraBtnMsg })));
-        public ICommand MenuDeleteCommand => new Command(async () =>
-        {
-            if (MySiparis.Id <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
-                return;
-            }
-            if (MySiparis.SiparisMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (await _siparisservices.DeleteItemAsync(MySiparis))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            else
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
-        });
+        public ICommand MenuDeleteCommand => new Command(async () => await EvrakSilOnayli(MySiparis.Id, MySiparis.SiparisMikroyaGonderildi,
+            new[] { LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg },
+            new[] { LangModel.MsgSiparisMikroyaGonderildiCaption, LangModel.MsgSiparisMikroyaGonderildiTitle, LangModel.MsgSiparisMikroyaGonderildiBtnMsg },
+            null,
+            new[] { LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg },
+            new[] { LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg },
+            () => _siparisservices.DeleteItemAsync(MySiparis)));
         #endregion
 
         #region CONSTRUCTION
