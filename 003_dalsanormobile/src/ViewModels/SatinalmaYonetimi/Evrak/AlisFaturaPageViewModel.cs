@@ -215,10 +215,6 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             NetMiktar = MySthDetay.Sum(i => i.SthNetAgirlik);
             ControlIsEnabled = MySthDetay.Count == 0;
         }
-        /// <summary>
-        /// Stores the document and sends it. Returns null when it could not be stored, otherwise
-        /// whether the service took it (a taken document is stored again marked as sent).
-        /// </summary>
         private async Task<bool?> EvrakKaydetGonder()
         {
             int satirNo = 0;
@@ -237,18 +233,9 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             }
             AltToplamHesapla();
             MySthOzet.SthStokDetaylari = JsonConvert.SerializeObject(MySthDetay);
-            if (await _sthozetservices.AddItemAsync(MySthOzet) == null)
-                return null;
-            var kullanici = await GetMobilUserOnline();
-            if (kullanici == null)
-                return false;
-            var res = await _stokhareketservices.PostMikroAlisFaturaSaveAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, MikroDb,
-                kullanici.KullaniciFirma.FirmaSqlKullaniciAdi, kullanici.KullaniciFirma.FirmaSqlSifre, kullanici.KullaniciEposta, MySthOzet);
-            if (res == null || !res.Result || !res.Data)
-                return false;
-            MySthOzet.SthMikroyaGonderildi = true;
-            await _sthozetservices.AddItemAsync(MySthOzet);
-            return true;
+            return await KaydetGonderIsaretle(async () => await _sthozetservices.AddItemAsync(MySthOzet),
+                muser => _stokhareketservices.PostMikroAlisFaturaSaveAsync(PriorityType.High, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MySthOzet),
+                () => MySthOzet.SthMikroyaGonderildi = true);
         }
         #endregion
     }

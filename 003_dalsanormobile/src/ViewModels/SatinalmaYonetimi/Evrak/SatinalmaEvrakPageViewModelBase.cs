@@ -1,4 +1,5 @@
 using dalsanor.architecture.Helper;
+using dalsanor.architecture.Models.Response;
 using dalsanor.architecture.Services.Connectivity;
 using dalsanor.architecture.Services.Dialog;
 using dalsanor.architecture.Services.LocalStorage;
@@ -110,6 +111,24 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             if (!(await connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected))
                 return null;
             return await GetMobilUser();
+        }
+        /// <summary>
+        /// Stores the document and sends it. Returns null when it could not be stored, otherwise
+        /// whether the service took it (a taken document is marked sent and stored again).
+        /// </summary>
+        protected async Task<bool?> KaydetGonderIsaretle(Func<Task<object>> kaydetAsync, Func<MobilKullanicilarBase, Task<BaseResponse<bool>>> gonderAsync, Action gonderildiIsaretle)
+        {
+            if (await kaydetAsync() == null)
+                return null;
+            var kullanici = await GetMobilUserOnline();
+            if (kullanici == null)
+                return false;
+            var res = await gonderAsync(kullanici);
+            if (res == null || !res.Result || !res.Data)
+                return false;
+            gonderildiIsaretle();
+            await kaydetAsync();
+            return true;
         }
         #endregion
     }

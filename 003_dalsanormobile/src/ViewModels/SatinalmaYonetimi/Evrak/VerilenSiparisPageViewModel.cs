@@ -194,17 +194,9 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             }
             AltToplamHesapla();
             MySiparis.SiparisStokDetay = JsonConvert.SerializeObject(MySipStokDetay);
-            if (await _siparisservices.AddItemAsync(MySiparis) == null)
-                return null;
-            var kullanici = await GetMobilUserOnline();
-            if (kullanici == null)
-                return false;
-            var res = await _siparisEndservices.SaveVerilenSiparisAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaID, kullanici.KullaniciEposta, MikroDb, MySiparis);
-            if (res == null || !res.Result || !res.Data)
-                return false;
-            MySiparis.SiparisMikroyaGonderildi = true;
-            await _siparisservices.AddItemAsync(MySiparis);
-            return true;
+            return await KaydetGonderIsaretle(async () => await _siparisservices.AddItemAsync(MySiparis),
+                muser => _siparisEndservices.SaveVerilenSiparisAsync(PriorityType.High, muser.KullaniciFirma.FirmaID, muser.KullaniciEposta, MikroDb, MySiparis),
+                () => MySiparis.SiparisMikroyaGonderildi = true);
         }
         #endregion
     }
