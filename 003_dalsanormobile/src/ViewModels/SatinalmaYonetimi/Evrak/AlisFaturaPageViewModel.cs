@@ -122,70 +122,21 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
                 }
             }
         });
-        public ICommand MenuSaveCommand => new Command(async () =>
-        {
-            if (MySthOzet.SthMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg);
-                return;
-            }
-            if (MySthDetay.Count == 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg);
-                return;
-            }
-            if (MySthOzet.SthEvrakSira <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgEvrakSiraCaption, LangModel.MsgEvrakSiraTitle, LangModel.MsgEvrakSiraBtnMsg);
-                return;
-            }
-            try
-            {
-                IsBusy = true;
-                IsEnable = false;
-                var gonderildi = await EvrakKaydetGonder();
-                IsBusy = false;
-                if (gonderildi == null)
-                {
-                    await dialogService.ShowAlertAsync(LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg);
-                    return;
-                }
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitBasariliCaption + (gonderildi.Value ? "" : " (" + LangModel.MsgExceptionCaption + ")"), LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            catch (Exception ex)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgExceptionCaption + " " + ex.Message, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg);
-            }
-            finally { IsBusy = false; IsEnable = true; }
-        });
-        public ICommand MenuDeleteCommand => new Command(async () =>
-        {
-            if (MySthOzet.Id <= 0)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg);
-                return;
-            }
-            if (MySthOzet.SthMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            if (await dialogService.ShowOptionsAlertAsync(LangModel.MsgKayitSilmeEminmisinCaption, LangModel.MsgKayitSilmeEminmisinKapat, LangModel.MsgKayitSilmeEminmisinEvet, LangModel.MsgKayitSilmeEminmisinHayir) != LangModel.MsgKayitSilmeEminmisinEvet)
-                return;
-            if (await _sthozetservices.DeleteItemAsync(MySthOzet))
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg);
-                await NavigationService.NavigateToAsync<MyMasterDetailPageViewModel>();
-            }
-            else
-                await dialogService.ShowAlertAsync(LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg);
-        });
+        public ICommand MenuSaveCommand => new Command(async () => await KaydetGonder(EvrakKaydetGonder,
+            new[] { LangModel.MsgKayitBasariliCaption, LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg },
+            new[] { LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg },
+            new[] { LangModel.MsgExceptionCaption, LangModel.MsgExceptionTitle, LangModel.MsgExceptionBtnMsg },
+            (MySthOzet.SthMikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }),
+            (string.IsNullOrWhiteSpace(MySthOzet.SthCariKodu), new[] { LangModel.MsgCariSecimCaption, LangModel.MsgCariSecimTitle, LangModel.MsgCariSecimBtnMsg }),
+            (MySthDetay.Count == 0, new[] { LangModel.MsgStokListBosCaption, LangModel.MsgStokListBosTitle, LangModel.MsgStokListBosBtnMsg }),
+            (MySthOzet.SthEvrakSira <= 0, new[] { LangModel.MsgEvrakSiraCaption, LangModel.MsgEvrakSiraTitle, LangModel.MsgEvrakSiraBtnMsg })));
+        public ICommand MenuDeleteCommand => new Command(async () => await EvrakSilOnayli(MySthOzet.Id, MySthOzet.SthMikroyaGonderildi,
+            new[] { LangModel.MsgMenuDeleteKayitBulunamadiCaption, LangModel.MsgMenuDeleteKayitBulunamadiTitle, LangModel.MsgMenuDeleteKayitBulunamadiBtnMsg },
+            new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg },
+            new[] { LangModel.MsgKayitSilmeEminmisinCaption, LangModel.MsgKayitSilmeEminmisinKapat, LangModel.MsgKayitSilmeEminmisinEvet, LangModel.MsgKayitSilmeEminmisinHayir },
+            new[] { LangModel.MsgKayitSilindiBasariliCaption, LangModel.MsgKayitSilindiBasariliTitle, LangModel.MsgKayitSilindiBasariliBtnMsg },
+            new[] { LangModel.MsgKayitSilindiBasarisizCaption, LangModel.MsgKayitSilindiBasarisizTitle, LangModel.MsgKayitSilindiBasarisizBtnMsg },
+            () => _sthozetservices.DeleteItemAsync(MySthOzet)));
         #endregion
 
         #region CONSTRUCTION
@@ -264,10 +215,6 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             NetMiktar = MySthDetay.Sum(i => i.SthNetAgirlik);
             ControlIsEnabled = MySthDetay.Count == 0;
         }
-        /// <summary>
-        /// Stores the document and sends it. Returns null when it could not be stored, otherwise
-        /// whether the service took it (a taken document is stored again marked as sent).
-        /// </summary>
         private async Task<bool?> EvrakKaydetGonder()
         {
             int satirNo = 0;
@@ -286,18 +233,9 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             }
             AltToplamHesapla();
             MySthOzet.SthStokDetaylari = JsonConvert.SerializeObject(MySthDetay);
-            if (await _sthozetservices.AddItemAsync(MySthOzet) == null)
-                return null;
-            var kullanici = await GetMobilUserOnline();
-            if (kullanici == null)
-                return false;
-            var res = await _stokhareketservices.PostMikroAlisFaturaSaveAsync(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, MikroDb,
-                kullanici.KullaniciFirma.FirmaSqlKullaniciAdi, kullanici.KullaniciFirma.FirmaSqlSifre, kullanici.KullaniciEposta, MySthOzet);
-            if (res == null || !res.Result || !res.Data)
-                return false;
-            MySthOzet.SthMikroyaGonderildi = true;
-            await _sthozetservices.AddItemAsync(MySthOzet);
-            return true;
+            return await KaydetGonderIsaretle(async () => await _sthozetservices.AddItemAsync(MySthOzet),
+                muser => _stokhareketservices.PostMikroAlisFaturaSaveAsync(PriorityType.High, muser.KullaniciFirma.FirmaSqlAdi, MikroDb, muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, MySthOzet),
+                () => MySthOzet.SthMikroyaGonderildi = true);
         }
         #endregion
     }
