@@ -276,6 +276,47 @@ namespace dalsanor.mobile.ViewModels
                 await dialogService.ShowAlertAsync(msgSilinemedi[0], msgSilinemedi[1], msgSilinemedi[2]);
         }
 
+        /// <summary>Writes the totals of a stock movement document's lines into its header, the total quantity and whether the header may change.</summary>
+        protected void SthToplamHesapla(StokHareketleriOzet ozet, IList<StokHareketleriDetay> detay)
+        {
+            ozet.SthSatirSayisi = detay.Count;
+            ozet.SthToplamMiktar = detay.Sum(i => i.SthMiktar);
+            ozet.SthAraToplam = detay.Sum(i => i.SthTutar);
+            ozet.SthToplamIskonto = detay.Sum(i => i.SthIskonto1Tutar + i.SthIskonto2Tutar + i.SthIskonto3Tutar + i.SthIskonto4Tutar + i.SthIskonto5Tutar + i.SthIskonto6Tutar);
+            ozet.SthToplamVergi = detay.Sum(i => i.SthStokKdvTutar);
+            ozet.SthYekun = detay.Sum(i => i.SthYekunToplam);
+            ToplamMiktar = ozet.SthToplamMiktar;
+            ControlIsEnabled = detay.Count == 0;
+        }
+
+        /// <summary>
+        /// A tapped line of a stock movement document: a sent document only shows msgGonderildi; otherwise
+        /// secenekler (message, close, edit, delete) ask whether the line is deleted or edited.
+        /// </summary>
+        protected async Task SthSatirSecildi(object o, bool gonderildi, string[] msgGonderildi, string[] secenekler, Action<StokHareketleriDetay> sil, Func<StokHareketleriDetay, Task> duzenle)
+        {
+            var res = (o as Syncfusion.ListView.XForms.ItemTappedEventArgs)?.ItemData as StokHareketleriDetay;
+            if (res == null)
+                return;
+            if (gonderildi)
+            {
+                await dialogService.ShowAlertAsync(msgGonderildi[0], msgGonderildi[1], msgGonderildi[2]);
+                return;
+            }
+            var secim = await dialogService.ShowOptionsAlertAsync(res.SthStokIsmi + " " + secenekler[0], secenekler[1], secenekler[2], secenekler[3]);
+            if (secim == secenekler[3])
+                sil(res);
+            else if (secim == secenekler[2])
+                await duzenle(res);
+        }
+
+        /// <summary>Opens the stock add popup on the stock of a stock line.</summary>
+        protected async Task StokSatirDuzenle(StokHareketleriDetay satir)
+        {
+            SingleStok = await stkServices.GetItemAsync(i => i.StokKodu == satir.SthStokKodu);
+            await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(this);
+        }
+
         /// <summary>The customer's up to three currencies, as the customer list popup builds them.</summary>
         protected void CariDovizListesi()
         {

@@ -87,22 +87,13 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
 
         #region COMMANDS
         public ICommand BtnEvrakGetirCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<RprAlisFaturaListPopupPageViewModel>(this));
-        public ICommand ListViewSelectedItemCommand => new Command(async o =>
-        {
-            var res = (o as Syncfusion.ListView.XForms.ItemTappedEventArgs)?.ItemData as StokHareketleriDetay;
-            if (res == null) return;
-            if (MySthOzet.SthMikroyaGonderildi)
-            {
-                await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                return;
-            }
-            var secim = await dialogService.ShowOptionsAlertAsync(res.SthStokIsmi + " " + LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil);
-            if (secim == LangModel.SeciliSatirSil)
+        public ICommand ListViewSelectedItemCommand => new Command(async o => await SthSatirSecildi(o, MySthOzet.SthMikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }, new[] { LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil },
+            res =>
             {
                 MySthDetay.Remove(res);
                 ControlIsEnabled = MySthDetay.Count == 0;
-            }
-            else if (secim == LangModel.SeciliSatirDuzenle)
+            },
+            async res =>
             {
                 SingleSelectSthDetay = res;
                 if (res.SthSatirTipi == (byte)StokHareketSatirTipi.Hizmet)
@@ -117,11 +108,9 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
                 }
                 else
                 {
-                    SingleStok = await stkServices.GetItemAsync(i => i.StokKodu == res.SthStokKodu);
-                    await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(this);
+                    await StokSatirDuzenle(res);
                 }
-            }
-        });
+            }));
         public ICommand MenuSaveCommand => new Command(async () => await KaydetGonder(EvrakKaydetGonder,
             new[] { LangModel.MsgKayitBasariliCaption, LangModel.MsgKayitBasariliTitle, LangModel.MsgKayitBasariliBtnMsg },
             new[] { LangModel.MsgKayitBasarisizCaption, LangModel.MsgKayitBasarisizTitle, LangModel.MsgKayitBasarisizBtnMsg },
@@ -205,15 +194,8 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
         public void AltToplamHesapla()
         {
             if (MySthOzet == null || MySthDetay == null) return;
-            MySthOzet.SthSatirSayisi = MySthDetay.Count;
-            MySthOzet.SthToplamMiktar = MySthDetay.Sum(i => i.SthMiktar);
-            MySthOzet.SthAraToplam = MySthDetay.Sum(i => i.SthTutar);
-            MySthOzet.SthToplamIskonto = MySthDetay.Sum(i => i.SthIskonto1Tutar + i.SthIskonto2Tutar + i.SthIskonto3Tutar + i.SthIskonto4Tutar + i.SthIskonto5Tutar + i.SthIskonto6Tutar);
-            MySthOzet.SthToplamVergi = MySthDetay.Sum(i => i.SthStokKdvTutar);
-            MySthOzet.SthYekun = MySthDetay.Sum(i => i.SthYekunToplam);
-            ToplamMiktar = MySthOzet.SthToplamMiktar;
+            SthToplamHesapla(MySthOzet, MySthDetay);
             NetMiktar = MySthDetay.Sum(i => i.SthNetAgirlik);
-            ControlIsEnabled = MySthDetay.Count == 0;
         }
         private async Task<bool?> EvrakKaydetGonder()
         {

@@ -112,23 +112,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
         {
             get
             {
-                return new Command(async o =>
-                {
-                    var res = (o as Syncfusion.ListView.XForms.ItemTappedEventArgs)?.ItemData as StokHareketleriDetay;
-                    if (res == null)
-                        return;
-                    if (MySthOzet.SthMikroyaGonderildi)
-                    {
-                        await dialogService.ShowAlertAsync(LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg);
-                        return;
-                    }
-                    var result = await Application.Current.MainPage.DisplayActionSheet(res.SthStokIsmi + " " + LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, null, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil);
-                    if (result == LangModel.SeciliSatirSil)
+                return new Command(async o => await SthSatirSecildi(o, MySthOzet.SthMikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }, new[] { LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil },
+                    res =>
                     {
                         MySthDetay.Remove(res);
                         AltToplamHesapla();
-                    }
-                    else if (result == LangModel.SeciliSatirDuzenle)
+                    },
+                    async res =>
                     {
                         // Each line kind is edited in its own popup.
                         SingleSelectSthDetay = res;
@@ -144,11 +134,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
                         }
                         else
                         {
-                            SingleStok = await stkServices.GetItemAsync(i => i.StokKodu == res.SthStokKodu);
-                            await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(this);
+                            await StokSatirDuzenle(res);
                         }
-                    }
-                });
+                    }));
             }
         }
         public ICommand MenuSaveCommand => new Command(async () => await Kaydet(false));
@@ -195,16 +183,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
         /// <summary>Rebuilds the header totals from the lines; the popups call it too.</summary>
         public void AltToplamHesapla()
         {
-            MySthOzet.SthSatirSayisi = MySthDetay.Count;
-            MySthOzet.SthToplamMiktar = MySthDetay.Sum(i => i.SthMiktar);
-            MySthOzet.SthAraToplam = MySthDetay.Sum(i => i.SthTutar);
-            MySthOzet.SthToplamIskonto = MySthDetay.Sum(i => i.SthIskonto1Tutar + i.SthIskonto2Tutar + i.SthIskonto3Tutar + i.SthIskonto4Tutar + i.SthIskonto5Tutar + i.SthIskonto6Tutar);
-            MySthOzet.SthToplamVergi = MySthDetay.Sum(i => i.SthStokKdvTutar);
-            MySthOzet.SthYekun = MySthDetay.Sum(i => i.SthYekunToplam);
+            SthToplamHesapla(MySthOzet, MySthDetay);
             SatirSayisi = MySthDetay.Count;
-            ToplamMiktar = MySthOzet.SthToplamMiktar;
             NetMiktar = MySthDetay.Sum(i => i.SthNetAgirlik);
-            ControlIsEnabled = MySthDetay.Count == 0;
         }
 
         private async Task YeniEvrakNo()
