@@ -87,7 +87,9 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
 
         #region COMMANDS
         public ICommand BtnEvrakGetirCommand => new Command(async () => await NavigationService.NavigateToPopupAsync<RprAlisFaturaListPopupPageViewModel>(this));
-        public ICommand ListViewSelectedItemCommand => new Command(async o => await SthSatirSecildi(o, MySthOzet.SthMikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }, new[] { LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil },
+        public ICommand ListViewSelectedItemCommand => new Command(async o => await SthSatirSecildi(o, MySthOzet.SthMikroyaGonderildi,
+            new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg },
+            new[] { LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil },
             res =>
             {
                 MySthDetay.Remove(res);

@@ -112,7 +112,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Evrak
         {
             get
             {
-                return new Command(async o => await SthSatirSecildi(o, MySthOzet.SthMikroyaGonderildi, new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg }, new[] { LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil },
+                return new Command(async o => await SthSatirSecildi(o, MySthOzet.SthMikroyaGonderildi,
+                    new[] { LangModel.MsgMikroyaGonderildiCaption, LangModel.MsgMikroyaGonderildiTitle, LangModel.MsgMikroyaGonderildiBtnMsg },
+                    new[] { LangModel.SeciliSatirMessage, LangModel.SeciliSatirKapat, LangModel.SeciliSatirDuzenle, LangModel.SeciliSatirSil },
                     res =>
                     {
                         MySthDetay.Remove(res);
