@@ -233,7 +233,8 @@ namespace ErpServer
                 h.EvrakTipi AS ChaCinsi, h.CariKodu AS ChaCariKodu, c.CariHesapUnvan1 AS ChaCariIsmi, h.EvrakSeri AS ChaEvrakSeri, h.EvrakSira AS ChaEvrakSira,
                 h.EvrakSeri || h.EvrakSira AS ChaBelgeNo, CASE h.NormalIade WHEN 1 THEN 'Iade' ELSE 'Normal' END AS ChaNormalIade,
                 CASE WHEN h.Borc > 0 THEN 'Borc' ELSE 'Alacak' END AS ChaBorcAlacak, h.Borc AS ChaAnaDovizBorc, h.Alacak AS ChaAnaDovizAlacak,
-                h.Borc AS ChaOrjDovizBorc, h.Alacak AS ChaOrjDovizAlacak, 1.0 AS ChaOrjDovizKur,
+                h.Borc AS ChaOrjDovizBorc, h.Alacak AS ChaOrjDovizAlacak, (SELECT k.DovizSatis FROM DovizKurlari k
+                WHERE k.DovizNo = IFNULL(c.CariDovizCinsi, 0) AND k.DovizTarih <= h.EvrakTarihi ORDER BY k.DovizTarih DESC LIMIT 1) AS ChaOrjDovizKur,
                 SUM(h.Borc - h.Alacak) OVER (ORDER BY h.EvrakTarihi, h.EvrakId) AS Bakiye
                 FROM CariHareket h LEFT JOIN CariHesaplar c ON c.CariHesapKodu = h.CariKodu WHERE h.CariKodu = @p0 AND h.EvrakTarihi < @p2)
                 WHERE ChaTarih >= @p1", Q(c, "cariKodu"), From(c, "ilkTarih"), To(c, "sonTarih"))
@@ -481,13 +482,13 @@ namespace ErpServer
                     ["CariBakiyeDurum"] = db.Rows(@"SELECT IFNULL(c.CariDovizIsmi, 'TL') AS CariDovizCinsi, SUM(h.Borc) AS CariBorcBakiye, SUM(h.Alacak) AS CariAlacakBakiye,
                         SUM(h.Borc - h.Alacak) AS CariKalanBakiye, CASE WHEN SUM(h.Borc - h.Alacak) >= 0 THEN 'B' ELSE 'A' END AS CariDurum
                         FROM CariHareket h LEFT JOIN CariHesaplar c ON c.CariHesapKodu = h.CariKodu WHERE h.EvrakTarihi < @p0 GROUP BY 1", to),
-                    ["KasaBakiyeDurums"] = db.Rows(@"SELECT 'TL' AS KasaDovizCinsi, SUM(CASE WHEN e.EvrakTipi = 'Tahsilat' THEN s.Tutar ELSE 0 END) AS KasaBorcBakiye,
+                    ["KasaBakiyeDurums"] = db.Rows(@"SELECT IFNULL(k.KasaDovizIsmi, 'TL') AS KasaDovizCinsi, SUM(CASE WHEN e.EvrakTipi = 'Tahsilat' THEN s.Tutar ELSE 0 END) AS KasaBorcBakiye,
                         SUM(CASE WHEN e.EvrakTipi = 'Tediye' THEN s.Tutar ELSE 0 END) AS KasaAlacakBakiye
-                        FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakTipi IN ('Tahsilat', 'Tediye') AND IFNULL(s.Cinsi, '0') = '0' AND e.EvrakTarihi < @p0
-                        HAVING COUNT(*) > 0", to),
+                        FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId LEFT JOIN Kasalar k ON k.KasaKodu = json_extract(s.Json, '$.CariHarDetayKarsiCariKodu')
+                        WHERE e.EvrakTipi IN ('Tahsilat', 'Tediye') AND IFNULL(s.Cinsi, '0') = '0' AND e.EvrakTarihi < @p0 GROUP BY 1", to),
                     ["BankaBakiyeDurums"] = db.Rows("SELECT BankaDovizIsmi AS BankaDovizCinsi, SUM(BankaOrjinalBakiye) AS BankaBakiye FROM Bankalar GROUP BY 1"),
-                    ["CariIrsaliyeBakiye"] = db.Rows(@"SELECT 'TL' AS IrsaliyeDovizCinsi, SUM(Tutar) AS IrsaliyeBakiye FROM Evrak
-                        WHERE EvrakTipi = 'SatisIrsaliye' AND EvrakTarihi < @p0 HAVING COUNT(*) > 0", to)
+                    ["CariIrsaliyeBakiye"] = db.Rows(@"SELECT IFNULL(c.CariDovizIsmi, 'TL') AS IrsaliyeDovizCinsi, SUM(e.Tutar) AS IrsaliyeBakiye FROM Evrak e
+                        LEFT JOIN CariHesaplar c ON c.CariHesapKodu = e.CariKodu WHERE e.EvrakTipi = 'SatisIrsaliye' AND e.EvrakTarihi < @p0 GROUP BY 1", to)
                 });
             });
             Get(g, "/stokmarkamaliyet/" + All3, c => R3(db.Rows(@"SELECT st.StokMarkaKodu, st.StokMarkaIsmi, IFNULL(st.StokDovizIsmi, 'TL') AS StokDovizCinsi,

@@ -176,22 +176,21 @@ namespace dalsanor.Tests
         [Fact]
         public void Boss_report_to_a_chosen_date_and_its_brand_costs()
         {
-            Doc("StokHareket/savefatura", "BOS", 1, "120.01.001", new DateTime(2024, 2, 10), ("ST001", 3, 30));
+            // No other document is dated before March 2022: to 28 February 2022 the customer owes 90, and 3 of ST001 (standard cost 20) have left the stock.
+            Doc("StokHareket/savefatura", "BOS", 1, "120.01.001", new DateTime(2022, 2, 10), ("ST001", 3, 30));
             var vm = Open<BossReportPage, BossReportPageViewModel>();
             vm.MnuTarihCommand.Execute(null);
             var tarih = Popup<TarihSecimPopupPageViewModel>();
-            tarih.IlkTarih = new DateTime(2024, 1, 1);
-            tarih.SonTarih = new DateTime(2024, 2, 29);
+            tarih.IlkTarih = new DateTime(2022, 1, 1);
+            tarih.SonTarih = new DateTime(2022, 2, 28);
             tarih.BtnCheckDateCommand.Execute(null);
-            Until(() => PopupNavigation.Instance.PopupStack.Count == 0 && vm.SonTarih == new DateTime(2024, 2, 29), "dates taken");
+            Until(() => PopupNavigation.Instance.PopupStack.Count == 0 && vm.SonTarih == new DateTime(2022, 2, 28), "dates taken");
             vm.MenuRefreshCommand.Execute(null);
-            var cari = Convert.ToDouble(fixture.Scalar("SELECT SUM(Borc - Alacak) FROM CariHareket WHERE EvrakTarihi < '2024-03-01'"));
-            var stok = Convert.ToDouble(fixture.Scalar("SELECT SUM(h.Miktar * s.StokStadartMaliyet) FROM StokHareket h JOIN Stoklar s USING (StokKodu) WHERE h.EvrakTarihi < '2024-03-01'"));
-            Until(() => vm.MyBossReport.CariBakiyeDurum?.Sum(c => c.CariKalanBakiye) == cari && Math.Abs(vm.MyBossReport.StokMaliyets.Sum(s => s.StokToplamMaliyet) - stok) < 0.001, "balances and stock cost to 29 February");
+            Until(() => vm.MyBossReport.CariBakiyeDurum?.Sum(c => c.CariKalanBakiye) == 90 && vm.MyBossReport.StokMaliyets.Sum(s => s.StokToplamMaliyet) == -60, "balances and stock cost to 28 February");
 
-            vm.ListViewSelectedItemCommand.Execute(new Tapped(vm.MyBossReport.StokMaliyets.First(s => s.StokDovizCinsi == "TL")));
+            vm.ListViewSelectedItemCommand.Execute(new Tapped(vm.MyBossReport.StokMaliyets.Single(s => s.StokDovizCinsi == "TL")));
             var marka = Shown<StokMarkaMaliyetPageViewModel>();
-            Until(() => marka.MyStokDovizMaliyet.Count > 0 && Math.Abs(marka.MyStokDovizMaliyet.Sum(m => m.StokToplamMaliyet) - vm.MyBossReport.StokMaliyets.First(s => s.StokDovizCinsi == "TL").StokToplamMaliyet) < 0.001, "the TL cost by brand");
+            Until(() => marka.MyStokDovizMaliyet.Count == 1 && marka.MyStokDovizMaliyet[0].StokToplamMaliyet == -60, "the TL cost by brand");
         }
 
         [Fact]
@@ -212,14 +211,14 @@ namespace dalsanor.Tests
         [Fact]
         public void Gunluk_durum_sums_the_days_documents()
         {
-            Doc("StokHareket/savefatura", "GUN", 1, "120.01.002", DateTime.Now, ("ST001", 1, 20));
-            Doc("CariHareketleri/savetahsilattediye", "GUN", 1, "120.01.002", DateTime.Now, ("", 1, 75));
+            // A day that holds no other document.
+            var day = new DateTime(2022, 5, 10);
+            Doc("StokHareket/savefatura", "GUN", 1, "120.01.002", day, ("ST001", 1, 20));
+            Doc("CariHareketleri/savetahsilattediye", "GUN", 1, "120.01.002", day, ("", 1, 75));
             var vm = Open<RprGunlukDurumPage, RprGunlukDurumPageViewModel>();
+            vm.RaporTarih = day;
             vm.MenuRefreshCommand.Execute(null);
-            var day = DateTime.Today.ToString("yyyy-MM-dd");
-            var fatura = Convert.ToDouble(fixture.Scalar("SELECT SUM(Tutar) FROM Evrak WHERE EvrakTipi = 'SatisFatura' AND date(EvrakTarihi) = @d", ("@d", day)));
-            var nakit = Convert.ToDouble(fixture.Scalar("SELECT SUM(s.Tutar) FROM Evrak e JOIN EvrakSatir s USING (EvrakId) WHERE e.EvrakTipi = 'Tahsilat' AND date(e.EvrakTarihi) = @d AND IFNULL(s.Cinsi, '0') = '0'", ("@d", day)));
-            Until(() => vm.MyGunlukDurum.ToplamSatisFaturasiTutar == fatura && vm.MyGunlukDurum.ToplamNakitTutar == nakit && nakit >= 75, "the day's invoices and cash");
+            Until(() => vm.MyGunlukDurum.ToplamSatisFaturasiTutar == 20 && vm.MyGunlukDurum.ToplamNakitTutar == 75, "the day's invoice and cash");
         }
 
         [Fact]

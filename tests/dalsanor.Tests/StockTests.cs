@@ -266,16 +266,21 @@ namespace dalsanor.Tests
             Until(() => vm.MikroSQLiteDepolar.Count == 3, "warehouses");
             vm.DepoSecim = true;
             vm.MikroSQLiteDepolar[1].DepoSecim = true;
-            vm.MnuRefreshCommand.Execute(Phone.Shown().FindByName<StackLayout>("StackRapor"));
+            var stack = Phone.Shown().FindByName<StackLayout>("StackRapor");
+            vm.MnuRefreshCommand.Execute(stack);
             Until(() => vm.MyDepoMiktarPivot.Count > 0, "pivot rows");
-            Assert.Equal(fixture.Scalar("SELECT COUNT(DISTINCT StokKodu) FROM StokHareket WHERE DepoNo = 2"), (long)vm.MyDepoMiktarPivot.Count);
-            foreach (var row in vm.MyDepoMiktarPivot)
-            {
-                Assert.False(row.ContainsKey("Depo1"));
-                Assert.Equal(fixture.Scalar("SELECT SUM(Miktar) FROM StokHareket WHERE StokKodu = @k AND DepoNo = 2", ("@k", row["StokKodu"].ToString())), System.Convert.ToDouble(row["Depo2"]));
-            }
+            var once = Depo2(vm);
+            // 7 of ST004 received into warehouse 2.
+            Assert.True(Wait(new HttpClient().PostAsync($"http://127.0.0.1:{fixture.Port}/api/Mikro_XVI_StokHareket/savealisirsaliye/srv/MikroDB_V16_DEMO/sa/x/demo@demo.com",
+                new StringContent("{\"DepoNo\":2,\"Detay\":[{\"StokKodu\":\"ST004\",\"Miktar\":7}]}", System.Text.Encoding.UTF8, "application/json"))).IsSuccessStatusCode);
+            vm.MnuRefreshCommand.Execute(stack);
+            Until(() => Depo2(vm) == once + 7, "ST004 up by 7 in warehouse 2");
+            Assert.All(vm.MyDepoMiktarPivot, row => Assert.False(row.ContainsKey("Depo1")));
             Until(() => Phone.ShownTexts().Contains("Label: ST001"), "report table shown");
         }
+
+        private static double Depo2(RprDepoMiktarPivotPageViewModel vm) =>
+            vm.MyDepoMiktarPivot.Where(r => r["StokKodu"].ToString() == "ST004").Select(r => System.Convert.ToDouble(r["Depo2"])).SingleOrDefault();
 
         [Fact]
         public void Stok_depo_miktar_pivot_exports_its_table_as_pdf()

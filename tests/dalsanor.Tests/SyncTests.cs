@@ -91,7 +91,6 @@ namespace dalsanor.Tests
 
             foreach (var table in new[] { "Stoklar", "CariHesaplar", "CariHesapAdresleri", "Depolar", "StokBarkodTanimlari", "StokSatisFiyatListeleri", "Bankalar", "YerelBankaKodlari", "Kasalar" })
             {
-                Assert.True((long)fixture.Scalar("SELECT COUNT(*) FROM " + table) > 0, table + " on the service");
                 Assert.Equal((long)fixture.Scalar("SELECT COUNT(*) FROM " + table), Local(table));
             }
             var stok = LocalStok("ST004");

@@ -53,7 +53,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         }
         /// <summary>
         /// Merges a received warehouse list by DepoNo: unmatched items are inserted, and a match
-        /// found by DepoNo takes the incoming values. Returns true only if
+        /// found by DepoNo leads to an UpdateAsync call on the stored row. Returns true only if
         /// every item went through; an exception part-way leaves earlier items written.
         /// </summary>
         public async Task<bool> AddItemsMikroAsync(IList<Depolar> items)
@@ -65,8 +65,12 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // One lookup per item, so a list of n warehouses costs n queries plus n
                     // writes.
                     var data = await mydc.Table<Depolar>().Where(i => i.DepoNo == item.DepoNo).FirstOrDefaultAsync();
+                    // The row passed to UpdateAsync is the incoming item, under the id of the one just read.
                     if (data != null)
-                        { item.Id = data.Id; await mydc.UpdateAsync(item); }
+                    {
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
+                    }
                     else
                         await mydc.InsertAsync(item);
                 }

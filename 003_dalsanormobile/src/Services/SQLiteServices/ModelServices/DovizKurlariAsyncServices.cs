@@ -50,7 +50,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         }
         /// <summary>
         /// Merges a received rate list keyed by DovizNo: rates with no match are inserted, and a
-        /// match takes the incoming values. A failure mid-list leaves earlier
+        /// match leads to an UpdateAsync call on the stored row. A failure mid-list leaves earlier
         /// rates written and returns false.
         /// </summary>
         public async Task<bool> AddItemsMikroAsync(IList<DovizKurlariBase> items)
@@ -61,8 +61,13 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     // A lookup per incoming rate; the first match wins if DovizNo repeats.
                     var data = await mydc.Table<DovizKurlariBase>().Where(i => i.DovizNo == item.DovizNo).FirstOrDefaultAsync();
+                    // The row passed to UpdateAsync is the incoming item, under the id of the stored
+                    // one just read.
                     if (data != null)
-                        { item.Id = data.Id; await mydc.UpdateAsync(item); }
+                    {
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
+                    }
                     else
                         await mydc.InsertAsync(item);
                 }

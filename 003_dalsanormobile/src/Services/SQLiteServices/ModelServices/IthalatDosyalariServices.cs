@@ -77,7 +77,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // An existing code goes to the update branch and does not add a duplicate row
                     // for that code.
                     if (data != null)
-                        { item.Id = data.Id; await mydc.UpdateAsync(item); }
+                    {
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
+                    }
                     else
                         await mydc.InsertAsync(item);
                 }

@@ -77,7 +77,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // An existing code takes the update branch, so this loop never adds a second
                     // row for that code.
                     if (data != null)
-                        { item.Id = data.Id; await mydc.UpdateAsync(item); }
+                    {
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
+                    }
                     else
                         await mydc.InsertAsync(item);
                 }

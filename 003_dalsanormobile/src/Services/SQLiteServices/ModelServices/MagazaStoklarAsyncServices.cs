@@ -73,7 +73,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     MagazaStoklar data = await mydc.Table<MagazaStoklar>().Where(i => i.StokKodu == item.StokKodu).FirstOrDefaultAsync();
 
                     if (data != null)
-                        { item.Id = data.Id; await mydc.UpdateAsync(item); }
+                    {
+                        item.Id = data.Id;
+                        await mydc.UpdateAsync(item);
+                    }
                     else
                         await mydc.InsertAsync(item);
                 }

@@ -181,7 +181,6 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     if (data != null)
                     {
                         item.Id = data.Id;
-                        item.Id = data.Id;
                         await mydc.UpdateAsync(item);
                     }
                     else

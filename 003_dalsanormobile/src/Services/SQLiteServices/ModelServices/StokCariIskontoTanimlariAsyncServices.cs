@@ -225,7 +225,6 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     if (data != null)
                     {
                         item.IskontoId = data.IskontoId;
-                        item.IskontoId = data.IskontoId;
                         await mydc.UpdateAsync(item);
                     }
                     else

@@ -142,7 +142,7 @@ namespace dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak
             _masrafservices = masrafservices;
             LangView = LoadLanguage(LangView);
             LangModel = LoadLanguage(LangModel);
-            MySthOzet = new StokHareketleriOzet { SthEvrakCinsi = 3, SthOzetGuid = Guid.NewGuid() };
+            MySthOzet = new StokHareketleriOzet { SthEvrakCinsi = (byte)EvrakCinsi.ALISFATURA, SthOzetGuid = Guid.NewGuid() };
             MySthDetay = new ObservableCollection<StokHareketleriDetay>();
         }
         #endregion
