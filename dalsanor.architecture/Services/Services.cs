@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
@@ -178,7 +179,7 @@ namespace dalsanor.architecture.Services.Api
         T GetApiRequestByPriority(PriorityType priorityType);
     }
 
-    /// <summary>One Refit client for every priority, made anew when GlobalSettings.BaseEndPoint changes.</summary>
+    /// <summary>One client for every priority, made anew when GlobalSettings.BaseEndPoint changes: the class of T's assembly that implements T (the Refit-generated client).</summary>
     public class ApiRequestSelector<T> : IApiRequestSelector<T>
     {
         T _api;
@@ -189,7 +190,8 @@ namespace dalsanor.architecture.Services.Api
             var baseEndPoint = GlobalSettings.Instance.BaseEndPoint;
             if (_api == null || baseEndPoint != _baseEndPoint)
             {
-                _api = RestService.For<T>(new HttpClient { BaseAddress = new Uri(baseEndPoint) });
+                var client = typeof(T).Assembly.GetTypes().Single(t => t.IsClass && typeof(T).IsAssignableFrom(t));
+                _api = (T)Activator.CreateInstance(client, new HttpClient { BaseAddress = new Uri(baseEndPoint) }, RequestBuilder.ForType<T>());
                 _baseEndPoint = baseEndPoint;
             }
             return _api;

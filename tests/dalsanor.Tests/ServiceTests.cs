@@ -216,6 +216,68 @@ namespace dalsanor.Tests
         }
 
         [Fact]
+        public async Task Siparis_closes_a_line_approves_the_order_and_invoices_part_of_the_other_line()
+        {
+            var u = await User();
+            var f = u.KullaniciFirma;
+            var sip = S<IMikro_XVI_SiparisServices>();
+            var seri = Seri();
+            var bugun = DateTime.Today.ToString("dd.MM.yyyy");
+            var save = await sip.PostMikroSiparisSaveAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, new Siparisler
+            {
+                SiparisEvrakSeri = seri, SiparisEvrakSira = 1, SiparisTarih = DateTime.Today, SiparisCariKodu = "120.01.002", SiparisDepoNo = 1,
+                SiparisStokDetay = JsonConvert.SerializeObject(new[]
+                {
+                    new SiparisStokDetaylari { SipSatirNo = 0, SipStokKodu = "ST001", SipMiktar = 5, SipBirimFiyat = 30, SipYekunToplam = 150, SipStokGuid = Guid.NewGuid() },
+                    new SiparisStokDetaylari { SipSatirNo = 1, SipStokKodu = "ST004", SipMiktar = 10, SipBirimFiyat = 15, SipYekunToplam = 150, SipStokGuid = Guid.NewGuid() }
+                })
+            });
+            Assert.True(save.Result && save.Data, save.Message + save.MyException);
+            var satirlar = (await sip.GetAlinanSiparisOnayListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, bugun, bugun))
+                .Data.Where(o => o.SiparisEvrakSeri == seri).ToList();
+
+            var st004 = satirlar.Single(o => o.SiparisStokKodu == "ST004").SiparisGuid.ToString();
+            Assert.True((await sip.GetAlinanSiparisSatirKapatAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, st004)).Data);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM EvrakSatir WHERE Kapali = 1 AND lower(SatirGuid) = @g", ("@g", st004)));
+            Assert.True((await sip.GetAlinanSiparisOnayEvrakAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, seri, 1, bugun)).Data);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakSeri = @s AND s.Onay = 1", ("@s", seri)));
+
+            var fat = await S<IMikro_XVI_StokHareketleriServices>().SaveAlinanSiparisToFaturaAsync(P, u.KullaniciFirmaID, u.KullaniciEposta, Db,
+                new SiparisToIrssaliyeOrFatura { SiparisGuid = satirlar.Single(o => o.SiparisStokKodu == "ST001").SiparisGuid, EvrakSeri = seri, Miktar = 2, EvrakTarihi = DateTime.Today });
+            Assert.True(fat.Result && fat.Data, fat.Message + fat.MyException);
+            Assert.Equal(1, Lines("SatisFatura", seri));
+            var foy = await sip.GetCariSiparisFoyuListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, "120.01.002", bugun, bugun, 0);
+            Assert.Equal(3.0, foy.Data.Single(s => s.SipEvrakSeri == seri && s.SipStokKodu == "ST001").SipKalanMiktar);
+        }
+
+        [Fact]
+        public async Task KombineTeklif_closes_a_line_and_then_the_whole_quote()
+        {
+            var u = await User();
+            var f = u.KullaniciFirma;
+            var tek = S<IMikro_XVI_KombineTeklifServices>();
+            var seri = Seri();
+            var bugun = DateTime.Today.ToString("dd.MM.yyyy");
+            var save = await tek.PostMikroVerilenTeklifSaveAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, new TeklifOzet
+            {
+                TeklifEvrakSeri = seri, TeklifEvrakSira = 1, TeklifTarih = DateTime.Today, TeklifCariKodu = "120.01.001",
+                TeklifStokDetay = JsonConvert.SerializeObject(new[]
+                {
+                    new TeklifStokDetaylari { TekSatirNo = 0, TekStokKodu = "ST002", TekMiktar = 4, TekBirimFiyat = 40, TekYekunToplam = 160, TekStokGuid = Guid.NewGuid() },
+                    new TeklifStokDetaylari { TekSatirNo = 1, TekStokKodu = "ST003", TekMiktar = 1, TekBirimFiyat = 6, TekYekunToplam = 6, TekStokGuid = Guid.NewGuid() }
+                })
+            });
+            Assert.True(save.Result && save.Data, save.Message + save.MyException);
+            var ilk = (await tek.GetTeklifOperasyonlariListAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, bugun, bugun, 99, "120.01.001"))
+                .Data.First(t => t.TeklifEvrakSeri == seri).TeklifGuid.ToString();
+
+            Assert.True((await tek.GetVerilenTeklifSatirKapatAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, ilk)).Data);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakSeri = @s AND s.Kapali = 1", ("@s", seri)));
+            Assert.True((await tek.GetVerilenTeklifEvrakKapatAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, seri, 1, bugun)).Data);
+            Assert.Equal(2, Count("SELECT COUNT(*) FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakSeri = @s AND s.Kapali = 1", ("@s", seri)));
+        }
+
+        [Fact]
         public async Task CariHareketleri_gives_the_statement_and_the_invoice_list_with_details()
         {
             var u = await User();

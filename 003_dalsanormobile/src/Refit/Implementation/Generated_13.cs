@@ -7,10 +7,6 @@ using Refit;
 namespace Refit.Implementation
 {
     /// <inheritdoc />
-    [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::dalsanor.mobileRefitInternalGenerated.Preserve]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     [global::System.Reflection.Obfuscation(Exclude=true)]
     #pragma warning disable
     partial class Generated 
