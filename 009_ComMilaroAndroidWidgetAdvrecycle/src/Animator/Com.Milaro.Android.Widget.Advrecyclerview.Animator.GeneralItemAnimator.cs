@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Milaro.Android.Widget.Advrecyclerview.Animator {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.milaro.android.widget.advrecyclerview.animator']/class[@name='GeneralItemAnimator']"

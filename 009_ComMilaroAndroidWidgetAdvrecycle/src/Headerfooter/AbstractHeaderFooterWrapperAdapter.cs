@@ -128,7 +128,7 @@ namespace Com.Milaro.Android.Widget.Advrecyclerview.Headerfooter {
 
         // Metadata.xml XPath constructor reference: path="/api/package[@name='com.milaro.android.widget.advrecyclerview.headerfooter']/class[@name='AbstractHeaderFooterWrapperAdapter']/constructor[@name='AbstractHeaderFooterWrapperAdapter' and count(parameter)=0]"
         [Register (".ctor", "()V", "")]
-        public AbstractHeaderFooterWrapperAdapter ()
+        public unsafe AbstractHeaderFooterWrapperAdapter ()
             : base (
                 IntPtr.Zero,
                 JniHandleOwnership.DoNotTransfer)

@@ -103,7 +103,6 @@ namespace Com.Milaro.Android.Widget.Advrecyclerview.Animator.Impl
 			return cb_getAvailableViewHolder;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetAvailableViewHolder (IntPtr jnienv, IntPtr native__this)
 		{
 			// DoNotTransfer is used because the JNI callback does not own native__this.
@@ -140,7 +139,6 @@ namespace Com.Milaro.Android.Widget.Advrecyclerview.Animator.Impl
 			return cb_clear_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_Clear_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_item)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Milaro.Android.Widget.Advrecyclerview.Animator.Impl.RemoveAnimationInfo> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);

@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Milaro.Android.Widget.Advrecyclerview.Adapter {
+
+	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/adapter/WrapperAdapter", DoNotGenerateAcw=true)]
+	public partial interface IWrapperAdapter : IJavaObject, IJavaPeerable {
+	}
+}

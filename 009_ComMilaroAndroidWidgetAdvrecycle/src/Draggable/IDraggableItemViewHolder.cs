@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Milaro.Android.Widget.Advrecyclerview.Draggable {
+
+	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/draggable/DraggableItemViewHolder", DoNotGenerateAcw=true)]
+	public partial interface IDraggableItemViewHolder : IJavaObject, IJavaPeerable {
+	}
+}

@@ -1,0 +1,11 @@
+using Android.Runtime;
+
+namespace Com.Milaro.Android.Widget.Advrecyclerview.Draggable {
+
+	public partial class RecyclerViewDragDropManager {
+
+		[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/draggable/RecyclerViewDragDropManager$ItemMoveMode", "", "Com.Milaro.Android.Widget.Advrecyclerview.Draggable.RecyclerViewDragDropManager/IItemMoveModeInvoker")]
+		public partial interface IItemMoveMode : global::Java.Lang.Annotation.IAnnotation {
+		}
+	}
+}

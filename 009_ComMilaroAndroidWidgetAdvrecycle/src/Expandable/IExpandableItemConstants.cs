@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Milaro.Android.Widget.Advrecyclerview.Expandable {
+
+	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/expandable/ExpandableItemConstants", DoNotGenerateAcw=true)]
+	public partial interface IExpandableItemConstants : IJavaObject, IJavaPeerable {
+	}
+}

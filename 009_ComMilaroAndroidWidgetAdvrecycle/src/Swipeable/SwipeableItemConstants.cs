@@ -1,0 +1,10 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Milaro.Android.Widget.Advrecyclerview.Swipeable {
+
+	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/swipeable/SwipeableItemConstants", DoNotGenerateAcw=true)]
+	public partial interface ISwipeableItemConstants : IJavaObject, IJavaPeerable {
+	}
+}
