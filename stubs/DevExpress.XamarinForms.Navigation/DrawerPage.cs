@@ -3,7 +3,7 @@ using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Navigation
 {
-    public class DrawerPage : FlyoutPage
+    public class DrawerPage : FlyoutPage, IDrawerControl
     {
         public View DrawerContent
         {
@@ -22,5 +22,7 @@ namespace DevExpress.XamarinForms.Navigation
             get => IsPresented;
             set => IsPresented = value;
         }
+
+        VisualElement IDrawerControl.MainContent => MainContent;
     }
 }

@@ -32,6 +32,7 @@ namespace Android.Views
         public void SetOnClickListener(IOnClickListener l) { }
         public void SetOnTouchListener(IOnTouchListener l) { }
         public void Measure(int widthMeasureSpec, int heightMeasureSpec) { }
+        public void Layout(int l, int t, int r, int b) { }
         public virtual void RequestLayout() { }
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { }
         protected virtual void OnMeasure(int widthMeasureSpec, int heightMeasureSpec) { }

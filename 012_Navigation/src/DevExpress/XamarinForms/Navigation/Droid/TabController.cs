@@ -14,6 +14,7 @@ using Xamarin.Forms.Platform.Android;
 using Navigation.XF.Droid;
 using FontExtensions = DevExpress.XamarinForms.Navigation.Internal.FontExtensions;
 using ViewExtensions = DevExpress.XamarinForms.Navigation.Internal.ViewExtensions;
+using TabControl = Com.Devexpress.Navigation.TabControl;
 
 
 namespace DevExpress.XamarinForms.Navigation.Droid {

@@ -170,7 +170,7 @@ namespace DevExpress.XamarinForms.Navigation.Droid
 
         protected override IVisualElementRenderer CreateRenderer(VisualElement element)
         {
-            return element.CreateRendererWithContext(context);
+            return Platform.CreateRendererWithContext(element, context);
         }
 
         protected override AView GetRendererContainer(IVisualElementRenderer renderer)

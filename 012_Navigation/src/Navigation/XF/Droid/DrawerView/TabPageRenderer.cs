@@ -66,7 +66,7 @@ namespace Navigation.XF.Droid.DrawerView {
         /// Raised before the change, so SelectedItemIndex still points at the outgoing tab, which
         /// gets Disappearing.
         /// </summary>
-        void HandleSelectedPageChanging(object sender, PropertyChangingEventArgs e) {
+        void HandleSelectedPageChanging(object sender, Xamarin.Forms.PropertyChangingEventArgs e) {
             if (e.PropertyName == "SelectedItemIndex") {
                 if (this.Element?.Items != null && this.Element.SelectedItemIndex >= 0 && this.Element.Items.Count > this.Element.SelectedItemIndex) {
                     this.Element.Items[this.Element.SelectedItemIndex].Content?.SendDisappearing();

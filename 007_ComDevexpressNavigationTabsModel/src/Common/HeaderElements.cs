@@ -1,0 +1,45 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Devexpress.Navigation.Common {
+	[global::Android.Runtime.Register ("com/devexpress/navigation/common/HeaderElements", DoNotGenerateAcw=true)]
+	public sealed class HeaderElements : global::Java.Lang.Enum {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/common/HeaderElements", typeof (HeaderElements));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal HeaderElements (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+		[Register ("DEFAULT")]
+		public static global::Com.Devexpress.Navigation.Common.HeaderElements Default {
+			get { return null; }
+		}
+
+		[Register ("TEXT")]
+		public static global::Com.Devexpress.Navigation.Common.HeaderElements Text {
+			get { return null; }
+		}
+
+		[Register ("ICON")]
+		public static global::Com.Devexpress.Navigation.Common.HeaderElements Icon {
+			get { return null; }
+		}
+
+		[Register ("TEXT_AND_ICON")]
+		public static global::Com.Devexpress.Navigation.Common.HeaderElements TextAndIcon {
+			get { return null; }
+		}
+
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Devexpress.Navigation.Common {
+	[global::Android.Runtime.Register ("com/devexpress/navigation/common/Position", DoNotGenerateAcw=true)]
+	public sealed class Position : global::Java.Lang.Enum {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/common/Position", typeof (Position));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		internal Position (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+		[Register ("DEFAULT")]
+		public static global::Com.Devexpress.Navigation.Common.Position Default {
+			get { return null; }
+		}
+
+		[Register ("TOP")]
+		public static global::Com.Devexpress.Navigation.Common.Position Top {
+			get { return null; }
+		}
+
+		[Register ("BOTTOM")]
+		public static global::Com.Devexpress.Navigation.Common.Position Bottom {
+			get { return null; }
+		}
+
+		[Register ("LEFT")]
+		public static global::Com.Devexpress.Navigation.Common.Position Left {
+			get { return null; }
+		}
+
+		[Register ("RIGHT")]
+		public static global::Com.Devexpress.Navigation.Common.Position Right {
+			get { return null; }
+		}
+
+	}
+}

@@ -1,0 +1,4 @@
+namespace Com.Devexpress.Navigation {
+	public partial class Resource {
+	}
+}

@@ -1,0 +1,78 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Devexpress.Navigation.Tabs.Models {
+	[global::Android.Runtime.Register ("com/devexpress/navigation/tabs/models/TabControlAppearance", DoNotGenerateAcw=true)]
+	public class TabControlAppearance : global::Java.Lang.Object {
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/tabs/models/TabControlAppearance", typeof (TabControlAppearance));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected TabControlAppearance (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+		public virtual unsafe int HeaderPanelBackgroundColor {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe float HeaderPanelItemSpacing {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe float HeaderPanelIndent {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe float HeaderPanelShadowHeight {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe int HeaderPanelShadowColorStart {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe int HeaderPanelShadowRadius {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe bool HeaderPanelShadowVisibility {
+			get { return false; }
+			set { }
+		}
+
+		public virtual unsafe int HeaderIndicatorColor {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe float HeaderIndicatorHeight {
+			get { return 0; }
+			set { }
+		}
+
+		public virtual unsafe bool HeaderIndicatorVisibility {
+			get { return false; }
+			set { }
+		}
+
+		public virtual unsafe global::Com.Devexpress.Navigation.Tabs.Models.HeaderItemAppearance HeaderItemAppearance {
+			get { return null; }
+		}
+	}
+}

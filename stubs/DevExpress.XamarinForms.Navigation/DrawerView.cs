@@ -1,0 +1,9 @@
+// Stand-in for DevExpress.XamarinForms.Navigation's DrawerView: the drawer as a view, drawn on Android by 012's DrawerViewRenderer (not used by the apps).
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.Navigation
+{
+    public class DrawerView : View, IDrawerControl
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for DevExpress.XamarinForms.Navigation.Internal's FontExtensions (012 names it only in an alias).
+namespace DevExpress.XamarinForms.Navigation.Internal
+{
+    public static class FontExtensions
+    {
+    }
+}
