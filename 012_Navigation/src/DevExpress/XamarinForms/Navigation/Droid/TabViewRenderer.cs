@@ -170,7 +170,7 @@ namespace DevExpress.XamarinForms.Navigation.Droid
 
         protected override IVisualElementRenderer CreateRenderer(VisualElement element)
         {
-            return Platform.CreateRendererWithContext(element, context);
+            return element.CreateRendererWithContext(context);
         }
 
         protected override AView GetRendererContainer(IVisualElementRenderer renderer)
