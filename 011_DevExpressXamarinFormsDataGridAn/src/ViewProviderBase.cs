@@ -91,7 +91,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
             Platform.SetRenderer(formsView, view);
             return view;
         }
-        protected CellData GetBindingContext(int rowIndex, string fieldName, object reuseCellData) {
+        protected CellData GetBindingContext(int rowIndex, string fieldName, object reuseCellData = null) {
             return dataGridView.UpdateOrCreateCellData(rowIndex, fieldName, reuseCellData);
         }
         /// <summary>

@@ -21,5 +21,21 @@ namespace DevExpress.XamarinAndroid.Grid.Appearance {
 		protected AppearanceBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "()V", "")]
+		public AppearanceBase () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+		}
+
+		public virtual global::Android.Graphics.Typeface Typeface { get; set; }
+		public virtual float TextSize { get; set; }
+		public virtual int TextColor { get; set; }
+		public virtual int BackgroundColor { get; set; }
+		public virtual bool TextIsStrikethrough { get; set; }
+		public virtual bool TextIsUnderlined { get; set; }
+		public virtual int BorderColor { get; set; }
+		public virtual int BottomBorderColor { get; set; }
+		public virtual int HorizontalLineThickness { get; set; }
+		public virtual global::Android.Graphics.Rect Padding { get; set; }
 	}
 }

@@ -1,10 +1,9 @@
 using System;
 using Android.Content;
 using Android.Graphics;
-using DevExpress.XamarinAndroid.Editors;
+using Rect = Android.Graphics.Rect;
 using DevExpress.XamarinAndroid.Grid;
 using DevExpress.XamarinAndroid.Grid.Appearance;
-using DevExpress.XamarinAndroid.Grid.Editors;
 using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.XamarinForms.DataGrid.Internal;
 using Xamarin.Forms;
@@ -129,11 +128,11 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
         /// A star width is a proportion and keeps its raw value; a fixed width is converted to
         /// pixels. Min and max are always converted to pixels.
         /// </summary>
-        public static DevExpress.XamarinAndroid.Grid.GridLength ToGridLength(GridColumn gridColumn, Context context) {
+        public static DevExpress.XamarinAndroid.Grid.GridLength ToGridLength(this GridColumn gridColumn, Context context) {
             var value = (gridColumn.Width.IsStar ? gridColumn.Width.Value : context.DXToPixels(gridColumn.Width.Value));
             return new DevExpress.XamarinAndroid.Grid.GridLength(value, (int)context.DXToPixels(gridColumn.MinWidth), (int)context.DXToPixels(gridColumn.MaxWidth), gridColumn.Width.IsStar);
         }
-        public static DevExpress.XamarinAndroid.Grid.LineBreakMode ToNativeLineBreakMode(Xamarin.Forms.LineBreakMode lineBreakMode) {
+        public static DevExpress.XamarinAndroid.Grid.LineBreakMode ToNativeLineBreakMode(this Xamarin.Forms.LineBreakMode lineBreakMode) {
             switch(lineBreakMode) {
                 case Xamarin.Forms.LineBreakMode.CharacterWrap:
                     return DevExpress.XamarinAndroid.Grid.LineBreakMode.CharacterWrap;
@@ -151,7 +150,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
                     return DevExpress.XamarinAndroid.Grid.LineBreakMode.WordWrap;
             }
         }
-        public static DevExpress.XamarinAndroid.Grid.ColumnSortOrder ToColumnSortOrder(DevExpress.Data.ColumnSortOrder columnSortOrder) {
+        public static DevExpress.XamarinAndroid.Grid.ColumnSortOrder ToColumnSortOrder(this DevExpress.Data.ColumnSortOrder columnSortOrder) {
             switch(columnSortOrder) {
                 case DevExpress.Data.ColumnSortOrder.Ascending:
                     return DevExpress.XamarinAndroid.Grid.ColumnSortOrder.Ascending;
@@ -161,7 +160,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
             // Any order other than Ascending or Descending, such as None, maps to None.
             return DevExpress.XamarinAndroid.Grid.ColumnSortOrder.None;
         }
-        public static DevExpress.XamarinAndroid.Grid.FixedStyle ToFixedStyle(FixedStyle fixedStyle) {
+        public static DevExpress.XamarinAndroid.Grid.FixedStyle ToFixedStyle(this FixedStyle fixedStyle) {
             switch(fixedStyle) {
                 case FixedStyle.Start:
                     return DevExpress.XamarinAndroid.Grid.FixedStyle.Start;
@@ -175,7 +174,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
         /// A null value is passed on as a Java null, which lets the native side tell "not set"
         /// apart from false.
         /// </summary>
-        public static Java.Lang.Boolean ToBoolean(bool? value){
+        public static Java.Lang.Boolean ToBoolean(this bool? value){
             if(!value.HasValue)
                 return null;
             return new Java.Lang.Boolean(value.Value);

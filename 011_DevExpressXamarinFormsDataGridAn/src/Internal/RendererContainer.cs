@@ -1,7 +1,5 @@
 using Android.Content;
 using Android.Views;
-using Java.IO;
-using Java.Nio;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;

@@ -22,6 +22,10 @@ namespace Java.Lang
 
         public void Dispose() { }
         protected virtual void Dispose(bool disposing) { }
+
+        public static implicit operator Object(bool value) => null;
+        public static implicit operator Object(int value) => null;
+        public static implicit operator Object(string value) => null;
     }
 
     public abstract class Enum : Object

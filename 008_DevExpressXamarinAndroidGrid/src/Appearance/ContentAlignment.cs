@@ -1,0 +1,8 @@
+// Written for 011: the binding's content alignment of a cell.
+namespace DevExpress.XamarinAndroid.Grid.Appearance {
+	public enum ContentAlignment {
+		Start,
+		Center,
+		End
+	}
+}
