@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Core's ImageConverter: an image source as an Android drawable, for the navigation renderers (012); no image is loaded here.
+// Stand-in for DevExpress.XamarinForms.Core.Android.ImageConverter: Forms images to Android drawables, for the navigation renderers (012) and the grid bridge (011); no image is loaded here.
 using System.Threading.Tasks;
 using Android.Graphics.Drawables;
 using Xamarin.Forms;
@@ -8,5 +8,6 @@ namespace DevExpress.XamarinForms.Core.Android
     public static class ImageConverter
     {
         public static Task<Drawable> ToDrawableAsync(this ImageSource source) => Task.FromResult<Drawable>(null);
+        public static Drawable ToDrawable(ImageSource imageSource) => null;
     }
 }
