@@ -323,7 +323,12 @@ namespace ErpServer
                 ErpDb.IsoDate(Q(c, "tarih")), QInt(c, "take", 0) > 0 ? QInt(c, "take", 0) : -1, QInt(c, "skip", 0));
 
         private const string StokSelect = "t.*, IFNULL((SELECT SUM(Miktar) FROM StokHareket h WHERE h.StokKodu = t.StokKodu), 0) AS StokEldekiMiktar";
-        private const string CariSelect = "t.*, IFNULL((SELECT SUM(Borc - Alacak) FROM CariHareket h WHERE h.CariKodu = t.CariHesapKodu), 0) AS CariAnaDovizBakiye";
+        private static readonly string CariSelect = "t.*, IFNULL((SELECT SUM(Borc - Alacak) FROM CariHareket h WHERE h.CariKodu = t.CariHesapKodu), 0) AS CariAnaDovizBakiye, "
+            + CariDovizBakiye("CariDovizCinsi1") + " AS CariAlternatifDovizBakiye, " + CariDovizBakiye("CariDovizCinsi") + " AS CariOrjinalDovizBakiye";
+
+        // The balance in one of the customer's currencies: each movement at that currency's last rate up to its date (else the first after).
+        private static string CariDovizBakiye(string cinsi) => $@"IFNULL((SELECT SUM((h.Borc - h.Alacak) / (SELECT k.DovizAlis FROM DovizKurlari k WHERE k.DovizNo = t.{cinsi}
+            ORDER BY k.DovizTarih > h.EvrakTarihi, k.DovizTarih DESC LIMIT 1)) FROM CariHareket h WHERE h.CariKodu = t.CariHesapKodu), 0)";
 
         private void MapKartlar(RouteGroupBuilder g)
         {
@@ -495,19 +500,20 @@ namespace ErpServer
                 FROM StokHareket h JOIN Stoklar st ON st.StokKodu = h.StokKodu
                 WHERE h.EvrakTarihi < @p1 AND (@p0 IS NULL OR st.StokDovizIsmi = @p0 OR CAST(st.StokDovizCinsi AS TEXT) = @p0)
                 GROUP BY 1, 2, 3 ORDER BY 1", Q(c, "dovizcinsi"), To(c, "sonTarih"))));
-            // One row a stock, one column a warehouse ("Depo<No>"), and the total; codes from ilkKod to sonKod, warehouses from "depos" (1,2,...).
+            // One row a stock, one column a warehouse ("Depo<No>", every one of "depos" (1,2,...), else of Depolar), and the total; codes from ilkKod to sonKod.
             Get(g, "/stokdepopivot/{firmaGuid}/{db}", c =>
             {
                 var depos = (Q(c, "depos") ?? "").Split(new[] { ',', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(s => s.Trim()).ToList();
+                var kolonlar = depos.Count > 0 ? depos : db.Rows("SELECT DepoNo FROM Depolar ORDER BY DepoNo").Select(r => r["DepoNo"].ToString()).ToList();
                 var rows = db.Rows(@"SELECT st.StokKodu, st.StokIsmi, h.DepoNo, SUM(h.Miktar) AS Miktar FROM Stoklar st JOIN StokHareket h ON h.StokKodu = st.StokKodu
                     WHERE (@p0 IS NULL OR st.StokKodu >= @p0) AND (@p1 IS NULL OR st.StokKodu <= @p1) GROUP BY 1, 2, 3 ORDER BY 1, 3", Q(c, "ilkKod"), Q(c, "sonKod"))
                     .Where(r => depos.Count == 0 || depos.Contains(r["DepoNo"].ToString()));
                 return R3(rows.GroupBy(r => (string)r["StokKodu"]).Select(s =>
                 {
                     var p = new Dictionary<string, object> { ["StokKodu"] = s.Key, ["StokIsmi"] = s.First().GetValueOrDefault("StokIsmi") };
-                    foreach (var r in s)
+                    foreach (var d in kolonlar)
                     {
-                        p["Depo" + r["DepoNo"]] = r["Miktar"];
+                        p["Depo" + d] = s.Where(r => r["DepoNo"].ToString() == d).Sum(r => Convert.ToDouble(r["Miktar"]));
                     }
                     p["Toplam"] = s.Sum(r => Convert.ToDouble(r["Miktar"]));
                     return p;

@@ -176,8 +176,8 @@ namespace PhoneHost
             {
                 if (page is NavigationPage navigation)
                     page = navigation.CurrentPage;
-                else if (page is FlyoutPage flyout && !flyout.IsPresented)
-                    page = flyout.Detail;
+                else if (page is FlyoutPage flyout)
+                    page = flyout.IsPresented ? flyout.Flyout : flyout.Detail;
                 else
                     return page;
             }
@@ -194,52 +194,117 @@ namespace PhoneHost
                     yield return e;
         }
 
-        /// <summary>Taps the button, toolbar item or tappable label showing this text.</summary>
-        public static bool Tap(string text)
+        /// <summary>The page shown, under the title views of the pages around it (a drawer page's bar).</summary>
+        static IEnumerable<Element> OnScreen()
         {
             var page = Shown();
-            var item = page.ToolbarItems.FirstOrDefault(t => t.Text == text);
-            if (item != null)
-            {
-                ((IMenuItemController)item).Activate();
-                return true;
-            }
+            for (var p = page.Parent; p is Page; p = p.Parent)
+                if (NavigationPage.GetTitleView(p) is View title)
+                    foreach (var e in Elements(title))
+                        yield return e;
             foreach (var e in Elements(page))
-            {
-                if (e is Button button && button.Text == text && button.IsEnabled)
-                {
-                    ((IButtonController)button).SendClicked();
-                    return true;
-                }
-                if (e is Label label && label.Text == text && label.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
-                {
-                    tap.SendTapped(label);
-                    return true;
-                }
-                // A row of a list or tree showing the text: the row is tapped.
-                for (var p = (e as Label)?.Text == text ? e.Parent : null; p != null; p = p.Parent)
-                {
-                    if (p is Syncfusion.ListView.XForms.SfListView list)
-                        list.TapItem(e.BindingContext);
-                    else if (p is Syncfusion.XForms.TreeView.SfTreeView tree)
-                        tree.TapNode(e.BindingContext);
-                    else
-                        continue;
-                    return true;
-                }
-            }
-            return false;
+                yield return e;
         }
 
-        /// <summary>Types into the entry whose placeholder, or whose input layout's hint, is this text, and presses Done.</summary>
+        /// <summary>The master-detail page whose menu icon the shown page's bar holds (the page is its detail, or the detail's first page).</summary>
+        static FlyoutPage Drawer(Page page) => (page.Parent is NavigationPage navigation && navigation.RootPage == page ? navigation.Parent : page.Parent) as FlyoutPage;
+
+        /// <summary>An icon's file name: the file, or the last two parts of an embedded resource's name.</summary>
+        static string IconOf(ImageSource source) => source is FileImageSource file ? file.File
+            : Resource((source as StreamImageSource)?.Stream?.Target) is string name ? string.Join(".", name.Split('.').TakeLast(2)) : null;
+
+        static string Resource(object closure) => closure?.GetType().GetFields().Select(f => f.GetValue(closure)).Select(v => v as string ?? Resource((v as Delegate)?.Target)).FirstOrDefault(v => v != null);
+
+        /// <summary>"TEXT#N" names the N-th control showing TEXT; the name is left as TEXT.</summary>
+        static int Nth(ref string name)
+        {
+            var hash = name.LastIndexOf('#');
+            if (hash <= 0 || !int.TryParse(name.Substring(hash + 1), out var n))
+                return 1;
+            name = name.Substring(0, hash);
+            return n;
+        }
+
+        /// <summary>
+        /// Taps the N-th ("TEXT#N", else the first) control showing this text or icon (its file name): a button, toolbar
+        /// item, the menu icon, a tappable label or what holds it, a list or tree row; "Switch" and "CheckBox" toggle one.
+        /// </summary>
+        public static bool Tap(string text)
+        {
+            var n = Nth(ref text);
+            var tap = Taps(Shown(), text).Skip(n - 1).FirstOrDefault();
+            tap?.Invoke();
+            return tap != null;
+        }
+
+        static IEnumerable<Action> Taps(Page page, string text)
+        {
+            foreach (var item in page.ToolbarItems.Where(t => (t.Text ?? IconOf(t.IconImageSource)) == text))
+                yield return ((IMenuItemController)item).Activate;
+            if (Drawer(page) is FlyoutPage drawer && IconOf(drawer.Flyout?.IconImageSource) == text)
+                yield return () => drawer.IsPresented = !drawer.IsPresented;
+            foreach (var e in OnScreen())
+            {
+                if (e is Button button && button.Text == text && button.IsEnabled || e is ImageButton image && IconOf(image.Source) == text && image.IsEnabled)
+                    yield return () => Press((IButtonController)e);
+                else if (e is Switch toggle && text == "Switch")
+                    yield return () => toggle.IsToggled = !toggle.IsToggled;
+                else if (e is CheckBox box && text == "CheckBox")
+                    yield return () => box.IsChecked = !box.IsChecked;
+                else if (e is Label label && label.Text == text)
+                {
+                    // The label, or the first view holding it with a tap gesture, or the list or tree row showing it.
+                    for (Element p = label; p != null; p = p.Parent)
+                    {
+                        if ((p as View)?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
+                            yield return () => tap.SendTapped((View)p);
+                        else if (p is Syncfusion.ListView.XForms.SfListView list)
+                            yield return () => list.TapItem(label.BindingContext);
+                        else if (p is Syncfusion.XForms.TreeView.SfTreeView tree)
+                            yield return () => tree.TapNode(label.BindingContext);
+                        else
+                            continue;
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>A finger on a button: pressed, released, clicked.</summary>
+        static void Press(IButtonController button)
+        {
+            button.SendPressed();
+            button.SendReleased();
+            button.SendClicked();
+        }
+
+        /// <summary>The phone's back button: the top modal page, else the main page, is asked; false when none took it.</summary>
+        public static bool Back()
+        {
+            var app = Application.Current;
+            return (app.MainPage.Navigation.ModalStack.LastOrDefault() ?? app.MainPage).SendBackButtonPressed();
+        }
+
+        /// <summary>
+        /// Types into the N-th ("HINT#N") entry or editor whose placeholder, input layout's hint or kind ("Editor") is this
+        /// text, and presses Done; or sets such a date or time picker ("DatePicker") to the value, written as it shows it.
+        /// </summary>
         public static bool Type(string hint, string value)
         {
-            var entry = Elements(Shown()).OfType<Entry>().FirstOrDefault(e => e.Placeholder == hint || HintOf(e) == hint);
-            if (entry == null)
-                return false;
-            entry.Text = value;
-            entry.SendCompleted();
-            return true;
+            var n = Nth(ref hint);
+            var view = OnScreen().OfType<View>().Where(v => (v is InputView || v is DatePicker || v is TimePicker)
+                && ((v as InputView)?.Placeholder == hint || HintOf(v) == hint || v.GetType().Name == hint)).Skip(n - 1).FirstOrDefault();
+            if (view is DatePicker date)
+                date.Date = DateTime.ParseExact(value, date.Format, null);
+            else if (view is TimePicker time)
+                time.Time = DateTime.ParseExact(value, time.Format, null).TimeOfDay;
+            else if (view is InputView input)
+            {
+                input.Text = value;
+                (input as Entry)?.SendCompleted();
+                (input as Editor)?.SendCompleted();
+            }
+            return view != null;
         }
 
         /// <summary>The hint of the input layout around this view, if any.</summary>
@@ -254,36 +319,34 @@ namespace PhoneHost
             return null;
         }
 
-        /// <summary>Picks item n of the picker whose title, or whose input layout's hint, is this text.</summary>
+        /// <summary>Picks item n of the N-th ("HINT#N") picker whose title, input layout's hint or kind ("Picker") is this text.</summary>
         public static bool Pick(string hint, int n)
         {
-            var picker = Elements(Shown()).OfType<Picker>().FirstOrDefault(p => p.Title == hint || HintOf(p) == hint);
+            var nth = Nth(ref hint);
+            var picker = OnScreen().OfType<Picker>().Where(p => p.Title == hint || HintOf(p) == hint || hint == "Picker").Skip(nth - 1).FirstOrDefault();
             if (picker == null)
                 return false;
             picker.SelectedIndex = n;
             return true;
         }
 
-        /// <summary>The texts of the page on screen: the top modal page, else the main page's current page.</summary>
+        /// <summary>The texts of the page on screen (the top modal page, else the main page's current page), icons by file name.</summary>
         public static List<string> ShownTexts()
         {
             var texts = new List<string>();
-            AddTexts(Shown(), texts);
+            Add(texts, "Menu", IconOf(Drawer(Shown())?.Flyout?.IconImageSource));
+            foreach (var element in OnScreen())
+                AddTexts(element, texts);
             return texts;
         }
 
         static void AddTexts(Element element, List<string> texts)
         {
-            if (element is NavigationPage navigation)
-            {
-                AddTexts(navigation.CurrentPage, texts);
-                return;
-            }
             if (element is Page page)
             {
                 Add(texts, "Title", page.Title);
                 foreach (var item in page.ToolbarItems)
-                    Add(texts, "ToolbarItem", item.Text);
+                    Add(texts, "ToolbarItem", item.Text ?? IconOf(item.IconImageSource));
             }
             else if (element is Label label)
                 Add(texts, "Label", label.Text);
@@ -292,12 +355,22 @@ namespace PhoneHost
                 Add(texts, "Entry.Placeholder", entry.Placeholder);
                 Add(texts, "Entry", entry.Text);
             }
+            else if (element is Editor editor)
+                Add(texts, "Editor", editor.Text);
             else if (element is Button button)
                 Add(texts, "Button", button.Text);
+            else if (element is ImageButton image)
+                Add(texts, "ImageButton", IconOf(image.Source));
             else if (element is Picker picker)
                 Add(texts, "Picker", picker.Title + " [" + string.Join(", ", picker.Items) + "] " + (picker.SelectedIndex >= 0 ? picker.Items[picker.SelectedIndex] : ""));
-            foreach (var child in ((IElementController)element).LogicalChildren)
-                AddTexts(child, texts);
+            else if (element is DatePicker date)
+                Add(texts, "DatePicker", date.Date.ToString(date.Format));
+            else if (element is TimePicker time)
+                Add(texts, "TimePicker", DateTime.Today.Add(time.Time).ToString(time.Format));
+            else if (element is Switch toggle)
+                Add(texts, "Switch", toggle.IsToggled ? "on" : "off");
+            else if (element is CheckBox box)
+                Add(texts, "CheckBox", box.IsChecked ? "on" : "off");
         }
 
         static void Add(List<string> texts, string kind, string text)

@@ -8,10 +8,9 @@ namespace PhoneHost
     /// <summary>
     /// Starts an app as the phone would: "mobile" runs dalsanor.mobile, "dalvetia" the loyalty app.
     /// Prints the texts of the page shown; then each line read from the console is what the user
-    /// does on the screen: "tap TEXT" taps the button, toolbar item or tappable label showing TEXT,
-    /// "type HINT=VALUE" types into the entry with that placeholder or hint, "pick HINT=N" picks
-    /// item N of a picker, "scan TEXT" holds a code in front of the camera, "answer TEXT" taps TEXT
-    /// in the next dialog. The screen is printed after each line; the program ends with the input.
+    /// does on the screen (the README lists the commands): "tap TEXT", "type HINT=VALUE",
+    /// "pick HINT=N", "scan TEXT", "answer TEXT", "back". The screen is printed after each line;
+    /// the program ends with the input.
     /// </summary>
     public static class Program
     {
@@ -46,6 +45,7 @@ namespace PhoneHost
                     "pick" => Phone.Pick(name, int.Parse(value)),
                     "scan" => Scan(rest),
                     "answer" => Answer(rest),
+                    "back" => Back(),
                     _ => false
                 };
                 if (!found)
@@ -59,6 +59,13 @@ namespace PhoneHost
         static bool Scan(string text)
         {
             ZXing.Net.Mobile.Forms.ZXingScannerPage.NextScanText = text;
+            return true;
+        }
+
+        static bool Back()
+        {
+            if (!Phone.Back())
+                Console.WriteLine("Back: no page took it; the phone leaves the app");
             return true;
         }
 

@@ -23,7 +23,8 @@ namespace Syncfusion.XForms.Buttons
 
         public SfChip()
         {
-            Clicked += (s, e) =>
+            // Pressed comes before the command, so the flag the command sets stands.
+            Pressed += (s, e) =>
             {
                 if (IsCheckable)
                     IsChecked = !IsChecked;

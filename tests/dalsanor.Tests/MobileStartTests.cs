@@ -113,6 +113,11 @@ namespace dalsanor.Tests
             Assert.Equal(fixture.Port, GlobalSettings.Instance.Port);
             Assert.Equal(settings.MikroVeriTabanlari[0].MikroVtKodu, CrossSettings.Current.GetValueOrDefault("selectedDB", null));
             Assert.True(CrossSettings.Current.Contains("language"));
+            vm.SettingCommand.Execute(null);
+            settings = (SettingsPopupPageViewModel)PopupNavigation.Instance.PopupStack.Last().BindingContext;
+            Until(() => settings.MyLangSingle.Count > 0, "the languages again");
+            settings.SaveCommand.Execute(null);
+            Until(() => PopupNavigation.Instance.PopupStack.Count == 0, "saved again with the stored database and language");
         }
 
         [Fact]

@@ -154,8 +154,12 @@ namespace dalsanor.Tests
         public void Tediye_by_company_card_is_a_debit_of_the_customer()
         {
             var vm = Open<TahsilatTediyePage, TahsilatTediyePageViewModel>();
+            Until(() => vm.MyEvrakOzet.CariHarEvrakSiraNo > 0, "the collection's number");
+            vm.MyEvrakOzet.CariHarEvrakSiraNo = 99;
             vm.EvrakTipiSelectedIndex = 1;
             Assert.Equal(vm.LangView.PageTitleTediye, vm.PageTitle);
+            // The only payment of the tests: the first number of its own, not the collection's.
+            Until(() => vm.MyEvrakOzet.CariHarEvrakSiraNo == 1, "the first payment's number");
             vm.GoCariCommand.Execute(null);
             Cari(Musteri);
             vm.HareketCinsiSelectedIndex = 3;

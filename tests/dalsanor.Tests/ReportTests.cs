@@ -78,7 +78,7 @@ namespace dalsanor.Tests
             Doc("Siparis/savesiparis", "SVK", 1, "120.01.001", DateTime.Now, ("ST004", 5, 2));
             Doc("Siparis/savesiparis", "SVK", 2, "120.01.002", DateTime.Now, ("ST004", 3, 2));
             var vm = Open<SiparisSevkiyatPage, SiparisSevkiyatPageViewModel>();
-            vm.BtnAcikCommand.Execute(null);
+            Phone.Tap(vm.LangView.BtnChipAcikText);
             Until(() => !vm.IsBusy && Svk(vm).Length == 1, "the default customer's open SVK line");
             Phone.Answers.Enqueue("Seçili Satır İçin Satış İrsaliyesi Olulştur");
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Svk(vm)[0], null));
@@ -99,19 +99,20 @@ namespace dalsanor.Tests
         {
             Doc("KombineTeklif/saveteklif", "TKF", 1, "120.01.001", DateTime.Now, ("ST001", 4, 20), ("ST002", 6, 25));
             var vm = Open<TeklifOperasyonlariPage, TeklifOperasyonlariPageViewModel>();
-            vm.MenuRefreshCommand.Execute(null);
+            Phone.Tap(vm.LangView.BtnChipOnaysizText);
             Until(() => !vm.IsBusy && Tkf(vm).Length == 2, "the quote's two unapproved lines");
             Phone.Answers.Enqueue(vm.LangModel.MsjSatirOnayla);
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Tkf(vm).First(t => t.Kodu == "ST001"), null));
             Until(() => Tkf(vm).Length == 1, "the approved line leaves the unapproved list");
+            Assert.Contains(Phone.Dialogs, d => d.Contains(vm.LangModel.MsjSatirKapat));
 
             Phone.Answers.Enqueue(vm.LangModel.MsjSeciliSatirSipariseAktar);
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Tkf(vm)[0], null));
             Popup<TeklifToSiparisPopupPageViewModel>().BtnCheckCommand.Execute(null);
             Said(new dalsanor.language.Mobile.TeklifToSiparisPopupPageViewModelLanguage().MsgIslemTamamMessage);
-            Until(() => Tkf(vm).Length == 0, "the ordered line is closed");
+            Until(() => Tkf(vm).Length == 0 && PopupNavigation.Instance.PopupStack.Count == 0, "the ordered line is closed");
             Assert.Equal(6.0, fixture.Scalar("SELECT s.Miktar FROM Evrak e JOIN EvrakSatir s USING (EvrakId) WHERE e.EvrakTipi = 'AlinanSiparis' AND e.CariKodu = '120.01.001' AND s.StokKodu = 'ST002' ORDER BY e.EvrakId DESC"));
-            vm.BtnHepsiCommand.Execute(null);
+            Phone.Tap(vm.LangView.BtnChipHepsiText);
             Until(() => Tkf(vm).Length == 2 && Tkf(vm).Any(t => t.TekifDurumu1 == "Onaylandi") && Tkf(vm).Any(t => t.TekifDurumu1 == "Kapali"), "all: one approved, one closed");
         }
 
@@ -150,6 +151,10 @@ namespace dalsanor.Tests
             var vm = Report<FaturaListPageViewModel>("Ornek", l => l.DlgMsjSatisFaturaListesi);
             Until(() => Fls(vm).Length == 2 && Fls(vm).Sum(f => f.ChaTutar) == 115, "the two invoices");
             Assert.Contains("FLS-1", Export(vm.MenuExportCommand, "GrdFaturaList", "FaturaListesi.pdf"));
+            Phone.Tap(vm.LangView.BtnChipAlisFatura);
+            Until(() => Fls(vm).Length == 0, "purchase invoices: the sales ones leave the list");
+            Phone.Tap(vm.LangView.BtnChipSatisFatura);
+            Until(() => Fls(vm).Length == 2, "the sales invoices again");
 
             var first = Fls(vm).First(f => f.ChaSiraNo == 1);
             Phone.Answers.Enqueue(vm.LangModel.DlgRaporDetayRprFaturaOnay);
@@ -203,7 +208,13 @@ namespace dalsanor.Tests
             var vm = Open<RprCariListPage, RprCariListPageViewModel>();
             Until(() => vm.MyCariList.Count >= 2, "the customers");
             foreach (var kod in new[] { "120.01.001", "120.01.002" })
-                Assert.Equal(Convert.ToDouble(fixture.Scalar("SELECT IFNULL(SUM(Borc - Alacak), 0) FROM CariHareket WHERE CariKodu = @k", ("@k", kod))), vm.MyCariList.First(c => c.CariHesapKodu == kod).CariAnaDovizBakiye);
+            {
+                var cari = vm.MyCariList.First(c => c.CariHesapKodu == kod);
+                Assert.Equal(Convert.ToDouble(fixture.Scalar("SELECT IFNULL(SUM(Borc - Alacak), 0) FROM CariHareket WHERE CariKodu = @k", ("@k", kod))), cari.CariAnaDovizBakiye);
+                // TL customers whose alternative currency is USD (30.1 since 2024).
+                Assert.Equal(cari.CariAnaDovizBakiye, cari.CariOrjinalDovizBakiye);
+                Assert.Equal(cari.CariAnaDovizBakiye.Value / 30.1, cari.CariAlternatifDovizBakiye.Value, 6);
+            }
             vm.AramaFiltre = "yildiz";
             vm.CariSearchCommand.Execute(null);
             Until(() => vm.MyCariList.Count == 1 && vm.MyCariList[0].CariHesapKodu == "120.01.002", "one customer found");

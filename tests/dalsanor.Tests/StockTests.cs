@@ -173,7 +173,7 @@ namespace dalsanor.Tests
             Said(vm.LangModel.MsgKayitBasariliCaption);
             SendAll();
             Assert.Equal(2L, fixture.Scalar("SELECT HedefDepoNo FROM Evrak WHERE EvrakTipi = 'DepoSevk' AND DepoNo = 1 ORDER BY EvrakId DESC LIMIT 1"));
-            Assert.Equal(2L, Lines("DepoSevk", "((s.StokKodu = 'ST002' AND s.Miktar = 4) OR (s.StokKodu = 'ST001' AND s.Miktar = 6))"));
+            Assert.Equal(2L, Lines("DepoSevk", "((s.StokKodu = 'ST002' AND s.Miktar = 4 AND s.SatirNo = 0) OR (s.StokKodu = 'ST001' AND s.Miktar = 6 AND s.SatirNo = 1))"));
         }
 
         [Fact]
@@ -220,6 +220,7 @@ namespace dalsanor.Tests
             ZXingScannerPage.NextScanText = "8690000000042";
             vm.ImgBarkodStartCommand.Execute(null);
             var ekle = Popup<UrtHarStokEklePopupPageViewModel>();
+            Until(() => Phone.ShownTexts().Contains("Label: ST004") && Phone.ShownTexts().Contains("Label: " + ekle.SingleStok.UrtHarStokIsmi), "the stock's code and name on the popup");
             ekle.NumMiktar = "8";
             ekle.BtnStokEkleCommand.Execute(null);
             Closed();
@@ -231,7 +232,7 @@ namespace dalsanor.Tests
             Closed();
             vm.MenuSaveCommand.Execute(null);
             Said(vm.LangModel.MsgKayitBasariliCaption);
-            Assert.Equal(2L, Lines("Uretim", "((s.StokKodu = 'ST004' AND s.Miktar = 8) OR (s.StokKodu = 'ST002' AND s.Miktar = 2))"));
+            Assert.Equal(2L, Lines("Uretim", "((s.StokKodu = 'ST004' AND s.Miktar = 8 AND s.SatirNo = 0) OR (s.StokKodu = 'ST002' AND s.Miktar = 2 AND s.SatirNo = 1))"));
         }
 
         [Fact]
@@ -254,6 +255,9 @@ namespace dalsanor.Tests
             ZXingScannerPage.NextScanText = "8690000000035";
             vm.ImgBarkodStartCommand.Execute(null);
             Until(() => vm.MyStok.StokKodu == "ST003" && vm.MyParti.PartiKodu == "P01", "scanned stock and batch");
+            vm.Barkod = "8690000000011";
+            vm.BtnStokAraCommnad.Execute(null);
+            Until(() => vm.MyStok.StokKodu == "ST001" && vm.MyParti.PartiKodu == null, "a stock without batch shows none");
             vm.Barkod = "1111";
             vm.BtnStokAraCommnad.Execute(null);
             Said(vm.LangModel.MsgUrunBulunamadi);
@@ -284,6 +288,7 @@ namespace dalsanor.Tests
             var stack = Phone.Shown().FindByName<StackLayout>("StackRapor");
             vm.MnuRefreshCommand.Execute(stack);
             Until(() => vm.MyDepoMiktarPivot.Count > 0, "pivot rows");
+            Assert.All(vm.MyDepoMiktarPivot, r => Assert.Equal(new[] { "StokKodu", "StokIsmi", "Depo1", "Depo2", "Depo3", "Toplam" }, r.Keys));
             var path = System.IO.Path.Combine(Phone.OutputFolder, "DepoMiktarPivot.pdf");
             System.IO.Directory.CreateDirectory(Phone.OutputFolder);
             System.IO.File.Delete(path);

@@ -199,6 +199,8 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 CrossSettings.Current.AddOrUpdateValue("languageall", JsonConvert.SerializeObject(lng.Data));
                 MyLangSingle = new ObservableCollection<string>(lng.Data.Select(i => i.MobilLangName).Distinct());
+                _selectedLang = JsonConvert.DeserializeObject<List<MobilLanguage>>(_settingsService.GetValueOrDefault("language", "[]")).FirstOrDefault()?.MobilLangName;
+                PickerSelectedIndexMyLang = MyLangSingle.IndexOf(_selectedLang);
             }
         }
     }

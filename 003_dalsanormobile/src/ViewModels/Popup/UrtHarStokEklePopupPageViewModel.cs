@@ -531,10 +531,9 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                     if (isStokPage)
                     {
-                        // Takes the highest row number already on the document, or 0 when there
-                        // are no lines. The new line reuses this value as it is; it is not
-                        // incremented.
-                        var lastsatirno = MyStokModel.MyKombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : MyStokModel.MyKombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo);
+                        // The new line's row number: one past the highest already on the
+                        // document, or 0 when there are no lines.
+                        var lastsatirno = MyStokModel.MyKombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : MyStokModel.MyKombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo) + 1;
                         // A line counts as a duplicate when it matches the stock code, the unit
                         // pointer, the parti code and the lot number together. Any other
                         // difference means a fresh line is added without asking.
@@ -573,14 +572,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 IsEnable = true;
                                 return;
                             }
-                            // Adds a second line for the same stock. Its row number is 0 rather
-                            // than the last row number.
+                            // Adds a second line for the same stock, with the next row number.
                             if (answer == LangModel.StokMevcutYeniSatirEkle)
                             {
                                 MyStokModel.MyKombineUretimModel.MyUretimStokDetay.Add(new UretimStokDetaylari
                                 {
                                     UrtHarGuid = Guid.NewGuid(),
-                                    UrtHarSatirNo = 0,
+                                    UrtHarSatirNo = lastsatirno,
                                     UrtHarStokKodu = SingleStok.UrtHarStokKodu,
                                     UrtHarStokIsmi = SingleStok.UrtHarStokIsmi,
                                     UrtHarPartiKodu = string.IsNullOrEmpty(MyStokModel.SingleSelectPartiLot.PartiKodu) ? "" : MyStokModel.SingleSelectPartiLot.PartiKodu,
@@ -626,7 +624,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     }
                     else if (MyKombineUretimModel.IsBarkodImage)
                     {
-                        var lastsatirno = MyKombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : MyKombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo);
+                        var lastsatirno = MyKombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : MyKombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo) + 1;
                         int exstcout = 0;
                         // The parti/lot only joins the duplicate key when one is selected, meaning
                         // not null and with a non-empty Guid. Otherwise lines are matched on stock
@@ -677,7 +675,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 MyKombineUretimModel.MyUretimStokDetay.Add(new UretimStokDetaylari
                                 {
                                     UrtHarGuid = Guid.NewGuid(),
-                                    UrtHarSatirNo = 0,
+                                    UrtHarSatirNo = lastsatirno,
                                     UrtHarStokKodu = SingleStok.UrtHarStokKodu,
                                     UrtHarStokIsmi = SingleStok.UrtHarStokIsmi,
                                     UrtHarPartiKodu = string.IsNullOrEmpty(MyKombineUretimModel.SinglePartiLot.PartiKodu) ? "" : MyKombineUretimModel.SinglePartiLot.PartiKodu,

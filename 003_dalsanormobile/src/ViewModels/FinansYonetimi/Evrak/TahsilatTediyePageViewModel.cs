@@ -98,6 +98,7 @@ namespace dalsanor.mobile.ViewModels.FinansYonetimi.Evrak
             set
             {
                 if (value >= 0) MyEvrakOzet.CariHarEvrakTipi = (byte)value;
+                if (value >= 0) TxtEvrakSeriComplateCommand.Execute(null);
                 RaisePropertyChanged(() => EvrakTipiSelectedIndex);
                 RaisePropertyChanged(() => MyHareketCinsleri);
                 RaisePropertyChanged(() => PageTitle);

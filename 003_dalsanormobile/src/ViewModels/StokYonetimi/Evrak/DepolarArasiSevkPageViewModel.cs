@@ -1111,7 +1111,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                                         SingleDepoSevkHareket.DepoSevkHarMiktar = 1;
                                         SingleDepoSevkHareket.DepoSevkHarBirimPntr = 1;
                                         SingleDepoSevkHareket.DepoSevkHarBirimAd = SingleStok.StokBirim1Ad;
-                                        SingleDepoSevkHareket.DepoSevkHarSatirNo = DepoSevkHarekets.Count > 0 ? DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) : 0;
+                                        SingleDepoSevkHareket.DepoSevkHarSatirNo = DepoSevkHarekets.Count > 0 ? DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) + 1 : 0;
                                         // When the barcode carries a batch code, it must also
                                         // carry a lot number, because .Value throws on a null
                                         // BarkodPartLotNo. Without a batch code, the line has no
@@ -1435,7 +1435,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                                         SingleDepoSevkHareket.DepoSevkHarMiktar = 1;
                                         SingleDepoSevkHareket.DepoSevkHarBirimPntr = 1;
                                         SingleDepoSevkHareket.DepoSevkHarBirimAd = SingleStok.StokBirim1Ad;
-                                        SingleDepoSevkHareket.DepoSevkHarSatirNo = DepoSevkHarekets.Count > 0 ? DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) : 0;
+                                        SingleDepoSevkHareket.DepoSevkHarSatirNo = DepoSevkHarekets.Count > 0 ? DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) + 1 : 0;
                                         // Same rule as the scan path: a barcode with a batch code
                                         // must have a lot number. Here a missing one throws inside
                                         // the try, and the user sees it as the exception alert.

@@ -202,7 +202,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             // the getter to a fresh empty Stoklar on next read.
                             MyStok = p;
                             // The lot is looked up only when the barcode carries a lot code;
-                            // otherwise MyParti keeps whatever was shown before.
+                            // otherwise no lot is shown.
+                            MyParti = null;
                             if(!string.IsNullOrWhiteSpace(barkod.BarkodPartiKodu))
                             {
                                 // A lot is identified by lot code, lot number and stock code
@@ -248,6 +249,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
             }
             var p = await _stkServices.GetItemAsync(i => i.StokKodu == barkod.BarkodStokKodu);
             MyStok = p;
+            MyParti = null;
             if (!string.IsNullOrWhiteSpace(barkod.BarkodPartiKodu))
             {
                 var parti = await _partiservice.GetItemAsync(i => i.PartiKodu == barkod.BarkodPartiKodu && i.PartiLotNo == barkod.BarkodPartLotNo && i.PartiStokKodu == barkod.BarkodStokKodu);
