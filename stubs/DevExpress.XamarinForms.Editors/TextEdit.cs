@@ -1,38 +1,19 @@
-// Stand-in for DevExpress TextEdit: an Entry whose DevExpress property names map to the Entry's own.
+// Stand-in for DevExpress TextEdit: the single-line text editor (an Entry through EditBase, whose DevExpress property names map to the Entry's own).
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Editors
 {
-    public class TextEdit : Entry
+    public class TextEdit : TextEditBase
     {
-        public static readonly BindableProperty PlaceholderTextProperty = PlaceholderProperty;
-        public static readonly BindableProperty TextFontSizeProperty = FontSizeProperty;
-        public static readonly BindableProperty TextFontAttributesProperty = FontAttributesProperty;
-        public static readonly BindableProperty BorderColorProperty = BindableProperty.Create(nameof(BorderColor), typeof(Color), typeof(TextEdit), Color.Default);
+        public static readonly BindableProperty AutofillContentTypeProperty = BindableProperty.Create(nameof(AutofillContentType), typeof(AutofillContentType), typeof(TextEdit), AutofillContentType.None);
 
-        public string PlaceholderText
+        public AutofillContentType AutofillContentType
         {
-            get => Placeholder;
-            set => Placeholder = value;
+            get => (AutofillContentType)GetValue(AutofillContentTypeProperty);
+            set => SetValue(AutofillContentTypeProperty, value);
         }
 
-        [TypeConverter(typeof(FontSizeConverter))]
-        public double TextFontSize
-        {
-            get => FontSize;
-            set => FontSize = value;
-        }
-
-        public FontAttributes TextFontAttributes
-        {
-            get => FontAttributes;
-            set => FontAttributes = value;
-        }
-
-        public Color BorderColor
-        {
-            get => (Color)GetValue(BorderColorProperty);
-            set => SetValue(BorderColorProperty, value);
-        }
+        public string Mask { get; set; }
+        public char MaskPlaceholderChar { get; set; }
     }
 }

@@ -27,4 +27,9 @@ namespace Xamarin.Forms.Platform.Android
     {
         public static void RemoveFromParent(this AView view) { }
     }
+
+    public static class KeyboardExtensions
+    {
+        public static global::Android.Text.InputTypes ToInputType(this Keyboard self) => default;
+    }
 }

@@ -20,7 +20,14 @@ namespace Xamarin.Forms.Platform.Android
         public TElement OldElement => null;
     }
 
-    public abstract class VisualElementRenderer<TElement> : AViewGroup, IVisualElementRenderer where TElement : VisualElement
+    public abstract class FormsViewGroup : AViewGroup
+    {
+        public FormsViewGroup(Context context) : base(context) { }
+
+        public virtual void MeasureAndLayout(int p0, int p1, int p2, int p3, int p4, int p5) { }
+    }
+
+    public abstract class VisualElementRenderer<TElement> : FormsViewGroup, IVisualElementRenderer where TElement : VisualElement
     {
         protected VisualElementRenderer(Context context) : base(context) { }
 
@@ -32,6 +39,8 @@ namespace Xamarin.Forms.Platform.Android
         protected virtual void OnElementChanged(ElementChangedEventArgs<TElement> e) { }
         protected virtual void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) { }
         protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
+        protected virtual void SetAutomationId(string id) { }
+        protected virtual void UpdateBackgroundColor() { }
     }
 
     public abstract class ViewRenderer<TView, TNativeView> : VisualElementRenderer<TView> where TView : View where TNativeView : AView
@@ -41,6 +50,12 @@ namespace Xamarin.Forms.Platform.Android
         public TNativeView Control => null;
 
         protected void SetNativeControl(TNativeView control) { }
+        protected virtual void OnFocusChangeRequested(object sender, VisualElement.FocusRequestArgs e) { }
+    }
+
+    public abstract class ViewRenderer : ViewRenderer<View, AView>
+    {
+        protected ViewRenderer(Context context) : base(context) { }
     }
 
     public static class Platform

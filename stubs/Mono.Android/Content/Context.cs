@@ -6,6 +6,7 @@ namespace Android.Content
         public const string InputMethodService = "input_method";
 
         public virtual Java.Lang.Object GetSystemService(string name) => null;
+        public virtual Android.Content.Res.Resources Resources => null;
     }
 
     public class ContextWrapper : Context

@@ -22,12 +22,15 @@ namespace Android.Views
         public IOnFocusChangeListener OnFocusChangeListener { get; set; }
         public int MeasuredWidth => 0;
         public int MeasuredHeight => 0;
+        public ImportantForAutofill ImportantForAutofill { get; set; }
 
         public bool RequestFocus() => false;
         public virtual void ClearFocus() { }
         public virtual bool OnCheckIsTextEditor() => false;
         public void SetMinimumHeight(int minHeight) { }
         public void SetMinimumWidth(int minWidth) { }
+        public virtual void SetPadding(int left, int top, int right, int bottom) { }
+        public void SetAutofillHints(params string[] autofillHints) { }
         public virtual void SetBackgroundColor(Android.Graphics.Color color) { }
         public void SetOnClickListener(IOnClickListener l) { }
         public void SetOnTouchListener(IOnTouchListener l) { }
@@ -48,14 +51,17 @@ namespace Android.Views
 
         public interface IOnClickListener : IJavaObject
         {
+            void OnClick(View v);
         }
 
         public interface IOnFocusChangeListener : IJavaObject
         {
+            void OnFocusChange(View v, bool hasFocus);
         }
 
         public interface IOnTouchListener : IJavaObject
         {
+            bool OnTouch(View v, MotionEvent e);
         }
     }
 

@@ -1,0 +1,10 @@
+// Stand-in for Mono.Android's Android.Views.ImportantForAutofill (values as on Android).
+namespace Android.Views
+{
+    public enum ImportantForAutofill
+    {
+        Auto = 0,
+        Yes = 1,
+        No = 2,
+    }
+}

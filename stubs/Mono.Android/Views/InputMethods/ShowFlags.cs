@@ -1,0 +1,11 @@
+// Stand-in for Mono.Android's Android.Views.InputMethods.ShowFlags (values as on Android).
+using System;
+
+namespace Android.Views.InputMethods
+{
+    [Flags]
+    public enum ShowFlags
+    {
+        Implicit = 1,
+    }
+}
