@@ -13,7 +13,11 @@ namespace DevExpress.Xamarin.Android.Editors {
 		Start,
 		End,
 		Top,
-		Bottom
+		Bottom,
+		Default,
+		Before,
+		After,
+		Auto
 	}
 
 	/// <summary>
@@ -23,6 +27,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 	public enum CheckEditValue {
 		Checked = 1,
 		Unchecked = -1,
+		UnChecked = -1,
 		Indeterminate = 0
 	}
 	/// <summary>
@@ -31,7 +36,10 @@ namespace DevExpress.Xamarin.Android.Editors {
 	public enum AutoCompleteTextChangeReason {
 		UserInput,
 		SuggestionChosen,
-		ProgrammaticChange
+		ProgrammaticChange,
+		Default,
+		KeyDown,
+		SpecialKey
 	}
 
 	/// <summary>
@@ -39,7 +47,9 @@ namespace DevExpress.Xamarin.Android.Editors {
 	/// </summary>
 	public enum BorderMode {
 		Outlined,
-		Filled
+		Filled,
+		Box,
+		BoxOutlined
 	}
 
 	/// <summary>
@@ -47,7 +57,9 @@ namespace DevExpress.Xamarin.Android.Editors {
 	/// </summary>
 	public enum CornerMode {
 		Round,
-		Cut
+		Cut,
+		Fixed,
+		Adaptive
 	}
 
 	#endregion Enums

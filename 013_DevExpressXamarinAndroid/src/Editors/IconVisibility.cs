@@ -5,6 +5,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 	public enum IconVisibility {
 		Never = 0,
 		Always = 1,
-		Auto = 2
+		Auto = 2,
+		WhenInvalid = 3
 	}
 }

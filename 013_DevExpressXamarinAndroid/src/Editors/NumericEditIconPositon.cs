@@ -9,6 +9,9 @@ namespace DevExpress.Xamarin.Android.Editors {
         /// <summary>
         /// Negative value sits outside the zero-based sequence; do not renumber it.
         /// </summary>
-        DownStartUpStart = -1
+        DownStartUpStart = -1,
+        Default = 2,
+        Left = 3,
+        Right = 4
     }
 }

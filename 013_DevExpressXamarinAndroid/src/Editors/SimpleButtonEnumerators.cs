@@ -6,7 +6,9 @@ namespace DevExpress.Xamarin.Android.Editors {
 		Start = 0 ,
 		Top = 1 ,
 		End = 2 ,
-		Bottom = 3
+		Bottom = 3,
+		Left = 4,
+		Right = 5
 	}
 	/// <summary>
 	/// Numbering starts at 1; there is no zero member, so default(SimpleButtonContentAlignment) is
@@ -15,6 +17,8 @@ namespace DevExpress.Xamarin.Android.Editors {
 	public enum SimpleButtonContentAlignment {
 		Center = 1,
 		Start = 2 ,
-		End = 3
+		End = 3,
+		Near = 4,
+		Far = 5
 	}
 }

@@ -5,6 +5,8 @@ namespace DevExpress.Xamarin.Android.Editors {
     public enum TimeFormatMode {
         Auto,
         H12,
-        H24
+        H24,
+        Time,
+        TimeSpan
     }
 }

@@ -9,7 +9,7 @@ namespace DevExpress.Xamarin.Android.Editors.Pickers.Providers {
 	/// type the runtime uses to wrap a Java object that implements this interface.
 	/// </summary>
 	[Register("com/devexpress/editors/pickers/providers/YearViewProvider", "", "DevExpress.Xamarin.Android.Editors.Pickers.Providers.IYearViewProviderInvoker")]
-	interface IYearViewProvider : IJavaObject, IDisposable, IJavaPeerable {
+	public interface IYearViewProvider : IJavaObject, IDisposable, IJavaPeerable {
 		/// <summary>
 		/// The JNI signature "(II)Landroid/view/View;" must match the Java method exactly. The
 		/// handler name after the colon is resolved by reflection, so renaming GetRequest_IIHandler

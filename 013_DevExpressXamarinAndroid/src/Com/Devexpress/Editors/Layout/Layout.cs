@@ -1,0 +1,18 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Devexpress.Editors.Layout2 {
+
+	[global::Android.Runtime.Register ("com/devexpress/editors/layout2/Layout", DoNotGenerateAcw=true)]
+	public class Layout : global::Java.Lang.Object {
+		protected Layout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
+
+namespace Com.Devexpress.Editors.Layout {
+
+	[global::Android.Runtime.Register ("com/devexpress/editors/layout/OnBoxMarginChangedListener", DoNotGenerateAcw=true)]
+	public abstract class OnBoxMarginChangedListener : global::Java.Lang.Object {
+	}
+}
