@@ -84,19 +84,19 @@ namespace DevExpress.XamarinForms.Editors
     {
     }
 
-    public class CellViewInfo
+    public interface CellViewInfo
     {
-        public string DisplayText { get; }
-        public FontAttributes FontAttributes { get; }
-        public string FontFamily { get; }
-        public double FontSize { get; }
-        public Color TextColor { get; }
-        public Color BackgroundColor { get; }
-        public Thickness Padding { get; }
+        string DisplayText { get; }
+        FontAttributes FontAttributes { get; }
+        string FontFamily { get; }
+        double FontSize { get; }
+        Color TextColor { get; }
+        Color BackgroundColor { get; }
+        Thickness Padding { get; }
     }
 
-    public class SelectableCellViewInfo : CellViewInfo
+    public interface SelectableCellViewInfo : CellViewInfo
     {
-        public Color EllipseBackgroundColor { get; }
+        Color EllipseBackgroundColor { get; }
     }
 }

@@ -10,5 +10,6 @@ namespace DevExpress.XamarinForms.Editors.Android {
         public static readonly int[] DefaultState = new int[] { };
         public static readonly int[] CheckedState = new int[] { global::Android.Resource.Attribute.StateChecked };
         public static readonly int[] ActivatedState = new int[] { global::Android.Resource.Attribute.StateActivated };
+        public static readonly int[] IndeterminateState = new int[] { global::Android.Resource.Attribute.StateActivated };
     }
 }

@@ -2,7 +2,6 @@ using System;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.XamarinForms.Core.Utils;
 using Java.Lang;
-using Java.Text;
 using Java.Util;
 
 namespace DevExpress.XamarinForms.Editors.Android {

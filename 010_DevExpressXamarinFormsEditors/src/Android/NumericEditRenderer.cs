@@ -1,6 +1,5 @@
 using Android.Content;
 using Android.Text;
-using Android.Text.Method;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.XamarinForms.Core.Android;
 using DevExpress.XamarinForms.Editors;

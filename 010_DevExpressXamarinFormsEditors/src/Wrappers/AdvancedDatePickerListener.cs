@@ -1,7 +1,6 @@
 using System;
 using Android.Content;
 using Android.OS;
-using AndroidX.ViewPager.Widget;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.XamarinForms.Editors.Internal;
 using Xamarin.Forms.Platform.Android;

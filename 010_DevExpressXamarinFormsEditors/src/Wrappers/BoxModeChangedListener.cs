@@ -1,7 +1,6 @@
 using System;
 using Android.Graphics;
 using Android.OS;
-using AndroidX.ViewPager.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using DevExpress.Xamarin.Android.Core.Internal;
@@ -29,7 +28,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			this.weakEditor = editor;
 			this.weakContext = context;
 		}
-		public override void OnChange(Rect margin) {
+		public override void OnChange(global::Android.Graphics.Rect margin) {
 			// If either target has been collected, the margin change is dropped silently.
 			if(weakEditor.TryGetTarget(out var editor) && weakContext.TryGetTarget(out var context)) {
 				float scale = context.Resources.DisplayMetrics.Density;

@@ -17,6 +17,7 @@ using AColor = Android.Graphics.Color;
 using DevExpress.XamarinForms.Editors.Android;
 using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Wrappers;
+using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.XamarinForms.Editors.Wrappers;
 using Android.Runtime;
 using Android.Content;

@@ -9,7 +9,6 @@ using Android.Views;
 using DevExpress.Xamarin.Android.Core;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.Xamarin.Android.Utils.PopupManagers;
-using DevExpress.XamarinForms.CollectionView;
 using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.XamarinForms.Core.Wrappers;

@@ -7,7 +7,6 @@ using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.XamarinForms.Core.Wrappers;
 using DevExpress.XamarinForms.Editors.Android;
-using Resources = DevExpress.XamarinForms.Editors.Android.Resource;
 using Android.Content;
 using Android.Runtime;
 using Java.Lang;

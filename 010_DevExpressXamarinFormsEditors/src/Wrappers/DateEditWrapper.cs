@@ -53,37 +53,37 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         public override void UpdateValue(string property) {
             switch(property) {
-                case DateEdit.DateProperty.PropertyName:
+                case nameof(DateEdit.Date):
                     UpdateDate();
                     break;
-                case DateEdit.MinDateProperty.PropertyName:
+                case nameof(DateEdit.MinDate):
                     UpdateMinDate();
                     break;
-                case DateEdit.MaxDateProperty.PropertyName:
+                case nameof(DateEdit.MaxDate):
                     UpdateMaxDate();
                     break;
-                case DateEdit.DateIconProperty.PropertyName:
+                case nameof(DateEdit.DateIcon):
                     UpdateDateIcon();
                     break;
-                case DateEdit.IsDateIconVisibleProperty.PropertyName:
+                case nameof(DateEdit.IsDateIconVisible):
                     UpdateDateIconVisibility();
                     break;
-                case DateEdit.DateIconColorProperty.PropertyName:
+                case nameof(DateEdit.DateIconColor):
                     UpdateDateIconColor();
                     break;
-                case DateEdit.DisplayFormatProperty.PropertyName:
+                case nameof(DateEdit.DisplayFormat):
                     UpdateFormat();
                     // The native text is re-read after a format change so the element shows the
                     // newly formatted text.
                     SetDisplayTextFromNative();
                     break;
-                case DateEdit.IsPickerShownProperty.PropertyName:
+                case nameof(DateEdit.IsPickerShown):
                     UpdateDialogState();
                     break;
-                case DateEdit.UseNativePickerProperty.PropertyName:
+                case nameof(DateEdit.UseNativePicker):
                     UpdatePicker();
                     break;
-                case DateEdit.AutofillContentTypeProperty.PropertyName:
+                case nameof(DateEdit.AutofillContentType):
                     UpdateAutofillHints();
                     break;
                 default:

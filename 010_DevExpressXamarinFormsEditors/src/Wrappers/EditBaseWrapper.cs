@@ -887,6 +887,13 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
             }
         }
 
+        protected virtual void HandlePlatformFocusChange(bool hasFocus) {
+            Element.SetValueFromRenderer(VisualElement.IsFocusedProperty, hasFocus);
+        }
+        protected void SetDisplayTextFromNative() {
+            Controller.SetValueFromRenderer(EditBase.DisplayTextPropertyKey, Control.DisplayText);
+        }
+
         protected virtual bool HandleOnEditorAction([GeneratedEnum] ImeAction actionId) {
             // Next moves focus to the following focusable view in the whole window, so the search
             // starts from the outermost ViewGroup ancestor.

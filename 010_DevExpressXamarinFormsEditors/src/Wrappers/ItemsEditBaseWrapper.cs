@@ -14,7 +14,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 		protected abstract object GetBindingContextForCustomEditor();
 		public override void UpdateValue(string property) {
 			switch(property) {
-				case ItemsEditBase.ItemTemplateProperty.PropertyName:
+				case nameof(ItemsEditBase.ItemTemplate):
 					OnItemTemplateChanged();
 					// An item template change only rebuilds the custom inner editor when the
 					// element asks for the item template to be applied to it.
@@ -22,8 +22,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 						break;
 					UpdateCustomInternalEditor();
 					break;
-				case ItemsEditBase.CustomInternalEditorTemplateProperty.PropertyName:
-				case ItemsEditBase.ApplyItemTemplateToCustomInternalEditorProperty.PropertyName:
+				case nameof(ItemsEditBase.CustomInternalEditorTemplate):
+				case nameof(ItemsEditBase.ApplyItemTemplateToCustomInternalEditor):
 					UpdateCustomInternalEditor();
 					break;
 				default:

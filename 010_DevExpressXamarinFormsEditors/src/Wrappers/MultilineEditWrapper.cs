@@ -27,13 +27,13 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         public override void UpdateValue(string property) {
             switch(property) {
-                case MultilineEdit.MinLineCountProperty.PropertyName:
+                case nameof(MultilineEdit.MinLineCount):
                     UpdateMinLineCount();
                     break;
-                case MultilineEdit.MaxLineCountProperty.PropertyName:
+                case nameof(MultilineEdit.MaxLineCount):
                     UpdateMaxLineCount();
                     break;
-                case MultilineEdit.AutofillContentTypeProperty.PropertyName:
+                case nameof(MultilineEdit.AutofillContentType):
                     UpdateAutofillHints();
                     break;
                 default:

@@ -3,12 +3,12 @@ using Android.Graphics;
 using Android.OS;
 using AView = Android.Views.View;
 using ADrawable = Android.Graphics.Drawables.Drawable;
-using AndroidX.ViewPager.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using DevExpress.Xamarin.Android.Core.Internal;
 using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Internal;
+using DevExpress.XamarinForms.Core.Wrappers;
 using Default = DevExpress.Xamarin.Android.Editors.Default;
 using DxSpinner = DevExpress.Xamarin.Android.Editors.Spinner;
 using DevExpress.XamarinForms.Editors.Themes;
@@ -82,84 +82,84 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 		}
 		public override void UpdateValue(string property) {
 			switch(property) {
-				case NumericEdit.AllowNullValueProperty.PropertyName:
+				case nameof(NumericEdit.AllowNullValue):
 					Element.Manager.AllowNullValue = Element.AllowNullValue;
 					break;
-				case NumericEdit.SelectValueOnFocusProperty.PropertyName:
+				case nameof(NumericEdit.SelectValueOnFocus):
 					Control.SetSelectAllOnFocus(Element.SelectValueOnFocus);
 					break;
-				case NumericEdit.DisplayFormatProperty.PropertyName:
+				case nameof(NumericEdit.DisplayFormat):
 					UpdateDisplayFormat();
 					SetDisplayTextFromNative();
 					break;
-				case NumericEdit.AllowLoopingProperty.PropertyName:
+				case nameof(NumericEdit.AllowLooping):
 					Element.Manager.AllowLooping = Element.AllowLooping;
 					UpdateUpDownIconsEnabled();
 					break;
-				case NumericEdit.MaxDecimalDigitCountProperty.PropertyName:
+				case nameof(NumericEdit.MaxDecimalDigitCount):
 					Control.MaxDecimalDigitCount = Element.MaxDecimalDigitCount;
 					break;
 				// The manager gets the new value first so the display text and arrow states are
 				// computed from it.
-				case NumericEdit.ValueProperty.PropertyName:
+				case nameof(NumericEdit.Value):
 					Element.Manager.Value = Element.Value;
 					SetDisplayTextFromNative();
 					UpdateUpDownIconsEnabled();
 					break;
-				case NumericEdit.MinValueProperty.PropertyName:
+				case nameof(NumericEdit.MinValue):
 					Element.Manager.MinValue = Element.MinValue;
 					UpdateUpDownIconsEnabled();
 					break;
-				case NumericEdit.MaxValueProperty.PropertyName:
+				case nameof(NumericEdit.MaxValue):
 					Element.Manager.MaxValue = Element.MaxValue;
 					UpdateUpDownIconsEnabled();
 					break;
-				case NumericEdit.UpDownIconAlignmentProperty.PropertyName:
+				case nameof(NumericEdit.UpDownIconAlignment):
 					UpdateUpDownIconAlignment();
 					break;
-				case NumericEdit.UpIconProperty.PropertyName:
+				case nameof(NumericEdit.UpIcon):
 					UpdateUpIcon();
 					break;
-				case NumericEdit.DownIconProperty.PropertyName:
+				case nameof(NumericEdit.DownIcon):
 					UpdateDownIcon();
 					break;
-				case NumericEdit.IsUpDownIconVisibleProperty.PropertyName:
+				case nameof(NumericEdit.IsUpDownIconVisible):
 					UpdateUpIconVisibility();
 					UpdateDownIconVisibility();
 					break;
-				case NumericEdit.DownIconColorProperty.PropertyName:
+				case nameof(NumericEdit.DownIconColor):
 					UpdateDownIconColor();
 					break;
-				case NumericEdit.UpIconColorProperty.PropertyName:
+				case nameof(NumericEdit.UpIconColor):
 					UpdateUpIconColor();
 					break;
-				case EditBase.IsReadOnlyProperty.PropertyName:
+				case nameof(EditBase.IsReadOnly):
 					UpdateReadOnly();
 					break;
 				// Base handling runs first, then arrow states are recomputed because they depend
 				// on IsEnabled.
-				case EditBase.IsEnabledProperty.PropertyName:
+				case nameof(EditBase.IsEnabled):
 					base.UpdateValue(property);
 					UpdateUpDownIconsEnabled();
 					break;
-				case NumericEdit.PrefixProperty.PropertyName:
+				case nameof(NumericEdit.Prefix):
 					UpdatePrefix();
 					break;
-				case NumericEdit.SuffixProperty.PropertyName:
+				case nameof(NumericEdit.Suffix):
 					UpdateSuffix();
 					break;
-				case NumericEdit.AffixIndentProperty.PropertyName:
+				case nameof(NumericEdit.AffixIndent):
 					UpdateAffixIndent();
 					break;
-				case NumericEdit.AffixFontAttributesProperty.PropertyName:
-				case NumericEdit.AffixFontSizeProperty.PropertyName:
-				case NumericEdit.AffixFontFamilyProperty.PropertyName:
+				case nameof(NumericEdit.AffixFontAttributes):
+				case nameof(NumericEdit.AffixFontSize):
+				case nameof(NumericEdit.AffixFontFamily):
 					UpdateAffixFont();
 					break;
-				case NumericEdit.AffixColorProperty.PropertyName:
+				case nameof(NumericEdit.AffixColor):
 					UpdateAffixColor();
 					break;
-				case NumericEdit.DisabledAffixColorProperty.PropertyName:
+				case nameof(NumericEdit.DisabledAffixColor):
 					UpdateDisabledAffixColor();
 					break;
 				default:

@@ -67,7 +67,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         protected override void UpdateDisabledIconsColor() {
             base.UpdateDisabledIconsColor();
             // The style is cast to EditBaseStyle, so it must be one for this call to succeed.
-            Control.DisabledPasswordIconColor = (int)GetNativeColor(((EditBaseStyle)Element.DefaultThemeStyle).ActualDisabledIconColor);
+            Control.DisabledPasswordIconColor = (int)GetNativeColor(((EditBaseStyle)Element.DefaultThemeStyle).ActualDisabledIconColor, null);
         }
 
         void UpdatePasswordIcon() {

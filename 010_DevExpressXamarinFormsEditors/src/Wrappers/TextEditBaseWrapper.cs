@@ -8,7 +8,6 @@ using Android.Widget;
 using DevExpress.Utils;
 using DevExpress.XamarinForms.Editors;
 using DevExpress.Xamarin.Android.Editors;
-using DevExpress.XamarinForms.Core.Native;
 using DevExpress.XamarinForms.Editors.Android;
 using DevExpress.XamarinForms.Editors.Themes;
 using DevExpress.XamarinForms.Editors.Wrappers;
@@ -21,10 +20,7 @@ using AView = Android.Views.View;
 
 using static DevExpress.XamarinForms.Editors.Internal.DXElementCompatibilyExtenstion;
 using AColor = Android.Graphics.Color;
-using DevExpress.XamarinForms.Core.Native.Android;
-using DevExpress.XamarinForms.Editors.Core.Extensions;
 using static DevExpress.XamarinForms.Editors.Android.ToNativeConvertersShared;
-using static DevExpress.XamarinForms.Editors.Android.ToXFConvertersShared;
 using static DevExpress.XamarinForms.Editors.Android.Constants;
 using Android.Graphics.Drawables;
 
@@ -40,6 +36,10 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 
             public OnTextChangedListener(TextEditBaseWrapper<TEditElement, TEditControl, TController> wrapper) {
                 this.wrapper = wrapper;
+            }
+            public void OnTextChanged(Xamarin.Android.Editors.TextEditBase edit, ICharSequence text) {
+                wrapper.Controller.SetValueFromRenderer(TextEditBase.TextProperty, text?.ToString());
+                wrapper.SetDisplayTextFromNative();
             }
         }
 
@@ -162,6 +162,21 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                 UpdateSelection();
             UpdateMaxCharacterCount();
             UpdateCharacterCounterIndent();
+        }
+
+        void OnSelectionChanged(object sender, Xamarin.Android.Editors.SelectionChangedEventArgs e) {
+            isSelectionSettingFromNative = true;
+            try {
+                int start = e.SelStart < e.SelEnd ? e.SelStart : e.SelEnd;
+                if(!cursorPositionChangePending)
+                    Controller.SetValueFromRenderer(TextEditBase.CursorPositionProperty, start);
+                if(!selectionChangePending) {
+                    Controller.SetValueFromRenderer(TextEditBase.SelectionStartProperty, start);
+                    Controller.SetValueFromRenderer(TextEditBase.SelectionLengthProperty, e.SelStart < e.SelEnd ? e.SelEnd - e.SelStart : e.SelStart - e.SelEnd);
+                }
+            } finally {
+                isSelectionSettingFromNative = false;
+            }
         }
 
         void OnSelectionSet(object sender, SelectionSetEventArgs e) {

@@ -107,41 +107,41 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         public override void UpdateValue(string property) {
             switch(property) {
-                case TextEdit.DisplayFormatProperty.PropertyName:
+                case nameof(TextEdit.DisplayFormat):
                     UpdateDisplayFormat();
                     // Format, mask and placeholder changes alter the shown text, so it is read
                     // back from the native control.
                     SetDisplayTextFromNative();
                     break;
-                case TextEdit.MaskProperty.PropertyName:
+                case nameof(TextEdit.Mask):
                     UpdateMask();
                     SetDisplayTextFromNative();
                     break;
-                case TextEdit.MaskPlaceholderCharProperty.PropertyName:
+                case nameof(TextEdit.MaskPlaceholderChar):
                     UpdateMaskPlaceholderChar();
                     SetDisplayTextFromNative();
                     break;
-                case TextEdit.PrefixProperty.PropertyName:
+                case nameof(TextEdit.Prefix):
                     UpdatePrefix();
                     break;
-                case TextEdit.SuffixProperty.PropertyName:
+                case nameof(TextEdit.Suffix):
                     UpdateSuffix();
                     break;
-                case TextEdit.AffixIndentProperty.PropertyName:
+                case nameof(TextEdit.AffixIndent):
                     UpdateAffixIndent();
                     break;
-                case TextEdit.AffixFontAttributesProperty.PropertyName:
-                case TextEdit.AffixFontSizeProperty.PropertyName:
-                case TextEdit.AffixFontFamilyProperty.PropertyName:
+                case nameof(TextEdit.AffixFontAttributes):
+                case nameof(TextEdit.AffixFontSize):
+                case nameof(TextEdit.AffixFontFamily):
                     UpdateAffixFont();
                     break;
-                case TextEdit.AffixColorProperty.PropertyName:
+                case nameof(TextEdit.AffixColor):
                     UpdateAffixColor();
                     break;
-                case TextEdit.DisabledAffixColorProperty.PropertyName:
+                case nameof(TextEdit.DisabledAffixColor):
                     UpdateDisabledAffixColor();
                     break;
-                case TextEdit.AutofillContentTypeProperty.PropertyName:
+                case nameof(TextEdit.AutofillContentType):
                     UpdateAutofillHints();
                     break;
                 default:

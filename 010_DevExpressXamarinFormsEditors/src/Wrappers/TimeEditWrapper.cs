@@ -41,31 +41,31 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 
         public override void UpdateValue(string property) {
             switch(property) {
-                case TimeEdit.TimeProperty.PropertyName:
+                case nameof(TimeEdit.Time):
                     UpdateTime();
                     break;
-                case TimeEdit.TimeSpanProperty.PropertyName:
+                case nameof(TimeEdit.TimeSpan):
                     UpdateTimeSpan();
                     break;
-                case TimeEdit.TimeIconProperty.PropertyName:
+                case nameof(TimeEdit.TimeIcon):
                     UpdateTimeIcon();
                     break;
-                case TimeEdit.TimeFormatModeProperty.PropertyName:
+                case nameof(TimeEdit.TimeFormatMode):
                     UpdateTimeFormatMode();
                     // The text is re-read so the element shows the text formatted for the new
                     // mode.
                     SetDisplayTextFromNative();
                     break;
-                case TimeEdit.IsTimeIconVisibleProperty.PropertyName:
+                case nameof(TimeEdit.IsTimeIconVisible):
                     UpdateTimeIconVisibility();
                     break;
-                case TimeEdit.TimeIconColorProperty.PropertyName:
+                case nameof(TimeEdit.TimeIconColor):
                     UpdateTimeIconColor();
                     break;
-                case TimeEdit.FormatProperty.PropertyName:
+                case nameof(TimeEdit.Format):
                     UpdateFormat();
                     break;
-                case TimeEdit.IsPickerShownProperty.PropertyName:
+                case nameof(TimeEdit.IsPickerShown):
                     UpdateDialogState();
                     break;
                 default:

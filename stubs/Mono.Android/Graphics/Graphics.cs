@@ -8,6 +8,11 @@ namespace Android.Graphics
     public sealed class Rect : Java.Lang.Object
     {
         public Rect(int left, int top, int right, int bottom) { }
+
+        public int Left;
+        public int Top;
+        public int Right;
+        public int Bottom;
     }
 
     public struct Color

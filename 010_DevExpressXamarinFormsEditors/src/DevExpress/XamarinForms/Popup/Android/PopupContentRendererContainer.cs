@@ -1,7 +1,6 @@
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
-using DevExpress.XamarinForms.Core.Platform;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
