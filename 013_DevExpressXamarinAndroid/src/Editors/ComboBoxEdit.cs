@@ -14,8 +14,29 @@ namespace DevExpress.Xamarin.Android.Editors {
 		protected ComboBoxEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public ComboBoxEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
 
+		public global::DevExpress.Xamarin.Android.Utils.PopupManagers.ICollectionViewOwner CollectionViewOwner { get; set; }
+		public IFormatter Formatter { get; set; }
+		public bool FilterEnabled { get; set; }
+		public bool KeepFocusOnItemSelection { get; set; }
+		public int DropDownBackgroundColor { get; set; }
+		public global::Android.Graphics.Drawables.Drawable DropDownIcon { get; set; }
+		public int DropDownIconColor { get; set; }
+		public int DisabledDropDownIconColor { get; set; }
+		public bool DropDownIconVisible { get; set; }
+		public void HandleSelectionChanged () {}
+		public void RefreshDisplayText () {}
+		public void ReleaseResources () {}
+		public void SelectedItemUpdated () {}
+		public event EventHandler<DropDownStateChangedEventArgs> DropDownStateChange;
+		public event EventHandler<FilterTextChangedEventArgs> FilterTextChanged;
+
+		public class FilterTextChangedEventArgs : EventArgs {
+			public global::Java.Lang.ICharSequence FilterText => null;
+		}
+
 		[Register ("com/devexpress/editors/ComboBoxEdit$Formatter", "", "DevExpress.Xamarin.Android.Editors.ComboBoxEdit/IFormatterInvoker")]
 		public interface IFormatter : IJavaObject, IDisposable, IJavaPeerable {
+			string Format (global::Java.Lang.Object item);
 		}
 	}
 }

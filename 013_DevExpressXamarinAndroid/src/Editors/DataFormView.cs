@@ -14,5 +14,8 @@ namespace DevExpress.Xamarin.Android.Editors {
 		protected DataFormView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public DataFormView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
 		protected override void OnLayout (bool changed, int l, int t, int r, int b) {}
+
+		public IOnDataFromChangedListener ChangedListener { get; set; }
+		public void Initialize (global::Com.Devexpress.Editors.DataForm.Protocols.DXDataFormDataProvider dataProvider, global::Com.Devexpress.Editors.DataForm.Protocols.DataFormEditorFactory editorFactory) {}
 	}
 }

@@ -7,6 +7,10 @@ namespace DevExpress.Xamarin.Android.Editors {
 	[global::Android.Runtime.Register ("com/devexpress/editors/DXCharacterCasing", DoNotGenerateAcw=true)]
 	public sealed class DXCharacterCasing : global::Java.Lang.Enum {
 		DXCharacterCasing (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		public static DXCharacterCasing Normal => null;
+		public static DXCharacterCasing Upper => null;
+		public static DXCharacterCasing Lower => null;
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/DXVerticalAlignment", DoNotGenerateAcw=true)]
@@ -20,17 +24,32 @@ namespace DevExpress.Xamarin.Android.Editors {
 	}
 
 	[Register ("com/devexpress/editors/EditorGestureListener", "", "DevExpress.Xamarin.Android.Editors.IEditorGestureListenerInvoker")]
-	public interface IEditorGestureListener : IJavaObject, IDisposable, IJavaPeerable {
+	public interface IEditorGestureListener : IBaseGestureListener, IJavaObject, IDisposable, IJavaPeerable {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/OnClickHandledListener", DoNotGenerateAcw=true)]
 	public abstract class OnClickHandledListener : global::Java.Lang.Object {
+		public abstract bool OnHandledClick (global::Android.Views.View v);
 	}
 
 	public class EditActionEventArgs : EventArgs {
 	}
 
 	public class DropDownStateChangedEventArgs : EventArgs {
+		public bool IsDropDownOpened => false;
+	}
+
+	public class DialogStateChangedEventArgs : EventArgs {
+		public bool IsDialogShown => false;
+	}
+
+	public class SelectionChangedEventArgs : EventArgs {
+		public int SelStart => 0;
+		public int SelEnd => 0;
+	}
+
+	public class TextChangedEventArgs : EventArgs {
+		public global::Java.Lang.ICharSequence Text => null;
 	}
 
 	[global::Android.Runtime.Register ("mono/com/devexpress/editors/OnEditActionListenerImplementor")]

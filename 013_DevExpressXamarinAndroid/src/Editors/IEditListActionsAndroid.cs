@@ -7,7 +7,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 	#region Enums
 
 	/// <summary>
-	/// Members keep their implicit values 0 through 3. Reordering them changes those values.
+	/// Members keep their implicit values 0 through 7. Reordering them changes those values.
 	/// </summary>
 	public enum CheckBoxPosition {
 		Start,
@@ -31,7 +31,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 		Indeterminate = 0
 	}
 	/// <summary>
-	/// Implicit values 0 through 2. Any code that converts these to integers depends on this order.
+	/// Implicit values 0 through 5. Any code that converts these to integers depends on this order.
 	/// </summary>
 	public enum AutoCompleteTextChangeReason {
 		UserInput,

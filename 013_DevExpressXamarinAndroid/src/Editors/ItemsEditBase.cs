@@ -14,5 +14,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 		protected ItemsEditBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public virtual void DismissDropDown () {}
+
+		public global::Android.Views.View CustomInternalEditor { get; set; }
 	}
 }

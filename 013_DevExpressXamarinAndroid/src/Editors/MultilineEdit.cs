@@ -13,5 +13,8 @@ namespace DevExpress.Xamarin.Android.Editors {
 
 		protected MultilineEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public MultilineEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
+
+		public int MinLineCount { get; set; }
+		public int MaxLineCount { get; set; }
 	}
 }

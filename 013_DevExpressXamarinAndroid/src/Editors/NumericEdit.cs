@@ -21,5 +21,28 @@ namespace DevExpress.Xamarin.Android.Editors {
 		public override global::Com.Devexpress.Editors.Style.TextEditStyle Style => null;
 		public override void SetClearIconClickedListener (OnClickHandledListener value) {}
 		protected override void UpdateClearImageVisibility () {}
+
+		public string Text { get; set; }
+		public string Format { get; set; }
+		public IDisplayTextFormatter DisplayTextFormatter { get; set; }
+		public char DecimalSeparator => default;
+		public int MaxDecimalDigitCount { get; set; }
+		public NumericEditIconPositon UpDownIconPosition { get; set; }
+		public global::Android.Graphics.Drawables.Drawable UpIcon { get; set; }
+		public global::Android.Graphics.Drawables.Drawable DownIcon { get; set; }
+		public int UpIconColor { get; set; }
+		public int DownIconColor { get; set; }
+		public int DisabledUpIconColor { get; set; }
+		public int DisabledDownIconColor { get; set; }
+		public bool UpIconVisible { get; set; }
+		public bool DownIconVisible { get; set; }
+		public bool UpImageEnabled { get; set; }
+		public bool DownImageEnabled { get; set; }
+		public void SetSelection (int index) {}
+		public void SetSelectAllOnFocus (bool selectAllOnFocus) {}
+		public event EventHandler<TextChangedEventArgs> TextChanged;
+		public event EventHandler UpClicked;
+		public event EventHandler DownClicked;
+		public event EventHandler ClearClicked;
 	}
 }

@@ -13,5 +13,10 @@ namespace DevExpress.Xamarin.Android.Editors {
 
 		protected PasswordEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public PasswordEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
+
+		public int PasswordIconColor { get; set; }
+		public int DisabledPasswordIconColor { get; set; }
+		public IconVisibility PasswordIconVisibility { get; set; }
+		public global::Android.Graphics.Drawables.Drawable PasswordVisibilityIcon { get; set; }
 	}
 }

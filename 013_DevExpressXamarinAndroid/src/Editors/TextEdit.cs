@@ -13,5 +13,10 @@ namespace DevExpress.Xamarin.Android.Editors {
 
 		protected TextEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public TextEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
+
+		public IDisplayTextFormatter DisplayTextFormatter { get; set; }
+		public string Format { get; set; }
+		public string Mask { get; set; }
+		public char MaskPlaceholderChar { get; set; }
 	}
 }

@@ -20,5 +20,14 @@ namespace DevExpress.Xamarin.Android.Editors {
 		public override global::Com.Devexpress.Editors.Style.TextEditStyle Style => null;
 		public override void SetClearIconClickedListener (OnClickHandledListener value) {}
 		protected override void UpdateClearImageVisibility () {}
+
+		public IOnTextChangedListener OnTextChangedListener { get; set; }
+		public string Text { get; set; }
+		public int CharactersCount { get; set; }
+		public bool LimitTextByCharactersCount { get; set; }
+		public int SelectionStart => 0;
+		public int SelectionEnd => 0;
+		public void SetSelection (int start, int stop) {}
+		public event EventHandler<SelectionChangedEventArgs> SelectionChanged;
 	}
 }

@@ -21,5 +21,25 @@ namespace DevExpress.Xamarin.Android.Editors {
 		public override global::Com.Devexpress.Editors.Style.TextEditStyle Style => null;
 		public override void SetClearIconClickedListener (OnClickHandledListener value) {}
 		protected override void UpdateClearImageVisibility () {}
+
+		public ITimeFormatter Formatter { get; set; }
+		public TimeFormatMode TimeFormatMode { get; set; }
+		public global::AndroidX.Fragment.App.FragmentManager FragmentManager { get; set; }
+		public global::Android.Graphics.Drawables.Drawable TimeIcon { get; set; }
+		public int TimeIconColor { get; set; }
+		public int DisabledTimeIconColor { get; set; }
+		public bool TimeIconVisible { get; set; }
+		public void SetTime (int hour, int minute) {}
+		public void ClearTime () {}
+		public void SetTimeIconClickedListener (OnClickHandledListener listener) {}
+		public void ShowTimeDialog () {}
+		public void HideTimeDialog () {}
+		public event EventHandler<TimeChangedEventArgs> TimeChanged;
+		public event EventHandler<DialogStateChangedEventArgs> DialogStateChange;
+
+		public class TimeChangedEventArgs : EventArgs {
+			public int Hour => 0;
+			public int Minute => 0;
+		}
 	}
 }

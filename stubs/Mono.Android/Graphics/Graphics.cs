@@ -13,6 +13,8 @@ namespace Android.Graphics
     public struct Color
     {
         public static Color Transparent => default;
+
+        public static implicit operator int(Color color) => 0;
     }
 }
 

@@ -14,5 +14,6 @@ namespace Com.Devexpress.Editors.Layout {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/layout/OnBoxMarginChangedListener", DoNotGenerateAcw=true)]
 	public abstract class OnBoxMarginChangedListener : global::Java.Lang.Object {
+		public abstract void OnChange (global::Android.Graphics.Rect margin);
 	}
 }
