@@ -23,6 +23,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 		public int DropDownIconColor { get; set; }
 		public int DisabledDropDownIconColor { get; set; }
 		public bool DropDownIconVisible { get; set; }
+		public void ShowDropDown () {}
 		public void HandleSelectionChanged () {}
 		public void RefreshDisplayText () {}
 		public void ReleaseResources () {}

@@ -28,7 +28,8 @@ namespace DevExpress.Xamarin.Android.Editors {
 	}
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/OnClickHandledListener", DoNotGenerateAcw=true)]
-	public abstract class OnClickHandledListener : global::Java.Lang.Object {
+	public abstract class OnClickHandledListener : global::Java.Lang.Object, global::Android.Views.View.IOnClickListener {
+		public void OnClick (global::Android.Views.View v) {}
 		public abstract bool OnHandledClick (global::Android.Views.View v);
 	}
 

@@ -27,6 +27,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 		public bool LimitTextByCharactersCount { get; set; }
 		public int SelectionStart => 0;
 		public int SelectionEnd => 0;
+		public void SetSelection (int index) {}
 		public void SetSelection (int start, int stop) {}
 		public event EventHandler<SelectionChangedEventArgs> SelectionChanged;
 	}

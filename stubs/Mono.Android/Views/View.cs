@@ -34,7 +34,6 @@ namespace Android.Views
         public virtual void SetBackgroundColor(Android.Graphics.Color color) { }
         public void SetOnClickListener(IOnClickListener l) { }
         public void SetOnTouchListener(IOnTouchListener l) { }
-        public virtual void SetPadding(int left, int top, int right, int bottom) { }
         public void Measure(int widthMeasureSpec, int heightMeasureSpec) { }
         public virtual void RequestLayout() { }
         protected void SetMeasuredDimension(int measuredWidth, int measuredHeight) { }
