@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Editors.Internal: the controllers, managers, cell data and helpers that the editors' Android wrappers (010) call (default values here).
+// Stand-in for DevExpress.XamarinForms.Editors.Internal: the controllers, managers and helpers that the editors' Android wrappers (010) call (default values here).
 using System;
 using System.Collections;
 using System.Collections.Specialized;
@@ -9,7 +9,6 @@ namespace DevExpress.XamarinForms.Editors.Internal
     public static class DXElementCompatibilyExtenstion
     {
         public static void PlatformSizeChanged(this VisualElement element) { }
-        public static void SetValueCore(this BindableObject bindable, BindableProperty property, object value) { }
     }
 
     public interface INumericEditController : IEditController

@@ -18,7 +18,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
 		/// base handling.
 		/// </summary>
 		protected override void OnFocusChangeRequested(object sender, VisualElement.FocusRequestArgs e) {
-			var c = base.Control as TextEditBase;
+			var c = base.Control as Xamarin.Android.Editors.TextEditBase;
 			if(c != null) {
 				// The keyboard is hidden before focus is released.
 				if(!e.Focus) {

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using DevExpress.Xamarin.Android.Core;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.XamarinForms.Core;
 using FormsColor = Xamarin.Forms.Color;

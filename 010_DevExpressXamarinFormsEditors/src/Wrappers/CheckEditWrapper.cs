@@ -4,7 +4,6 @@ using Android.Graphics;
 using Android.Graphics.Drawables;
 using Android.Util;
 using DevExpress.Xamarin.Android.Editors;
-using DevExpress.Xamarin.Android.Editors.Adorners;
 using DevExpress.XamarinForms.Core.Android;
 using DevExpress.XamarinForms.Editors.Internal;
 using Xamarin.Forms;

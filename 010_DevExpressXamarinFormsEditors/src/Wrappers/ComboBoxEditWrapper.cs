@@ -6,7 +6,6 @@ using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Util;
 using Android.Views;
-using DevExpress.Xamarin.Android.Core;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.Xamarin.Android.Utils.PopupManagers;
 using DevExpress.XamarinForms.Core;

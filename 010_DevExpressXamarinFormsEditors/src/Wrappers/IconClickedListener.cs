@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using DevExpress.Xamarin.Android.Core.Internal;
 using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Internal;
 using DevExpress.Xamarin.Android.Editors;

@@ -1,7 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using DevExpress.XamarinForms.Core;
-using Default = DevExpress.Xamarin.Android.Editors.Default;
 using DevExpress.XamarinForms.Core.Themes;
 using DevExpress.XamarinForms.Editors.Themes;
 using DevExpress.XamarinForms.Editors.Android;

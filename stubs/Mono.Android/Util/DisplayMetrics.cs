@@ -3,6 +3,6 @@ namespace Android.Util
 {
     public class DisplayMetrics : Java.Lang.Object
     {
-        public float Density { get; set; }
+        public float Density { get; }
     }
 }

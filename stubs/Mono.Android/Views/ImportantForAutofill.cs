@@ -3,7 +3,6 @@ namespace Android.Views
 {
     public enum ImportantForAutofill
     {
-        Auto = 0,
         Yes = 1,
         No = 2,
     }

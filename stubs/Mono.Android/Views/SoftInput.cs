@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's Android.Views.SoftInput (values as on Android).
+// Stand-in for Mono.Android's Android.Views.SoftInput (the type the wrappers keep a field of).
 using System;
 
 namespace Android.Views
@@ -6,6 +6,5 @@ namespace Android.Views
     [Flags]
     public enum SoftInput
     {
-        StateUnspecified = 0,
     }
 }

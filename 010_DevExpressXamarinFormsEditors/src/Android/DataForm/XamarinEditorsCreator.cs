@@ -4,6 +4,7 @@ using DevExpress.XamarinForms.Core.Android;
 using DevExpress.XamarinForms.DataForm;
 using DevExpress.XamarinForms.Editors.Android.DataForm.Editors;
 using DevExpress.XamarinForms.Editors.Internal;
+using EditorType = Com.Devexpress.Editors.DataForm.Protocols.EditorType;
 
 namespace DevExpress.XamarinForms.Editors.Android.DataForm {
     /// <summary>

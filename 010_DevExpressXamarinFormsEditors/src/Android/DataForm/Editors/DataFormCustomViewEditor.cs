@@ -5,7 +5,6 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
 	using XFPlatform = global::Xamarin.Forms.Platform.Android;
 	using DevExpress.XamarinForms.DataForm;
 	using System.ComponentModel;
-	using DevExpress.Xamarin.Android.Core;
 	using DevExpress.XamarinForms.Editors.Internal;
 	using global::Xamarin.Forms;
 	using AView = global::Android.Views.View;

@@ -1,5 +1,4 @@
 using Android.Content;
-using Com.Devexpress.Editors.DataForm.Editors;
 using Xamarin.Forms;
 using DevExpress.XamarinForms.DataForm;
 using DevExpress.XamarinForms.Editors.Android.DataForm.Editors;

@@ -1,8 +1,6 @@
 using Android.Content;
-using Com.Devexpress.Editors.DataForm.Editors;
 using Com.Devexpress.Editors.DataForm.Protocols;
 using DevExpress.XamarinForms.DataForm;
-using Com.Devexpress.Editors.DataForm.Items;
 using Android.Views;
 using Xamarin.Forms;
 
