@@ -1,14 +1,10 @@
 using System;
 using Android.Graphics;
 using Android.OS;
-using AndroidX.ViewPager.Widget;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
-using DevExpress.Xamarin.Android.Core.Internal;
 using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Internal;
-using Default = DevExpress.Xamarin.Android.Editors.Default;
-using DxSpinner = DevExpress.Xamarin.Android.Editors.Spinner;
 using DevExpress.XamarinForms.Editors.Themes;
 using Context = Android.Content.Context;
 using Android.Graphics.Drawables;
@@ -29,7 +25,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			this.weakEditor = editor;
 			this.weakContext = context;
 		}
-		public override void OnChange(Rect margin) {
+		public override void OnChange(global::Android.Graphics.Rect margin) {
 			// If either target has been collected, the margin change is dropped silently.
 			if(weakEditor.TryGetTarget(out var editor) && weakContext.TryGetTarget(out var context)) {
 				float scale = context.Resources.DisplayMetrics.Density;

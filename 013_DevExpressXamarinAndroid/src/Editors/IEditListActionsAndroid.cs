@@ -7,13 +7,17 @@ namespace DevExpress.Xamarin.Android.Editors {
 	#region Enums
 
 	/// <summary>
-	/// Members keep their implicit values 0 through 3. Reordering them changes those values.
+	/// Members keep their implicit values 0 through 7. Reordering them changes those values.
 	/// </summary>
 	public enum CheckBoxPosition {
 		Start,
 		End,
 		Top,
-		Bottom
+		Bottom,
+		Default,
+		Before,
+		After,
+		Auto
 	}
 
 	/// <summary>
@@ -23,15 +27,19 @@ namespace DevExpress.Xamarin.Android.Editors {
 	public enum CheckEditValue {
 		Checked = 1,
 		Unchecked = -1,
+		UnChecked = -1,
 		Indeterminate = 0
 	}
 	/// <summary>
-	/// Implicit values 0 through 2. Any code that converts these to integers depends on this order.
+	/// Implicit values 0 through 5. Any code that converts these to integers depends on this order.
 	/// </summary>
 	public enum AutoCompleteTextChangeReason {
 		UserInput,
 		SuggestionChosen,
-		ProgrammaticChange
+		ProgrammaticChange,
+		Default,
+		KeyDown,
+		SpecialKey
 	}
 
 	/// <summary>
@@ -39,7 +47,9 @@ namespace DevExpress.Xamarin.Android.Editors {
 	/// </summary>
 	public enum BorderMode {
 		Outlined,
-		Filled
+		Filled,
+		Box,
+		BoxOutlined
 	}
 
 	/// <summary>
@@ -47,7 +57,9 @@ namespace DevExpress.Xamarin.Android.Editors {
 	/// </summary>
 	public enum CornerMode {
 		Round,
-		Cut
+		Cut,
+		Fixed,
+		Adaptive
 	}
 
 	#endregion Enums

@@ -1,0 +1,48 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace DevExpress.Xamarin.Android.Editors {
+
+	[global::Android.Runtime.Register ("com/devexpress/editors/NumericEdit", DoNotGenerateAcw=true)]
+	public class NumericEdit : EditBase {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/NumericEdit", typeof (NumericEdit));
+		public override JniPeerMembers JniPeerMembers => _members;
+		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
+		protected override Type ThresholdType => _members.ManagedPeerType;
+
+		protected NumericEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+		public NumericEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
+
+		public override DXCharacterCasing CharacterCasing { get => null; set {} }
+		public override global::Java.Lang.ICharSequence DisplayTextFormatted => null;
+		protected override bool HasValue => false;
+		public override global::Android.Widget.TextView InternalEditor => null;
+		public override global::Com.Devexpress.Editors.Style.TextEditStyle Style => null;
+		public override void SetClearIconClickedListener (OnClickHandledListener value) {}
+		protected override void UpdateClearImageVisibility () {}
+
+		public string Text { get; set; }
+		public string Format { get; set; }
+		public IDisplayTextFormatter DisplayTextFormatter { get; set; }
+		public char DecimalSeparator => default;
+		public int MaxDecimalDigitCount { get; set; }
+		public NumericEditIconPositon UpDownIconPosition { get; set; }
+		public global::Android.Graphics.Drawables.Drawable UpIcon { get; set; }
+		public global::Android.Graphics.Drawables.Drawable DownIcon { get; set; }
+		public int UpIconColor { get; set; }
+		public int DownIconColor { get; set; }
+		public int DisabledUpIconColor { get; set; }
+		public int DisabledDownIconColor { get; set; }
+		public bool UpIconVisible { get; set; }
+		public bool DownIconVisible { get; set; }
+		public bool UpImageEnabled { get; set; }
+		public bool DownImageEnabled { get; set; }
+		public void SetSelection (int index) {}
+		public void SetSelectAllOnFocus (bool selectAllOnFocus) {}
+		public event EventHandler<TextChangedEventArgs> TextChanged;
+		public event EventHandler UpClicked;
+		public event EventHandler DownClicked;
+		public event EventHandler ClearClicked;
+	}
+}
