@@ -52,14 +52,18 @@ namespace dalsanor.Tests
         public void Siparis_onaylama_approves_a_line_closes_an_order_and_exports_the_rest()
         {
             Doc("Siparis/savesiparis", "ONY", 1, "120.01.001", DateTime.Now, ("ST001", 5, 20), ("ST002", 2, 25));
-            Doc("Siparis/savesiparis", "ONY", 2, "120.01.002", DateTime.Now, ("ST003", 1, 40));
+            Doc("Siparis/savesiparis", "ONY", 2, "120.01.002", DateTime.Now, ("ST003", 1, 40), ("ST004", 1, 10));
             var vm = Open<AlinanSiparisOnaylamaPage, AlinanSiparisOnaylamaPageViewModel>();
             vm.MenuRefreshCommand.Execute(null);
-            Until(() => !vm.IsBusy && Rows(vm).Length == 3, "three lines of the two orders");
+            Until(() => !vm.IsBusy && Rows(vm).Length == 4, "four lines of the two orders");
 
             Phone.Answers.Enqueue(vm.LangModel.MsjSiparisSatirOnayla);
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Rows(vm).First(r => r.SiparisStokKodu == "ST001"), null));
-            Until(() => Rows(vm).Length == 2, "the approved line leaves the list");
+            Until(() => Rows(vm).Length == 3, "the approved line leaves the list");
+            Phone.Answers.Enqueue(vm.LangModel.MsjSiparisSatirKapat);
+            vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Rows(vm).First(r => r.SiparisStokKodu == "ST004"), null));
+            Until(() => Rows(vm).Length == 2, "the closed line leaves the list");
+            Assert.Equal(1L, fixture.Scalar("SELECT s.Kapali FROM EvrakSatir s JOIN Evrak e USING (EvrakId) WHERE e.EvrakSeri = 'ONY' AND s.StokKodu = 'ST004'"));
             Phone.Answers.Enqueue(vm.LangModel.MsjSiparisEvrakKapat);
             vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Rows(vm).First(r => r.SiparisEvrakSira == 2), null));
             Until(() => Rows(vm).Length == 1, "the closed order leaves the list");
@@ -70,6 +74,10 @@ namespace dalsanor.Tests
             Assert.Contains("ST002", pdf);
             // Other tests' open orders may hold ST003 too: the closed order's line is not among the words.
             Assert.Equal(vm.MyCariSiparisOnay.Count(r => r.SiparisStokKodu == "ST003"), pdf.Split(' ').Count(w => w == "ST003"));
+            Phone.Answers.Enqueue(vm.LangModel.MsjSiparisEvrakOnayla);
+            vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Rows(vm)[0], null));
+            Until(() => Rows(vm).Length == 0, "the approved order leaves the list");
+            Assert.Equal(1L, fixture.Scalar("SELECT Onay FROM Evrak WHERE EvrakSeri = 'ONY' AND EvrakSira = 1"));
         }
 
         [Fact]
@@ -92,6 +100,13 @@ namespace dalsanor.Tests
             Said(popup.LangModel.MsgIrsaliyeKaydiOlustuMesage);
             Until(() => Svk(vm).Length == 1 && Svk(vm)[0].SipKalanMiktar == 3 && Svk(vm)[0].SipTeslimMiktar == 2, "the line has 3 left");
             Assert.Equal(2.0, fixture.Scalar("SELECT s.Miktar FROM Evrak e JOIN EvrakSatir s USING (EvrakId) WHERE e.EvrakTipi = 'SatisIrsaliye' AND e.EvrakSira = 901 AND e.CariKodu = '120.01.001'"));
+            Phone.Answers.Enqueue("Seçili Satır İçin Satış Faturası Oluştur");
+            vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Svk(vm)[0], null));
+            popup = Popup<SiparisToIrsaliyeOrFaturaPopupPageViewModel>();
+            popup.MySipToIrsOrFat.EvrakSira = 902;
+            popup.BtnOnayCommand.Execute(null);
+            Until(() => Svk(vm).Length == 0, "the invoiced rest closes the line");
+            Assert.Equal(3.0, fixture.Scalar("SELECT s.Miktar FROM Evrak e JOIN EvrakSatir s USING (EvrakId) WHERE e.EvrakTipi = 'SatisFatura' AND e.EvrakSira = 902 AND e.CariKodu = '120.01.001'"));
         }
 
         [Fact]
@@ -114,6 +129,18 @@ namespace dalsanor.Tests
             Assert.Equal(6.0, fixture.Scalar("SELECT s.Miktar FROM Evrak e JOIN EvrakSatir s USING (EvrakId) WHERE e.EvrakTipi = 'AlinanSiparis' AND e.CariKodu = '120.01.001' AND s.StokKodu = 'ST002' ORDER BY e.EvrakId DESC"));
             Phone.Tap(vm.LangView.BtnChipHepsiText);
             Until(() => Tkf(vm).Length == 2 && Tkf(vm).Any(t => t.TekifDurumu1 == "Onaylandi") && Tkf(vm).Any(t => t.TekifDurumu1 == "Kapali"), "all: one approved, one closed");
+
+            Doc("KombineTeklif/saveteklif", "TKF", 2, "120.01.001", DateTime.Now, ("ST003", 1, 40), ("ST004", 2, 10));
+            Phone.Tap(vm.LangView.BtnChipOnaysizText);
+            Until(() => !vm.IsBusy && Tkf(vm).Length == 2, "the second quote's two lines");
+            Phone.Answers.Enqueue(vm.LangModel.MsjSatirKapat);
+            vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Tkf(vm).First(t => t.Kodu == "ST003"), null));
+            Until(() => Tkf(vm).Length == 1, "the closed line leaves the unapproved list");
+            Assert.Equal(1L, fixture.Scalar("SELECT s.Kapali FROM EvrakSatir s JOIN Evrak e USING (EvrakId) WHERE e.EvrakSeri = 'TKF' AND e.EvrakSira = 2 AND s.StokKodu = 'ST003'"));
+            Phone.Answers.Enqueue(vm.LangModel.MsjEvrakKapat);
+            vm.GridOneTabbedCommand.Execute(new GridTappedEventArgs(Tkf(vm)[0], null));
+            Until(() => Tkf(vm).Length == 0, "the closed quote leaves the unapproved list");
+            Assert.Equal(1L, fixture.Scalar("SELECT Kapali FROM Evrak WHERE EvrakSeri = 'TKF' AND EvrakSira = 2"));
         }
 
         [Fact]
