@@ -4,24 +4,6 @@ using Android.Runtime;
 namespace Com.Devexpress.Navigation {
 	[global::Android.Runtime.Register ("com/devexpress/navigation/DrawerView", DoNotGenerateAcw=true)]
 	public class DrawerView : global::Android.Views.ViewGroup {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/DrawerView", typeof (DrawerView));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected DrawerView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		public unsafe DrawerView (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 		}
@@ -109,10 +91,6 @@ namespace Com.Devexpress.Navigation {
 		public virtual unsafe bool IsDrawerShadowVisible {
 			get { return false; }
 			set { }
-		}
-
-		protected override void OnLayout (bool p0, int p1, int p2, int p3, int p4)
-		{
 		}
 
 		public event EventHandler<DrawerStateChangedEventArgs> DrawerStateChanged {

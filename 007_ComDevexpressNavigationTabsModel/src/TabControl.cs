@@ -4,24 +4,6 @@ using Android.Runtime;
 namespace Com.Devexpress.Navigation {
 	[global::Android.Runtime.Register ("com/devexpress/navigation/TabControl", DoNotGenerateAcw=true)]
 	public class TabControl : global::Android.Views.ViewGroup {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/TabControl", typeof (TabControl));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected TabControl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		public unsafe TabControl (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 		}
@@ -97,10 +79,6 @@ namespace Com.Devexpress.Navigation {
 		public virtual unsafe bool SwipeEnabled {
 			get { return false; }
 			set { }
-		}
-
-		protected override void OnLayout (bool p0, int p1, int p2, int p3, int p4)
-		{
 		}
 
 		public event EventHandler<TabItemSelectedEventArgs> TabItemSelected {

@@ -9,7 +9,5 @@ namespace DevExpress.XamarinAndroid.Grid
         public ViewContainer(Context context) : base(context) { }
 
         public View Child { get; set; }
-
-        protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
     }
 }

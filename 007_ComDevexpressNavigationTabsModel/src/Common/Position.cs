@@ -4,20 +4,6 @@ using Android.Runtime;
 namespace Com.Devexpress.Navigation.Common {
 	[global::Android.Runtime.Register ("com/devexpress/navigation/common/Position", DoNotGenerateAcw=true)]
 	public sealed class Position : global::Java.Lang.Enum {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/common/Position", typeof (Position));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		internal Position (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -5,24 +5,6 @@ using Android.Runtime;
 namespace DevExpress.XamarinAndroid.Grid.Appearance {
 	[global::Android.Runtime.Register ("com/devexpress/dxgrid/models/appearance/CellAppearance", DoNotGenerateAcw=true)]
 	public class CellAppearance : global::DevExpress.XamarinAndroid.Grid.Appearance.CellAppearanceBase {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxgrid/models/appearance/CellAppearance", typeof (CellAppearance));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected CellAppearance (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		[Register (".ctor", "()V", "")]
 		public CellAppearance () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{

@@ -5,20 +5,6 @@ using Android.Runtime;
 namespace DevExpress.XamarinAndroid.Grid.Appearance {
 	[global::Android.Runtime.Register ("com/devexpress/dxgrid/models/appearance/CellAppearanceBase", DoNotGenerateAcw=true)]
 	public class CellAppearanceBase : global::DevExpress.XamarinAndroid.Grid.Appearance.AppearanceBase {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/dxgrid/models/appearance/CellAppearanceBase", typeof (CellAppearanceBase));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected CellAppearanceBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

@@ -1,27 +1,6 @@
-using System;
-using Android.Runtime;
-using Java.Interop;
-
 namespace Com.Milaro.Android.Widget.Advrecyclerview.Adapter {
 
 	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/adapter/UnwrapPositionResult", DoNotGenerateAcw=true)]
 	public class UnwrapPositionResult : global::Java.Lang.Object {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/milaro/android/widget/advrecyclerview/adapter/UnwrapPositionResult", typeof (UnwrapPositionResult));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected UnwrapPositionResult (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 	}
 }

@@ -1,25 +1,10 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace Com.Milaro.Android.Widget.Advrecyclerview.Utils {
 
 	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/utils/AbstractExpandableItemAdapter", DoNotGenerateAcw=true)]
 	public abstract class AbstractExpandableItemAdapter : global::AndroidX.RecyclerView.Widget.RecyclerView.Adapter {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/milaro/android/widget/advrecyclerview/utils/AbstractExpandableItemAdapter", typeof (AbstractExpandableItemAdapter));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		protected AbstractExpandableItemAdapter (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}

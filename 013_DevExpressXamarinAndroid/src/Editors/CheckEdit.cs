@@ -6,14 +6,7 @@ namespace DevExpress.Xamarin.Android.Editors {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/CheckEdit", DoNotGenerateAcw=true)]
 	public class CheckEdit : global::Android.Views.ViewGroup {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/CheckEdit", typeof (CheckEdit));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		protected CheckEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public CheckEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
-		protected override void OnLayout (bool changed, int l, int t, int r, int b) {}
 
 		public IListener Listener { get; set; }
 		public string Label { get; set; }

@@ -1,17 +1,10 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Editors {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/DateEdit", DoNotGenerateAcw=true)]
 	public class DateEdit : EditBase {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/DateEdit", typeof (DateEdit));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		protected DateEdit (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public DateEdit (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
 
 		public override DXCharacterCasing CharacterCasing { get => null; set {} }

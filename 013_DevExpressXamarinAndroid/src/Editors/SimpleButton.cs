@@ -1,19 +1,11 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Editors {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/SimpleButton", DoNotGenerateAcw=true)]
 	public class SimpleButton : global::Android.Views.ViewGroup {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/SimpleButton", typeof (SimpleButton));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		protected SimpleButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public SimpleButton (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
-		protected override void OnLayout (bool changed, int l, int t, int r, int b) {}
 
 		public string Text { get; set; }
 		public global::Android.Graphics.Typeface Typeface { get; set; }

@@ -1,16 +1,10 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Editors {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/TextEditBase", DoNotGenerateAcw=true)]
 	public class TextEditBase : EditBase {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/TextEditBase", typeof (TextEditBase));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
 		protected TextEditBase (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		public override DXCharacterCasing CharacterCasing { get => null; set {} }

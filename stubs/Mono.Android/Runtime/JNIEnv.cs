@@ -39,7 +39,6 @@ namespace Android.Runtime
     {
         public JValue(IntPtr value) { }
         public JValue(int value) { }
-        public JValue(long value) { }
         public JValue(float value) { }
         public JValue(bool value) { }
         public JValue(IJavaObject value) { }

@@ -18,7 +18,6 @@ namespace Android.Views
         public View GetChildAt(int index) => null;
         public void SetClipChildren(bool clipChildren) { }
         public void SetClipToPadding(bool clipToPadding) { }
-        protected abstract override void OnLayout(bool changed, int l, int t, int r, int b);
 
         public class LayoutParams : Java.Lang.Object
         {

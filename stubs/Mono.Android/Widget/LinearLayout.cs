@@ -4,7 +4,5 @@ namespace Android.Widget
     public class LinearLayout : Android.Views.ViewGroup
     {
         public LinearLayout(Android.Content.Context context) : base(context) { }
-
-        protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
     }
 }

@@ -7,7 +7,5 @@ namespace Android.Widget
     public class RelativeLayout : ViewGroup
     {
         public RelativeLayout(Context context) : base(context) { }
-
-        protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
     }
 }

@@ -1,13 +1,10 @@
 // Stand-in for Mono.Android's Android.Widget.TextView: the members the Android-side parts call (no text is shown here).
-using System;
 using Android.Content;
-using Android.Runtime;
 
 namespace Android.Widget
 {
     public class TextView : Android.Views.View
     {
         public TextView(Context context) : base(context) { }
-        protected TextView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
     }
 }

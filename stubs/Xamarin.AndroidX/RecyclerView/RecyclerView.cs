@@ -8,8 +8,6 @@ namespace AndroidX.RecyclerView.Widget
     {
         protected RecyclerView(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }
 
-        protected override void OnLayout(bool changed, int l, int t, int r, int b) { }
-
         public abstract class ViewHolder : Java.Lang.Object
         {
             protected ViewHolder(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer) { }

@@ -1,26 +1,6 @@
-using System;
-using Android.Runtime;
-
 namespace Com.Devexpress.Navigation.Tabs.Models {
 	[global::Android.Runtime.Register ("com/devexpress/navigation/tabs/models/HeaderItemAppearance", DoNotGenerateAcw=true)]
 	public class HeaderItemAppearance : global::Java.Lang.Object {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/tabs/models/HeaderItemAppearance", typeof (HeaderItemAppearance));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected HeaderItemAppearance (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 		public virtual unsafe int ItemHeaderColor {
 			get { return 0; }
 			set { }

@@ -4,24 +4,6 @@ using Android.Runtime;
 namespace Com.Devexpress.Navigation.Tabs.Models {
 	[global::Android.Runtime.Register ("com/devexpress/navigation/tabs/models/HeaderItemModel", DoNotGenerateAcw=true)]
 	public class HeaderItemModel : global::Java.Lang.Object {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/tabs/models/HeaderItemModel", typeof (HeaderItemModel));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected HeaderItemModel (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		public unsafe HeaderItemModel (string p0, global::Android.Graphics.Drawables.Drawable p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 		}

@@ -1,26 +1,6 @@
-using System;
-using Android.Runtime;
-
 namespace Com.Devexpress.Navigation.Tabs.Models {
 	[global::Android.Runtime.Register ("com/devexpress/navigation/tabs/models/TabControlAppearance", DoNotGenerateAcw=true)]
 	public class TabControlAppearance : global::Java.Lang.Object {
-		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/devexpress/navigation/tabs/models/TabControlAppearance", typeof (TabControlAppearance));
-
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
-		protected TabControlAppearance (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
 		public virtual unsafe int HeaderPanelBackgroundColor {
 			get { return 0; }
 			set { }

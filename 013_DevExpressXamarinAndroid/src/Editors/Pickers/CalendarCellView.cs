@@ -1,17 +1,10 @@
 using System;
 using Android.Runtime;
-using Java.Interop;
 
 namespace DevExpress.Xamarin.Android.Editors.Pickers {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/pickers/CalendarCellView", DoNotGenerateAcw=true)]
 	public class CalendarCellView : global::Android.Views.View {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/devexpress/editors/pickers/CalendarCellView", typeof (CalendarCellView));
-		public override JniPeerMembers JniPeerMembers => _members;
-		protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-		protected override Type ThresholdType => _members.ManagedPeerType;
-
-		protected CalendarCellView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		public CalendarCellView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {}
 
 		public string Text { get; set; }

@@ -1,12 +1,7 @@
-using System;
-using Android.Runtime;
-using Java.Interop;
-
 namespace Com.Devexpress.Editors.Layout2 {
 
 	[global::Android.Runtime.Register ("com/devexpress/editors/layout2/Layout", DoNotGenerateAcw=true)]
 	public class Layout : global::Java.Lang.Object {
-		protected Layout (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 	}
 }
 
