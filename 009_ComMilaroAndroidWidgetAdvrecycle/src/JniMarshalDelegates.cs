@@ -1,3 +1,4 @@
+// A type of the advanced RecyclerView binding that the generated binding lacked, written plain (empty bodies, default values): compiled only, nothing of it runs here.
 using System;
 
 internal delegate void _JniMarshal_PPFFZ_V(IntPtr jnienv, IntPtr klass, float p0, float p1, bool p2);

@@ -1,3 +1,4 @@
+// A type of the advanced RecyclerView binding that the generated binding lacked, written plain (empty bodies, default values): compiled only, nothing of it runs here.
 using System;
 using Android.Runtime;
 using Java.Interop;
