@@ -228,19 +228,20 @@ namespace dalsanor.Tests
         [Fact]
         public void Cari_bakiye_listesi_shows_each_customers_balance_and_finds_one()
         {
-            Doc("StokHareket/savefatura", "BKY", 1, "120.01.002", DateTime.Now, ("ST002", 2, 25));
+            // A customer of its own, in TL with USD (30.1 since 2024) as its alternative currency, owing its one invoice of 50.
+            const string kod = "120.08.001";
+            var musteri = "{\"CariHesap\":{\"CariHesapKodu\":\"" + kod + "\",\"CariHesapUnvan1\":\"Bakiye Deneme\",\"CariHesapUzunIsim\":\"Bakiye Deneme\",\"CariDovizCinsi\":0,\"CariDovizCinsi1\":1}}";
+            Assert.True(new HttpClient().PostAsync($"http://127.0.0.1:{fixture.Port}/api/Mikro_XVI_CariHesaplar/savecari/{Srv}/demo@demo.com",
+                new StringContent(musteri, Encoding.UTF8, "application/json")).Result.IsSuccessStatusCode);
+            Doc("StokHareket/savefatura", "BKY", 1, kod, DateTime.Now, ("ST002", 2, 25));
             LoggedIn();
             Sync();
             var vm = Open<RprCariListPage, RprCariListPageViewModel>();
-            Until(() => vm.MyCariList.Count >= 2, "the customers");
-            foreach (var kod in new[] { "120.01.001", "120.01.002" })
-            {
-                var cari = vm.MyCariList.First(c => c.CariHesapKodu == kod);
-                Assert.Equal(Convert.ToDouble(fixture.Scalar("SELECT IFNULL(SUM(Borc - Alacak), 0) FROM CariHareket WHERE CariKodu = @k", ("@k", kod))), cari.CariAnaDovizBakiye);
-                // TL customers whose alternative currency is USD (30.1 since 2024).
-                Assert.Equal(cari.CariAnaDovizBakiye, cari.CariOrjinalDovizBakiye);
-                Assert.Equal(cari.CariAnaDovizBakiye.Value / 30.1, cari.CariAlternatifDovizBakiye.Value, 6);
-            }
+            Until(() => vm.MyCariList.Any(c => c.CariHesapKodu == kod), "the customers");
+            var cari = vm.MyCariList.First(c => c.CariHesapKodu == kod);
+            Assert.Equal(50, cari.CariAnaDovizBakiye);
+            Assert.Equal(cari.CariAnaDovizBakiye, cari.CariOrjinalDovizBakiye);
+            Assert.Equal(50 / 30.1, cari.CariAlternatifDovizBakiye.Value, 6);
             vm.AramaFiltre = "yildiz";
             vm.CariSearchCommand.Execute(null);
             Until(() => vm.MyCariList.Count == 1 && vm.MyCariList[0].CariHesapKodu == "120.01.002", "one customer found");
