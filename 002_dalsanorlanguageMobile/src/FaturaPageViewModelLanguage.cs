@@ -296,9 +296,9 @@ namespace dalsanor.language.Mobile
             }
         }
 
-        string _msgIhracatKodSecimCaption = "Lütfen Depo Seçimi Yapınız";
+        string _msgIhracatKodSecimCaption = "Lütfen İhracat Kodu Seçimi Yapınız";
         /// <summary>
-        /// This default is the same sentence as MsgDepoSecimCaption, but the property is separate.
+        /// This default follows the same pattern as MsgDepoSecimCaption, but the property is separate.
         /// Localizing one does not change the other.
         /// </summary>
         public string MsgIhracatKodSecimCaption
