@@ -290,10 +290,10 @@ namespace dalsanor.language.Mobile
         }
          
         /// <summary>
-        /// This default is the same text as MsgDepoSecimCaption. A translation that replaces one of
+        /// This default asks for an export code, unlike MsgDepoSecimCaption. A translation that replaces one of
         /// them leaves the other unchanged.
         /// </summary>
-        private string _msgIhracatKodSecimCaption = "Lütfen Depo Seçimi Yapınız";
+        private string _msgIhracatKodSecimCaption = "Lütfen İhracat Kodu Seçimi Yapınız";
 
         public string MsgIhracatKodSecimCaption
         {
