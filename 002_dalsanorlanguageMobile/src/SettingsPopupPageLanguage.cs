@@ -4,11 +4,11 @@ using System.Runtime.CompilerServices;
 namespace dalsanor.language.Mobile
 {
     /// <summary>
-    /// Texts for the settings popup. The class exposes PropertyChanged but does not declare
-    /// INotifyPropertyChanged. Code that finds change events through that interface will not see
-    /// them here, so listeners must attach to the event on this type directly.
+    /// Texts for the settings popup. The class exposes PropertyChanged and declares
+    /// INotifyPropertyChanged, so code that finds change events through that interface
+    /// sees them here.
     /// </summary>
-    public class SettingsPopupPageLanguage
+    public class SettingsPopupPageLanguage : INotifyPropertyChanged
     {
         private string dilseciniz = "Dil Seçimi Yapınız";
         private string servisBilgisi = "Servis Bilgisi";
