@@ -8,6 +8,31 @@ namespace dalsanor.mobile.Pages.Magaza
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class MagazaPage 
     {
+        private Func<bool> _slideTick;
+        private bool _slideActive;
+        private int _slideGeneration;
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            if (!_slideActive)
+            {
+                StartSlideTimer();
+            }
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            _slideActive = false;
+        }
+
+        private void StartSlideTimer()
+        {
+            _slideActive = true;
+            int generation = ++_slideGeneration;
+            Device.StartTimer(TimeSpan.FromSeconds(5), () => _slideActive && generation == _slideGeneration && _slideTick());
+        }
         protected override bool OnBackButtonPressed()
         {  
             // Returning true consumes the hardware back press.
@@ -22,7 +47,7 @@ namespace dalsanor.mobile.Pages.Magaza
 			// after InitializeComponent.
 			MagazaPageViewModel model = this.BindingContext as MagazaPageViewModel;
 			int count = 0;
-			Device.StartTimer(TimeSpan.FromSeconds(5), () =>
+			_slideTick = () =>
 			{
 				if (count == 0)
 				{
@@ -35,7 +60,8 @@ namespace dalsanor.mobile.Pages.Magaza
 					this.ImageSlide.Position = (this.ImageSlide.Position + 1) % count;
 				}
 				return true;
-			});
+			};
+			StartSlideTimer();
 		}
     }
 }
