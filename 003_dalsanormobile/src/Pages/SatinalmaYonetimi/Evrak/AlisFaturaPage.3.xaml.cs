@@ -87,8 +87,8 @@ namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
 		}
 
 		/// <summary>
-		/// Returns 0 only for a null, empty or whitespace id; a non-empty id with no matching row
-		/// throws, because FirstOrDefault yields null before BirimFiyat is read.
+		/// Returns 0 for a null, empty or whitespace id, and also for a non-empty id with no
+		/// matching row.
 		/// </summary>
 		public decimal? BirimFiyatHesapla(string cmbStkId)
 		{
@@ -102,7 +102,7 @@ namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
 				// parameter, so the lookup key comes from _Sender rather than from the argument.
 				string locStkID = Guid.TryParse(cmbStkId, out locGuid) ? cmbStkId : _Sender.CommandParameter as string;
 				var result = (from t in LocalMlzTable where t.StkId == locStkID select t).FirstOrDefault();
-				return result.BirimFiyat;
+				return result != null ? result.BirimFiyat : 0;
 
 			}
 			else
