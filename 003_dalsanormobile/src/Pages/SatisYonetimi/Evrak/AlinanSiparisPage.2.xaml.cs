@@ -96,6 +96,9 @@ namespace dalsanor.mobile.Pages.SatisYonetimi.Evrak
         {
             BindingContext = BindingContext as AlinanSiparisViewModel;
 
+            if (e.AddedItems == null || e.AddedItems.Count == 0)
+                return;
+
             // Only material and service lines trigger the lookup. The last entry in AddedItems is
             // used, so with multi-select the most recently added row drives it.
             if ((e.AddedItems[e.AddedItems.Count - 1] as AlinanSiparis).SiparisTipi != Global.SiparisTipi.Malzeme && (e.AddedItems[e.AddedItems.Count - 1] as AlinanSiparis).SiparisTipi != Global.SiparisTipi.Hizmet)
