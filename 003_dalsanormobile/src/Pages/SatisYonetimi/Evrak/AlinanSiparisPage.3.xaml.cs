@@ -52,11 +52,11 @@ namespace dalsanor.mobile.Pages.SatisYonetimi.Evrak
         {
             KullaniciDefaultCRUD kullaniciDefaultCRUD = new KullaniciDefaultCRUD();
             // Picks the id of the KullaniciDefault record whose KullaniciKodu equals the stored
-            // "VeritabaniId" setting, using "0" when the setting is absent. First throws
-            // InvalidOperationException when no record matches, and OnAppearing does not catch it.
+            // "VeritabaniId" setting, using "0" when the setting is absent. The result is 0
+            // when no record matches.
             var result = (from kull in kullaniciDefaultCRUD.GetItems<KullaniciDefault>()
                           where kull.KullaniciKodu == CrossSettings.Current.GetValueOrDefault("VeritabaniId", "0")
-                          select kull.id).First();
+                          select kull.id).FirstOrDefault();
             return result;
         }
 
