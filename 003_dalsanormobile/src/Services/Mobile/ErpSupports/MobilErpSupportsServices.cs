@@ -32,10 +32,9 @@ namespace dalsanor.mobile.Services.Mobile.ErpSupports
             var response = new BaseResponse<IList<MobilLanguage>>();
             Task<BaseResponse<IList<MobilLanguage>>> apiTask = null;
             var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-            apiTask = apiEndPoint.GetMobilLanguage();
             return await Policy.Handle<ApiException>() //Refit.ApiException
             .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-            .ExecuteAsync(async () => await apiTask);
+            .ExecuteAsync(async () => await (apiTask = apiEndPoint.GetMobilLanguage()));
         }
     }
 }
