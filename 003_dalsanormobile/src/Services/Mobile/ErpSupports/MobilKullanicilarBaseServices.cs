@@ -33,10 +33,13 @@ namespace dalsanor.mobile.Services.Mobile.ErpSupports
                 var response = new BaseResponse<MobilKullanicilarBase>();
                 Task<BaseResponse<MobilKullanicilarBase>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.GetMobilKullaniciBaseAsync(email, password, mikrodb, vkn);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () =>
+                {
+                    apiTask = apiEndPoint.GetMobilKullaniciBaseAsync(email, password, mikrodb, vkn);
+                    return await apiTask;
+                });
             }
             catch (ApiException e)
             {
