@@ -41,9 +41,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<List<CariHareketFoyuBase>> responses= new BaseResponse<List<CariHareketFoyuBase>>();
                 Task<BaseResponse<List<CariHareketFoyuBase>>> apiTask = null;
-                // The request starts here, before the retry policy is built. Any error thrown
-                // while choosing the endpoint falls through to the general catch below.
-                apiTask =_apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapFoyuBaseListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih);
+                // The request is sent inside the retry policy, so each attempt sends it again. Any
+                // error thrown while choosing the endpoint falls through to the general catch below.
 
                 // Waits ServiceRetryCount to the power of the attempt number, in seconds. With a
                 // count of 3 the waits are 3, 9 and 27 seconds, so up to 39 seconds pass before
@@ -52,7 +51,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapFoyuBaseListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih)));
             }
             catch (Refit.ApiException ex)
             {
@@ -89,15 +88,14 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<List<FaturaDetayListesi>> responses = new BaseResponse<List<FaturaDetayListesi>>();
                 Task<BaseResponse<List<FaturaDetayListesi>>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaDetayListAsync(server, db, user, psw, guid);
+                // The request is sent inside the retry policy, so each attempt sends it again.
 
                 // Uses the same backoff as the other calls: ServiceRetryCount to the power of the
                 // attempt, in seconds.
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaDetayListAsync(server, db, user, psw, guid)));
             }
             catch (Refit.ApiException ex)
             {
@@ -132,13 +130,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<List<FaturaListesi>> responses = new BaseResponse<List<FaturaListesi>>();
                 Task<BaseResponse<List<FaturaListesi>>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaListesiAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi);
+                // The request is sent inside the retry policy, so each attempt sends it again.
 
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaListesiAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi)));
             }
             catch (Refit.ApiException ex)
             {
@@ -174,13 +171,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<List<FaturaListesi>> responses = new BaseResponse<List<FaturaListesi>>();
                 Task<BaseResponse<List<FaturaListesi>>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFreeProductInvoiceListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi);
+                // The request is sent inside the retry policy, so each attempt sends it again.
 
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFreeProductInvoiceListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi)));
             }
             catch (Refit.ApiException ex)
             {
@@ -214,14 +210,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<CariHesapHareketlerOzet> response = new BaseResponse<CariHesapHareketlerOzet>();
                 Task<BaseResponse<CariHesapHareketlerOzet>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroTahsilatTediyeSaveAsync(server, db, user, psw, email, carihar);
 
                 // A retried write uses the same exponential wait as the read calls.
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroTahsilatTediyeSaveAsync(server, db, user, psw, email, carihar)));
             }
             catch (Refit.ApiException ex)
             {
@@ -256,13 +250,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<FaturaListesi> responses = new BaseResponse<FaturaListesi>();
                 Task<BaseResponse<FaturaListesi>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).UpdateCariHarFaturaOnayAsync(server, db, user, psw, guid);
+                // The request is sent inside the retry policy, so each attempt sends it again.
 
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).UpdateCariHarFaturaOnayAsync(server, db, user, psw, guid)));
             }
             catch (Refit.ApiException ex)
             {
