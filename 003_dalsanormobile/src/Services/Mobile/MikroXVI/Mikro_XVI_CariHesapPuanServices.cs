@@ -35,15 +35,18 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<CariHesapPuan> response = new BaseResponse<CariHesapPuan>();
                 Task<BaseResponse<CariHesapPuan>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapPuan(server, db, user, psw, email, carikodu);
+                // The request starts inside the retry policy, so each attempt sends a new one.
 
                 // Waits ServiceRetryCount to the power of the attempt, in seconds. With a count of
                 // 3 the waits are 3, 9 and 27 seconds.
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () =>
+                    {
+                        apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapPuan(server, db, user, psw, email, carikodu);
+                        return await apiTask;
+                    });
             }
             catch (Refit.ApiException ex)
             {
