@@ -35,15 +35,14 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<bool> responses = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveCariHesapEndPoint(server, db, user, psw, email, cari);
+                // The request starts inside the retry policy, so each attempt sends it again.
 
                 // Waits ServiceRetryCount to the power of the attempt, in seconds. With a count of
                 // 2 the waits are 2 and 4 seconds.
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveCariHesapEndPoint(server, db, user, psw, email, cari)));
             }
             catch (Refit.ApiException ex)
             {
