@@ -33,15 +33,18 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<bool> responses = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
-                // The request starts here, before the retry policy runs.
-                apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).Save(firmaGuid, email, mikroDb, etiket);
+                // The request starts inside the retry policy, once per attempt.
 
                 // Waits ServiceRetryCount to the power of the attempt, in seconds. With a count of
                 // 3 the waits are 3, 9 and 27 seconds.
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(async () =>
+                    {
+                        apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).Save(firmaGuid, email, mikroDb, etiket);
+                        return await apiTask;
+                    });
             }
             catch (Refit.ApiException ex)
             {
