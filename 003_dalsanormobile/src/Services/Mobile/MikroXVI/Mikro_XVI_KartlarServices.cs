@@ -47,9 +47,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // The endpoint is chosen per call from priorityType, so two calls on the same
                 // service may reach different endpoints.
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                // The request is started by this call, before the policy is built. The policy then
-                // awaits that returned task.
-                apiTask = j.GetMikroSQLiteCarilerAsync(server, db, user, psw, userEmail, skip, take, tarih);
+                // The request is started inside the policy, so each attempt sends it again.
 
                 // Waits grow as ServiceRetryCount raised to the attempt number. With a count of 3
                 // the pauses are 3, 9 and 27 seconds before attempts two to four. A count of 0
@@ -58,7 +56,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteCarilerAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -97,13 +95,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteKartlarAsync(server, db, user, psw, userEmail, tarih);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteKartlarAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -143,7 +140,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 // The response is returned as received. A successful call with Result false from
                 // the server is not retried.
@@ -151,7 +147,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -193,13 +189,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -240,7 +235,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 Task<int> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteStokCountAsync(server, db, user, psw, userEmail, tarih);
 
                 // The count goes through the same retry policy as the record calls. The wait
                 // formula therefore applies here too.
@@ -248,7 +242,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteStokCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -274,13 +268,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 Task<int> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteCariCountAsync(server, db, user, psw, userEmail, tarih);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteCariCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -306,13 +299,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 Task<int> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteYerelBankaCountAsync(server, db, user, psw, userEmail, tarih);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteYerelBankaCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -340,13 +332,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -387,13 +378,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -434,13 +424,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<System.Collections.Generic.List<PartiLot>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<PartiLot>>();
                 Task<BaseResponse<System.Collections.Generic.List<PartiLot>>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -480,13 +469,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<System.Collections.Generic.List<IhracatDosyalari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>();
                 Task<BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -526,13 +514,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<System.Collections.Generic.List<IthalatDosyalari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>();
                 Task<BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -572,13 +559,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<System.Collections.Generic.List<MasrafHesaplari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>();
                 Task<BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -618,13 +604,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<System.Collections.Generic.List<HizmetHesaplari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>();
                 Task<BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -667,13 +652,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The service method is named CariAdres, but it calls the endpoint's CariAdresler
                 // method.
-                apiTask = j.GetMikroSQLiteCariAdreslerAsync(server, db, user, psw, userEmail, skip, take, tarih);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteCariAdreslerAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -712,13 +696,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<System.Collections.Generic.List<OdemePlani>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<OdemePlani>>();
                 Task<BaseResponse<System.Collections.Generic.List<OdemePlani>>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetOdemePlanlariAsync(firmaGuid, email, mikroDb, tarih);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetOdemePlanlariAsync(firmaGuid, email, mikroDb, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -760,7 +743,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 BaseResponse<StokFiyatGorBase> RequestSingleData = new BaseResponse<StokFiyatGorBase>();
                 Task<BaseResponse<StokFiyatGorBase>> apiTask = null;
                 var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = j.GetStokFiyatGorAsync(firmaGuid, email, mikroDb, barkod);
 
                 // Retries here delay the price lookup by the full backoff before the caller sees a
                 // failure.
@@ -768,7 +750,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await apiTask);
+                    .ExecuteAsync(() => apiTask = j.GetStokFiyatGorAsync(firmaGuid, email, mikroDb, barkod));
             }
             catch (ApiException apiEx)
             {
