@@ -49,8 +49,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // ends up as a failed response.
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                // The endpoint call starts here, before the policy is built, so the policy below
-                // waits on a task that is already running.
+                // The endpoint call starts here, before the policy is built, so the first attempt of
+                // the policy below waits on a task that is already running; each retry sends a new call.
                 apiTask = apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira);
 
                 // Only ApiException is handled by the policy; any other exception goes straight to
@@ -58,7 +58,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // seconds. For example, with a count of 3 the waits are 3, 9 and 27 seconds, about
                 // 39 seconds in total.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -93,7 +93,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -125,7 +125,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -155,7 +155,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -185,7 +185,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email,guid);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -214,7 +214,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -244,7 +244,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
@@ -274,7 +274,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 apiTask = apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip); apiTask = null; return await task; });
 
             }
             catch (ApiException ApiEx)
