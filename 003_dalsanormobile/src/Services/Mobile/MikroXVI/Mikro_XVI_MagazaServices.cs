@@ -43,12 +43,14 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetMagazaStoklarEndPoint(db,skip,take);
-
                 // The wait before retry n is ServiceRetryCount raised to n seconds, so a count of
                 // 2 waits 2 and then 4 seconds.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () =>
+                    {
+                        apiTask = apiRequest.GetMagazaStoklarEndPoint(db,skip,take);
+                        return await apiTask;
+                    });
 
             }
             catch (ApiException ApiEx)
