@@ -45,12 +45,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetMikroRprGunlukDurumAsyncEndPoint(server, db, user, psw, tarih);
-
                 // With a ServiceRetryCount of 0 the policy makes no retries, and an ApiException
                 // goes straight to the catch below.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetMikroRprGunlukDurumAsyncEndPoint(server, db, user, psw, tarih); return await apiTask; });
 
             }
             catch (ApiException ApiEx)
@@ -77,10 +75,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetBossReportAsyncEndPoint(server, db, user, psw, email, ilkTarih, sonTarih);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetBossReportAsyncEndPoint(server, db, user, psw, email, ilkTarih, sonTarih); return await apiTask; });
 
             }
             catch (ApiException ApiEx)
@@ -107,10 +103,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetStokMarkaMaliyetReportAsyncEndPoint(server, db, user, psw, email, dovizcinsi, ilkTarih, sonTarih);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetStokMarkaMaliyetReportAsyncEndPoint(server, db, user, psw, email, dovizcinsi, ilkTarih, sonTarih); return await apiTask; });
 
             }
             catch (ApiException ApiEx)
@@ -138,12 +132,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetStokDepoMiktarPivotRprEndPoint(firmaGuid, db, aramaTipi, ilkKod,sonKod,kodYapisi,depos);
-
                 // The same waits apply as in the other reports: ServiceRetryCount raised to the
                 // attempt number, in seconds.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetStokDepoMiktarPivotRprEndPoint(firmaGuid, db, aramaTipi, ilkKod,sonKod,kodYapisi,depos); return await apiTask; });
 
             }
             catch (ApiException ApiEx)
