@@ -28,12 +28,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<DepoSayimSonuclari> wrapper = new BaseResponse<DepoSayimSonuclari>();
-				Task<BaseResponse<DepoSayimSonuclari>> apiTask = null;
+				Func<Task<BaseResponse<DepoSayimSonuclari>>> apiTask = null;
 				{
 					// Which endpoint instance serves the call depends on priorityType. The same
 					// selector is shared by every call on this service.
 					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.PostMikroSayimSonuclariSaveAsync(server, db, user, psw, email, sayim);
+					apiTask = () => reqFactory.PostMikroSayimSonuclariSaveAsync(server, db, user, psw, email, sayim);
 				}
 
 				// Only ApiException triggers a retry. Any other exception goes straight to the
@@ -43,7 +43,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => await apiTask());
 
 				return callApi;
 			}
