@@ -42,7 +42,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -90,7 +90,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -134,7 +134,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -180,7 +180,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -223,7 +223,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -267,7 +267,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -312,7 +312,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis); apiTask = null; return await task; });
 
 				return callApi;
 			}
@@ -360,7 +360,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await apiTask);
+									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis); apiTask = null; return await task; });
 
 				return callApi;
 			}
