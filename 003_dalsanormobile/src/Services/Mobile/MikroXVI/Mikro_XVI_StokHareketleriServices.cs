@@ -38,12 +38,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // The priority decides which endpoint instance carries the request. The selector
                 // owns that choice.
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.PostMikroAlisFaturaSaveAsync(server, db, user, psw, email, stokhareket);
                 // Only Refit ApiException triggers the retry policy. Any other exception goes
                 // straight to the catch blocks below.
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroAlisFaturaSaveAsync(server, db, user, psw, email, stokhareket)));
             }
             catch (ApiException e)
             {
@@ -67,10 +66,9 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.PostMikroAlisIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroAlisIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket)));
             }
             catch (ApiException e)
             {
@@ -92,10 +90,9 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.PostMikroDepoSevkSaveAsync(server, db, user, psw, email, stokhareket);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroDepoSevkSaveAsync(server, db, user, psw, email, stokhareket)));
             }
             catch (ApiException e)
             {
@@ -116,10 +113,9 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.PostMikroFaturaSaveAsync(server, db, user, psw, email, stokhareket);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroFaturaSaveAsync(server, db, user, psw, email, stokhareket)));
             }
             catch (ApiException e)
             {
@@ -140,10 +136,9 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.PostMikroIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket)));
             }
             catch (ApiException e)
             {
@@ -166,10 +161,9 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.SaveAlinanSiparisToFaturaAsync(firmaGuid,email, mikroDb, item);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.SaveAlinanSiparisToFaturaAsync(firmaGuid,email, mikroDb, item)));
             }
             catch (ApiException e)
             {
@@ -194,10 +188,9 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<bool>();
                 Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.SaveAlinanSiparisToIrsaliyeAsync(firmaGuid, email, mikroDb, item);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () => await (apiTask = apiEndPoint.SaveAlinanSiparisToIrsaliyeAsync(firmaGuid, email, mikroDb, item)));
             }
             catch (ApiException e)
             {
