@@ -33,10 +33,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<UretimHareketleri>();
                 Task<BaseResponse<UretimHareketleri>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.PostMikroUretimHarSaveAsync(server, db, user, psw, email, urt);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () =>
+                {
+                    apiTask = apiEndPoint.PostMikroUretimHarSaveAsync(server, db, user, psw, email, urt);
+                    return await apiTask;
+                });
             }
             catch (ApiException e)
             {
