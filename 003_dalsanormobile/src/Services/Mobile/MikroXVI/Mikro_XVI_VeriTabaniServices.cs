@@ -34,10 +34,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 var response = new BaseResponse<List<VeriTabanlariBase>>();
                 Task<BaseResponse<List<VeriTabanlariBase>>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiEndPoint.GetMikroVeriTabanlariAsync();
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await apiTask);
+                .ExecuteAsync(async () =>
+                {
+                    apiTask = apiEndPoint.GetMikroVeriTabanlariAsync();
+                    return await apiTask;
+                });
             }
             catch (ApiException e)
             {
