@@ -31,16 +31,19 @@ namespace dalsanor.mobile.Services.Mobile.Other
                 var result = new BaseResponse<List<RprTepsiToplamCariDetayli>>();
                 Task<BaseResponse<List<RprTepsiToplamCariDetayli>>> apiTask = null;
                 var apiWrapService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                // The request task is created here, before the policy runs, and the policy
-                // delegate awaits this same task.
-                apiTask = apiWrapService.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
+                // The request task is created inside the policy delegate, so each attempt
+                // sends a new request.
                 // Number of retries and base of the backoff both come from ServiceRetryCount. The
                 // wait before attempt n is count^n seconds; with a count of 3, the waits are 3, 9
                 // and 27 seconds.
                 var response = await Policy.Handle<ApiException>()
                         .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
                         retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                        .ExecuteAsync(async () => await apiTask);
+                        .ExecuteAsync(async () =>
+                        {
+                            apiTask = apiWrapService.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
+                            return await apiTask;
+                        });
 
                 return response;
             }
@@ -63,15 +66,18 @@ namespace dalsanor.mobile.Services.Mobile.Other
                 var result = new BaseResponse<TepsiHareketleri>();
                 Task<BaseResponse<TepsiHareketleri>> apiTask = null;
                 var apiWrapService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                // The tray movement is sent through the endpoint chosen for this priority. The
-                // same task-then-policy order as the read call applies.
-                apiTask = apiWrapService.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
+                // The tray movement is sent through the endpoint chosen for this priority. As in
+                // the read call, the request task is created inside the policy delegate.
                 // Same backoff as the read call: ServiceRetryCount retries, waiting count^attempt
                 // seconds.
                 var response = await Policy.Handle<ApiException>()
                         .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
                         retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                        .ExecuteAsync(async () => await apiTask);
+                        .ExecuteAsync(async () =>
+                        {
+                            apiTask = apiWrapService.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
+                            return await apiTask;
+                        });
 
                 return response;
             }
