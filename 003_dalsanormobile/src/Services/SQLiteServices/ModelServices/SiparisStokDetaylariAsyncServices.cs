@@ -125,9 +125,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Highest SipStokEvrakSira for the series, type and kind, or 0 when none exist.
-                // The type is filtered on SiparisEvrakTipi, while the other lookups here use
-                // SipStokEvrakTipi.
-                var fsql = "SELECT ifnull(MAX(SipStokEvrakSira),0) from SiparisStokDetaylari WHERE SipStokEvrakSeri=? and SiparisEvrakTipi=? and SipStokSiparisCinsi=?";
+                // The type is filtered on SipStokEvrakTipi, as in the other lookups here.
+                var fsql = "SELECT ifnull(MAX(SipStokEvrakSira),0) from SiparisStokDetaylari WHERE SipStokEvrakSeri=? and SipStokEvrakTipi=? and SipStokSiparisCinsi=?";
                 return await mydc.ExecuteScalarAsync<int>(fsql, evrakSeri ?? "", EvrakTip, EvrakCins);
             }
             catch (Exception)
