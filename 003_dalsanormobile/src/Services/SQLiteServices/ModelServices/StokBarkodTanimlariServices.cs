@@ -105,10 +105,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                // ExecuteScalar reads only the first column of the first row, so turning that
-                // value into a whole StokBarkodTanimlari row depends on the library's conversion.
+                // Query maps each row to a StokBarkodTanimlari and the first match is returned.
                 // Any exception yields null.
-                var data = mydc.ExecuteScalar<StokBarkodTanimlari>("select * from StokBarkodTanimlari where Barkod=?", kod);
+                var data = mydc.Query<StokBarkodTanimlari>("select * from StokBarkodTanimlari where Barkod=?", kod).FirstOrDefault();
                 return data;
 
             }
