@@ -75,20 +75,20 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // A null filter clears all rows with raw SQL. A non-null filter loads the matches
                 // and deletes them one by one.
+                var data1 = 0;
                 if (filter == null)
                 {
-                    await mydc.ExecuteAsync("Delete from StokCariIskontoTanimlari");
+                    data1 = await mydc.ExecuteAsync("Delete from StokCariIskontoTanimlari");
                 }
                 else
                 {
                     var datas = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
                     foreach (var data in datas)
                     {
-                        await mydc.DeleteAsync(data);
+                        data1 += await mydc.DeleteAsync(data);
                     }
                 }
-                // Runs after the deletes above, and only this call's count sets the return value.
-                var data1 = await mydc.DeleteAsync(filter);
+                // The counts from the deletes above set the return value.
                 return data1 > 0 ? true : false;
 
             }
