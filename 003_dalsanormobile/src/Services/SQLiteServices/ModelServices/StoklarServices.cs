@@ -96,9 +96,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                // ExecuteScalar returns only the first column of the first row, read as a Stoklar,
-                // so this does not return a mapped row the way a Query call would.
-                return mydc.ExecuteScalar<Stoklar>("select * from Stoklar where StokKodu=?", kod);
+                // Query maps each row to a Stoklar; the first match is returned, or null when
+                // there is none.
+                return mydc.Query<Stoklar>("select * from Stoklar where StokKodu=?", kod).FirstOrDefault();
             }
             catch (Exception)
             {
