@@ -238,7 +238,11 @@ namespace dalsanor.mobile.ViewModels
                         ///[ Beni Hatırla Değeri set Edilir ]///
                         if (!IsLoadLogin)
                         {
+                             var typedUserName = UserName;
+                             var typedPassword = Password;
                              await GetLoadLogin();
+                             UserName = typedUserName;
+                             Password = typedPassword;
                         }
                         string vkn = "";
                         if (CrossSettings.Current.Contains("musteriVkn"))
