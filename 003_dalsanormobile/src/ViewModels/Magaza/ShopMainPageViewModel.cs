@@ -97,6 +97,7 @@ namespace dalsanor.mobile.ViewModels.Magaza
                         if (grp.GrupKodu == "ALLS-001")
                         {
                             Skip = 0;
+                            Stoklistedoldu = false;
                             list = await _magazaStokServices.GetItemsSkipTakeAsync(null, Skip, Take);
                             Skip += Take;
                             SelectedGrupBase = null;
@@ -322,13 +323,17 @@ namespace dalsanor.mobile.ViewModels.Magaza
                     MyImageSlides = new ObservableCollection<string>();
                     MyStokGrups = new ObservableCollection<StokGruplariBase>();
 
-                    // The local table is emptied before the first page arrives. If the download
-                    // then fails, the local copy stays empty or only partly filled.
-                    await _magazaStokServices.TruncateTableAsync();
+                    // The local table is emptied once the service has answered the first page. If
+                    // that request fails, the local copy is kept; if a later page fails, it stays
+                    // only partly filled.
 
                     while (true)
                     {
                         var sresponse = await _magazaservicesapi.GetMagazaStoklar(PriorityType.Background, db, skipapi, takeapi);
+                        if (skipapi == 0 && sresponse.Data != null && sresponse.Message == "Success")
+                        {
+                            await _magazaStokServices.TruncateTableAsync();
+                        }
                         // skipapi is advanced before the response is checked, so a failed or empty
                         // page ends the loop and is not retried. The loop only stops when a page
                         // comes back empty, without data, or with a Message other than "Success".
