@@ -202,9 +202,9 @@ namespace dalsanor.mobile.ViewModels
         }
 
         /// <summary>
-        /// Fetches the PDF body from URL, following at most one 302 (Found) hop; any other status,
-        /// including other redirects or errors, is returned as-is and its body read as the
-        /// document. On exception the user sees the error text and null is returned, which the
+        /// Fetches the PDF body from URL, following at most one 302 (Found) hop; a final status
+        /// outside the success range raises an exception instead of being read as the document.
+        /// On exception the user sees the error text and null is returned, which the
         /// caller treats as failure.
         /// </summary>
         private async Task<Stream> DownloadPdfStream(string URL)
@@ -216,12 +216,14 @@ namespace dalsanor.mobile.ViewModels
                 if (httpResponse.StatusCode == HttpStatusCode.Found)
                 {
                     // Only the Location of the first 302 is fetched; if that response redirects
-                    // again, its body is returned without following further.
+                    // again, it is not followed further.
                     httpResponse = await httpClient.GetAsync(httpResponse.Headers.Location.AbsoluteUri);
+                    httpResponse.EnsureSuccessStatusCode();
                     return await httpResponse.Content.ReadAsStreamAsync();
                 }
                 else
                 {
+                    httpResponse.EnsureSuccessStatusCode();
                     return await httpResponse.Content.ReadAsStreamAsync();
                 }
             }
