@@ -736,7 +736,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                 // The parameter file name is a fixed prefix plus the currently selected database
                 // name, so each database keeps its own parameters. GetLoadParams reads the same
                 // file.
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(await localFileService.ReadFileAsString("MikroDB_V16_" + serverDbName, "param"));
+                string json = await localFileService.ReadFileAsString("MikroDB_V16_" + serverDbName, "param");
+                if (!string.IsNullOrEmpty(json))
+                {
+                    Myparams = JsonConvert.DeserializeObject<MobilParams>(json);
+                }
                 // Users without balance permission see no balance column, whatever currencies are
                 // active.
                 if (Myparams.KullaniciParams.CariBakiyeGorebilir)
