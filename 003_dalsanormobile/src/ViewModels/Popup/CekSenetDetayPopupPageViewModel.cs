@@ -157,11 +157,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                     TahTedModel.HareketCinsiSelectedIndex = 0;
                     TahTedModel.NumTutar = "0";
                     // Reads the user's default cash box to fill in its currency and name on the
-                    // blank line. If no cash box matches that code, y is null and the next line
-                    // throws before IsBusy and IsEnable are reset.
+                    // blank line. If no cash box matches that code, y is null and those fields
+                    // keep their empty values.
                     var y = await kasaservice.GetItemAsync(i => i.KasaKodu == TahTedModel.Myparams.KullaniciParams.KasaVarsayilan);
-                    TahTedModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = y.KasaDovizIsmi;
-                    TahTedModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = y.KasaIsmi;
+                    if (y != null)
+                    {
+                        TahTedModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = y.KasaDovizIsmi;
+                        TahTedModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = y.KasaIsmi;
+                    }
 
                     IsBusy = false;
                     IsEnable = true;
