@@ -201,6 +201,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // pages come from LoadMoreItemsCommand. The other unfiltered search
                             // types load every item.
                             MyStokList = stkServices.GetItemsSkipTakeAsync(null, skip, take);
+                            skip += take;
                         }
                         this.IsEnable = false;
                         this.IsBusy = true;
