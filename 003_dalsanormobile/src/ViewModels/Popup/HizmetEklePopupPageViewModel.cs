@@ -231,6 +231,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                           MyStokHizMasIsk.Tutar = 0;
                           return;
                       }
+                      if (!double.TryParse(entry.Text, out _))
+                          return;
                       MyStokHizMasIsk.Miktar = System.Convert.ToDouble(entry.Text);
                       // Changing the quantity keeps the unit price fixed and recomputes the total
                       // from it.
@@ -264,6 +266,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                           return;
                       }
 
+                      if (!double.TryParse(entry.Text, out _))
+                          return;
                       var sonuc = System.Convert.ToDouble(entry.Text.ToString());
                       // Only the unit price goes through this tax split. The quantity and total
                       // handlers store what was typed as it stands.
@@ -310,6 +314,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                       }
                       // IsBusy wraps the recomputation so the page can show progress while the
                       // three display strings are rewritten.
+                      if (!double.TryParse(entry.Text, out _))
+                          return;
                       IsBusy = true;
                       MyStokHizMasIsk.Tutar = System.Convert.ToDouble(entry.Text);
                       // The unit price is derived from the total only when the quantity is
@@ -351,6 +357,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                       }
                       else
                       {
+                          if (!double.TryParse(entry.Text, out _))
+                              return;
                           // A percentage above 100 would make the net amount negative, so it is
                           // refused with an alert and the field is reset to 0. Exactly 100 is
                           // accepted and leaves a net amount of 0.
@@ -388,6 +396,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                      }
                      else
                      {
+                         if (!double.TryParse(entry.Text, out _))
+                             return;
                          if (!string.IsNullOrEmpty(entry.Text) && System.Convert.ToDouble(entry.Text) > 100)
                          {
                              dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
@@ -418,6 +428,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                       }
                       else
                       {
+                          if (!double.TryParse(entry.Text, out _))
+                              return;
                           if (!string.IsNullOrEmpty(entry.Text) && System.Convert.ToDouble(entry.Text) > 100)
                           {
                               dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
@@ -448,6 +460,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                        }
                        else
                        {
+                           if (!double.TryParse(entry.Text, out _))
+                               return;
                            if (!string.IsNullOrEmpty(entry.Text) && System.Convert.ToDouble(entry.Text) > 100)
                            {
                                dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
@@ -478,6 +492,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                      }
                      else
                      {
+                         if (!double.TryParse(entry.Text, out _))
+                             return;
                          if (!string.IsNullOrEmpty(entry.Text) && System.Convert.ToDouble(entry.Text) > 100)
                          {
                              dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
@@ -508,6 +524,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                      }
                      else
                      {
+                         if (!double.TryParse(entry.Text, out _))
+                             return;
                          if (!string.IsNullOrEmpty(entry.Text) && System.Convert.ToDouble(entry.Text) > 100)
                          {
                              dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
@@ -584,10 +602,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                               // the customer currency selected on the invoice.
                               if (SingleHizmet.HizmetDovizCinsi != FtrModel.CaridovizSelectedIndex)
                               {
-                                  // The rate is looked up by the user's selected price number. A
+                                  // The rate is looked up by the service's currency. A
                                   // missing record or one with an empty DovizGuid leaves the price
                                   // unconverted.
-                                  var kur = await dovizkuruservices.GetItemAsync(i => i.DovizNo == Myparams.KullaniciParams.SeciliSatisFiyati);
+                                  var kur = await dovizkuruservices.GetItemAsync(i => i.DovizNo == SingleHizmet.HizmetDovizCinsi);
                                   if (kur != null && kur.DovizGuid != Guid.Empty)
                                   {
                                       // The entered price is multiplied by the rate's buying value
@@ -789,9 +807,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                           {
                               if (SingleHizmet.HizmetDovizCinsi != AlisFtrModel.CaridovizSelectedIndex)
                               {
-                                  // The rate is found with the same selected price number as on
+                                  // The rate is found by the service's currency, as on
                                   // the sales path.
-                                  var kur = await dovizkuruservices.GetItemAsync(i => i.DovizNo == Myparams.KullaniciParams.SeciliSatisFiyati);
+                                  var kur = await dovizkuruservices.GetItemAsync(i => i.DovizNo == SingleHizmet.HizmetDovizCinsi);
                                   if (kur != null && kur.DovizGuid != Guid.Empty)
                                   {
                                       MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : System.Convert.ToDouble(NumBirimFiyat) * kur.DovizAlis;
