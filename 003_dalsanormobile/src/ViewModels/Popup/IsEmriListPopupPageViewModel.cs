@@ -171,23 +171,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                                             urtdetay.UrtHarStokIsmi              = item1.UrtMlzPlnStokIsmi;
                                             urtdetay.UrtHarPartiKodu             = item1.UrtMlzPlnPartiKodu; //stoğun
                                             // The lot number, warehouse number and remaining
-                                            // quantity are read with .Value, so a plan row where
-                                            // any of them is null throws here, partway through the
-                                            // loop. Lines added before it stay in the document.
-                                            urtdetay.UrtLotNo                    = item1.UrtMlzPlnLotNo!.Value;
+                                            // quantity fall back to their default value when the
+                                            // plan row leaves them empty.
+                                            urtdetay.UrtLotNo                    = item1.UrtMlzPlnLotNo.GetValueOrDefault();
                                             urtdetay.UrtHarIsMerkeziKodu         = item1.UrtMalzPlnIsMerkeziKodu;
                                             urtdetay.UrtHarIsMerkeziIsmi         = item1.UrtMalzPlnIsMerkezIsmi;
-                                            urtdetay.UrtHarDepoNo                = item1.UrtMalzPlnDepoNo!.Value; 
+                                            urtdetay.UrtHarDepoNo                = item1.UrtMalzPlnDepoNo.GetValueOrDefault(); 
                                             urtdetay.UrtHarDepoIsmi              = item1.UrtMlzPlnDepoIsmi; 
                                             // The line quantity is what is left on the plan, not
                                             // the planned total. For example, 100 planned with 40
                                             // already used gives a line of 60.
-                                            urtdetay.UrtHarMiktar                = item1.UrtMlzPlnKalanMiktar! .Value;
+                                            urtdetay.UrtHarMiktar                = item1.UrtMlzPlnKalanMiktar.GetValueOrDefault();
                                             // The unit name is taken from the stock card. If no
-                                            // stock card matches the code, stk is null and the
-                                            // next line throws.
+                                            // stock card matches the code, the unit name is left
+                                            // empty.
                                             var stk = await stkservice.GetItemAsync(i => i.StokKodu == item1.UrtMlzPlnStokKodu);
-                                            urtdetay.UrtHarBirimAd               = stk.StokBirim1Ad;
+                                            urtdetay.UrtHarBirimAd               = stk?.StokBirim1Ad;
                                             // The unit pointer is always 1, which goes with the
                                             // first unit name used on the line above.
                                             urtdetay.UrtHarBirimPntr             = 1;              
