@@ -1005,7 +1005,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         }
                                         else
                                         {
-                                            ksa = await kasaservices.GetItemsAsync(i => (i.KasaKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.KasaIsmi.ToUpper().Contains(AramaFiltre.ToUpper())) && i.KasaTipi == 5);
+                                            ksa = await kasaservices.GetItemsAsync(i => (i.KasaKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.KasaIsmi.ToUpper().Contains(AramaFiltre.ToUpper())) && i.KasaTipi == 3);
                                         }
                                         krs = ksa;
                                         break;
