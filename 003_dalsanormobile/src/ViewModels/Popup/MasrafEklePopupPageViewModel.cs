@@ -112,7 +112,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                MyStokHizMasIsk.Miktar = Convert.ToDouble(switchObject.Text);
+                                double miktar;
+                                if (!double.TryParse(switchObject.Text, out miktar)) { return; }
+                                MyStokHizMasIsk.Miktar = miktar;
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.Miktar * MyStokHizMasIsk.BirimFiyat;
 
                                 NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -504,9 +506,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     // currency differs from the invoice's customer currency index.
                                     if (Myparams.KullaniciParams.DovizKuruFirmaOzel == false && IsMasrafList == true && SingleMasraf.MasrafDovizCinsi != FtrModel.CaridovizSelectedIndex)
                                     {
-                                        // The rate row is looked up by the user's selected sales
-                                        // price number, not by the expense currency.
-                                        var doviz = await dovizkuruservices.GetItemAsync(i => i.DovizNo == Myparams.KullaniciParams.SeciliSatisFiyati);
+                                        // The rate row is looked up by the expense currency.
+                                        var doviz = await dovizkuruservices.GetItemAsync(i => i.DovizNo == SingleMasraf.MasrafDovizCinsi);
                                         // A missing row, or one with an empty Guid, leaves the
                                         // price unconverted.
                                         if (doviz != null && doviz.DovizGuid != System.Guid.Empty)//kur gerçek
@@ -720,7 +721,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     // purchase invoice's currency index.
                                     if (Myparams.KullaniciParams.DovizKuruFirmaOzel == false && IsMasrafList == true && SingleMasraf.MasrafDovizCinsi != AlisFtrModel.CaridovizSelectedIndex)
                                     {
-                                        var doviz = await dovizkuruservices.GetItemAsync(i => i.DovizNo == Myparams.KullaniciParams.SeciliSatisFiyati);
+                                        var doviz = await dovizkuruservices.GetItemAsync(i => i.DovizNo == SingleMasraf.MasrafDovizCinsi);
                                         if (doviz != null && doviz.DovizGuid != System.Guid.Empty)//kur gerçek
                                         {
                                             MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat) * doviz.DovizAlis;
