@@ -355,7 +355,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         // row.
                                         StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarBirimPntr = 1;
                                         StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarBirimAd = StkListModel.SingleStok.StokBirim1Ad;
-                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarSatirNo = StkListModel.DepoSevkModel.DepoSevkHarekets.Count > 0 ? StkListModel.DepoSevkModel.DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) : 0;
+                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarSatirNo = StkListModel.DepoSevkModel.DepoSevkHarekets.Count > 0 ? StkListModel.DepoSevkModel.DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) + 1 : 0;
                                         await NavigationService.NavigateToPopupAsync<DepoSevkStokEklePopupPageViewModel>(StkListModel);
                                     }
                                     break;
