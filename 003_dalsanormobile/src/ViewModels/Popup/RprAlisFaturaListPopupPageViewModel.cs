@@ -69,14 +69,15 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     // the warehouse and currency from FtrModel.MySthOzet.
                                     FtrModel.MySthOzet = model;
                                     FtrModel.MySthDetay = JsonConvert.DeserializeObject<ObservableCollection<StokHareketleriDetay>>(model.SthStokDetaylari);
-                                    // The invoice's entry warehouse must be in MikroSQLiteDepolar;
-                                    // First throws if no warehouse number matches.
-                                    FtrModel.SelectedDepo = FtrModel.MikroSQLiteDepolar.First(i => i.DepoNo == FtrModel.MySthOzet.SthGirisDepoNo);
+                                    // The invoice's entry warehouse is looked up in
+                                    // MikroSQLiteDepolar; when it is not there no warehouse is
+                                    // selected.
+                                    FtrModel.SelectedDepo = FtrModel.MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == FtrModel.MySthOzet.SthGirisDepoNo);
                                     // The picker index is kept in step with SelectedDepo so the
                                     // picker shows the same warehouse.
                                     FtrModel.SelectedIndexDepo = FtrModel.MikroSQLiteDepolar.IndexOf(FtrModel.SelectedDepo);
-                                    // The account must exist locally, because its currency fields
-                                    // are read below without a null check.
+                                    // An account missing locally leaves MyCariHesap's getter to give
+                                    // an empty account, so no currency is listed.
                                     FtrModel.MyCariHesap = await _cariservices.GetItemAsync(i => i.CariHesapKodu == model.SthCariKodu);
                                     // Rebuilt on every tap so currencies from a previously picked
                                     // account do not carry over.
