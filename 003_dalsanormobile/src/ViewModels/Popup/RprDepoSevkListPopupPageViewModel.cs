@@ -108,23 +108,32 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 var item = args.RowData;
                                 if (item is DepolarArasiStokSevkOzet model)
                                 {
+                                    // The warehouses are fetched from the store, then matched by
+                                    // DepoNo in the page's own lists. If either is missing from
+                                    // either place, the row is not loaded.
+                                    var hedefdepo = await _deposervices.GetItemAsync(i => i.DepoNo == model.DepoSevkOzetHedefDepo);
+                                    var kaynakdepo = await _deposervices.GetItemAsync(i => i.DepoNo == model.DepoSevkOzetKaynakDepo);
+                                    var secilenHedef = hedefdepo == null ? null : DepoSevkModel.MyHedefDepo.FirstOrDefault(i => i.DepoNo == hedefdepo.DepoNo);
+                                    var secilenKaynak = kaynakdepo == null ? null : DepoSevkModel.MyKaynakDepo.FirstOrDefault(i => i.DepoNo == kaynakdepo.DepoNo);
+                                    if (secilenHedef == null || secilenKaynak == null)
+                                    {
+                                        IsBusy = false;
+                                        IsEnable = true;
+                                        return;
+                                    }
+
                                     // The lines are rebuilt from the JSON stored on the summary
                                     // row. The total and row count below are derived from them.
                                     DepoSevkModel.DepoSevkHarekets = JsonConvert.DeserializeObject<ObservableCollection<DepolarArasiStokSevkHareket>>(model.DepoSevkHareketDetay);
                                     DepoSevkModel.DepoSevkOzet = model;
 
-                                    // The warehouse is fetched from the store, then matched by
-                                    // DepoNo in the page's own list. It must exist in both places,
-                                    // or the dereference or First fails.
-                                    var hedefdepo = await _deposervices.GetItemAsync(i => i.DepoNo == model.DepoSevkOzetHedefDepo);
-                                    DepoSevkModel.SelectedHedefDepo = DepoSevkModel.MyHedefDepo.First(i => i.DepoNo == hedefdepo.DepoNo);
+                                    DepoSevkModel.SelectedHedefDepo = secilenHedef;
                                     // Index kept in step with the selected target warehouse for
                                     // the picker.
                                     DepoSevkModel.SelectedHedefIndexDepo = DepoSevkModel.MyHedefDepo.IndexOf(DepoSevkModel.SelectedHedefDepo);
-                                    var kaynakdepo = await _deposervices.GetItemAsync(i => i.DepoNo == model.DepoSevkOzetKaynakDepo);
                                     // Same rule as the target warehouse: the source must be in the
                                     // store and in MyKaynakDepo.
-                                    DepoSevkModel.SelectedKaynakDepo = DepoSevkModel.MyKaynakDepo.First(i => i.DepoNo == kaynakdepo.DepoNo);
+                                    DepoSevkModel.SelectedKaynakDepo = secilenKaynak;
                                     DepoSevkModel.SelectedKaynakIndexDepo = DepoSevkModel.MyKaynakDepo.IndexOf(DepoSevkModel.SelectedKaynakDepo);
 
                                     // Example: lines with quantities 2, 5 and 0.5 give
