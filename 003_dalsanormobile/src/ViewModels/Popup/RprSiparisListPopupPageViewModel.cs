@@ -69,12 +69,12 @@ namespace dalsanor.mobile.ViewModels.Popup
                         if (selectedSiparis != null)
                         {
                             AlinanSipModel.MySipStokDetay = JsonConvert.DeserializeObject<ObservableCollection<SiparisStokDetaylari>>(selectedSiparis.SiparisStokDetay);
-                            // The order's depot number must exist in MikroSQLiteDepolar, or First
-                            // throws and the busy flags are not restored.
-                            AlinanSipModel.SelectedDepo = AlinanSipModel.MikroSQLiteDepolar.First(i => i.DepoNo == selectedSiparis.SiparisDepoNo);
+                            // If the order's depot number is not in MikroSQLiteDepolar, no depot
+                            // is selected.
+                            AlinanSipModel.SelectedDepo = AlinanSipModel.MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == selectedSiparis.SiparisDepoNo);
                             AlinanSipModel.SelectedIndexDepo = AlinanSipModel.MikroSQLiteDepolar.IndexOf(AlinanSipModel.SelectedDepo);
-                            // The order's customer code must match a stored customer, since the
-                            // lines below read this result directly.
+                            // If the order's customer code matches no stored customer, the
+                            // currency list below stays empty.
                             AlinanSipModel.MyCariHesap = await cariservices.GetItemAsync(i => i.CariHesapKodu == selectedSiparis.SiparisCariKodu);
                             // Rebuilt on each pick, and slots with a blank name are skipped, so
                             // indexes shift. With only slot 2 named, it sits at index 0.
@@ -111,6 +111,12 @@ namespace dalsanor.mobile.ViewModels.Popup
                             if (tepsitable != null && tepsitable.Id > 0)
                             {
                                 AlinanSipModel.MyTepsiHareket = tepsitable;
+                            }
+                            else
+                            {
+                                // No stored tray movement for this order: none is carried over
+                                // from an order loaded before.
+                                AlinanSipModel.MyTepsiHareket = null;
                             }
                             // If the order's currency is not among the customer's listed
                             // currencies, FirstOrDefault yields null and IndexOf returns -1,
