@@ -178,20 +178,20 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 JsonConvert
                                 .DeserializeObject<System.Collections.ObjectModel.ObservableCollection<StokEtiketBasimDetay>>(item.StkEtiketBasimDetayJson);
                             
-                            // First throws if the batch's warehouse number is not in the loaded
-                            // warehouse list, so the warehouse list must be filled before this
-                            // pop-up opens.
+                            // The selection is left empty if the batch's warehouse number is not in
+                            // the loaded warehouse list, so the warehouse list should be filled
+                            // before this pop-up opens.
                             StkEtiketModel.SelectedDepo = StkEtiketModel.MikroSQLiteDepolar
-                                .First(i => i.DepoNo == StkEtiketModel.MyStokEtiketBasimOzet.StkEtiketDepoNo);
+                                .FirstOrDefault(i => i.DepoNo == StkEtiketModel.MyStokEtiketBasimOzet.StkEtiketDepoNo);
                             // The picker binds by index as well, so the index is recomputed from
                             // the same list the item came from.
                             StkEtiketModel.SelectedIndexDepo =
                                 StkEtiketModel.MikroSQLiteDepolar.IndexOf(StkEtiketModel.SelectedDepo);
 
-                            // First throws when the saved label type no longer exists among the
-                            // label definitions.
+                            // The selection is left empty when the saved label type no longer
+                            // exists among the label definitions.
                             StkEtiketModel.SelectedBarkodEtiketTanimlari = StkEtiketModel.MyBarkodEtiketTanimlari
-                                .First(i => i.EtiketNo == StkEtiketModel.MyStokEtiketBasimOzet.StkEtiketTip);
+                                .FirstOrDefault(i => i.EtiketNo == StkEtiketModel.MyStokEtiketBasimOzet.StkEtiketTip);
 
                             // Editing controls are locked once the batch has at least one line; an
                             // empty batch stays editable.
