@@ -108,7 +108,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // value leaves a null list and the Count check below would throw.
                             MyTahModel.MyEvrakDetayLst = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<CariHesapHareketlerDetay>>(item.CariHarDetay);
                             // The account is looked up by code; if it is missing, m is null and
-                            // the currency checks below throw.
+                            // no account currencies are listed.
                             var m = await cariservice.GetItemAsync(i => i.CariHesapKodu == item.CariHarKodu);
                             MyTahModel.MyCariHesap = m;
                             // The currency list is rebuilt from up to three currency slots on the
@@ -116,7 +116,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // and third slot yields two entries with indexes 0 and 1.
                             MyTahModel.MyCariDovizList = new System.Collections.ObjectModel.ObservableCollection<Dovizler>();
 
-                            if (!string.IsNullOrWhiteSpace(m.CariDovizIsmi))
+                            if (!string.IsNullOrWhiteSpace(m?.CariDovizIsmi))
                             {
                                 MyTahModel.MyCariDovizList.Add(new Dovizler()
                                 {
@@ -124,7 +124,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     DovizIsmi = m.CariDovizIsmi
                                 });
                             }
-                            if (!string.IsNullOrWhiteSpace(m.CariDovizIsmi1))
+                            if (!string.IsNullOrWhiteSpace(m?.CariDovizIsmi1))
                             {
                                 MyTahModel.MyCariDovizList.Add(new Dovizler()
                                 {
@@ -132,7 +132,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     DovizIsmi = m.CariDovizIsmi1
                                 });
                             }
-                            if (!string.IsNullOrWhiteSpace(m.CariDovizIsmi2))
+                            if (!string.IsNullOrWhiteSpace(m?.CariDovizIsmi2))
                             {
                                 MyTahModel.MyCariDovizList.Add(new Dovizler()
                                 {
