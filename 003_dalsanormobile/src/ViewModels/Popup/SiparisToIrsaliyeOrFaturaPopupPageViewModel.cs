@@ -41,9 +41,8 @@ namespace dalsanor.mobile.ViewModels.Popup
         #region Commands
 
         /// <summary>
-        /// Runs when the quantity entry changes. An empty entry clears NumMiktar and leaves
-        /// MySipToIrsOrFat.Miktar as it was, so the last parsed quantity still takes part in the
-        /// checks in BtnOnayCommand.
+        /// Runs when the quantity entry changes. An empty or unparsable entry sets
+        /// MySipToIrsOrFat.Miktar to 0, so the zero check in BtnOnayCommand rejects it.
         /// </summary>
         public System.Windows.Input.ICommand MiktarValueChengedCommand => new Command(o =>
         {
@@ -55,10 +54,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                     {
                         entry.Text = "";
                         NumMiktar = "";
+                        MySipToIrsOrFat.Miktar = 0;
                     }
                     else
                     {
-                        MySipToIrsOrFat.Miktar = Convert.ToDouble(NumMiktar);
+                        MySipToIrsOrFat.Miktar = double.TryParse(NumMiktar, out double miktar) ? miktar : 0;
                     }
                 }
             }
