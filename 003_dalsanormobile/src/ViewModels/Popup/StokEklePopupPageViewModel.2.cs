@@ -41,7 +41,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100) {
+                                if (!double.TryParse(e.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(e.Text) && yuzde > 100) {
                                     // The alert is not awaited, so the reset below runs while the
                                     // dialog is still showing.
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
@@ -89,7 +91,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                                if (!double.TryParse(e.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     e.Text = "";
@@ -129,7 +133,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                                if (!double.TryParse(e.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     e.Text = "";
@@ -169,7 +175,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                                if (!double.TryParse(e.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     e.Text = "";
