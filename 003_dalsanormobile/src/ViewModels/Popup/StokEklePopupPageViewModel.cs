@@ -594,7 +594,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                         {
                             if (SelectedBirim.BirimBntr > 1)
                             {
-                                MyStokHizMasIsk.BirimFiyat = MyStokHizMasIsk.BirimKatSayi < 0 ? MyStokHizMasIsk.BirimFiyat * Math.Abs(MyStokHizMasIsk.BirimKatSayi) : MyStokHizMasIsk.BirimFiyat / MyStokHizMasIsk.BirimKatSayi;
+                                var bazFiyat = SelectedSatisFiyatListeTanimi.SfiyatKdvDahil ? (SingleStok.StokSatisFiyati.Value / (1 + (Convert.ToDouble(SingleStok.StokToptanVergi.Value) / 100))) : SingleStok.StokSatisFiyati.Value;
+                                MyStokHizMasIsk.BirimFiyat = MyStokHizMasIsk.BirimKatSayi < 0 ? bazFiyat * Math.Abs(MyStokHizMasIsk.BirimKatSayi) : bazFiyat / MyStokHizMasIsk.BirimKatSayi;
 
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                 NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -633,7 +634,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                MyStokHizMasIsk.Miktar = Convert.ToDouble(sender.Text);
+                                double miktar;
+                                if (!double.TryParse(sender.Text, out miktar))
+                                    return;
+                                MyStokHizMasIsk.Miktar = miktar;
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.Miktar * MyStokHizMasIsk.BirimFiyat;
                                 NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                                 NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -667,7 +671,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                var b = Convert.ToDouble(sender.Text.ToString());
+                                double b;
+                                if (!double.TryParse(sender.Text, out b))
+                                    return;
                                 if (IsVergiAyir)
                                     MyStokHizMasIsk.BirimFiyat = b / (1 + (Convert.ToDouble((object)SingleStok.StokToptanVergi) / 100));
                                 else
