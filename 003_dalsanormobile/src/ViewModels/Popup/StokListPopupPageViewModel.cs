@@ -69,6 +69,11 @@ namespace dalsanor.mobile.ViewModels.Popup
         /// </summary>
         private bool stoklistedoldu;
 
+        /// <summary>
+        /// Completes once the stored parameters have been read in the constructor.
+        /// </summary>
+        private TaskCompletionSource<bool> paramsYuklendi = new TaskCompletionSource<bool>();
+
         private IDialogService dialogService;
 
         private IDataStoreAsync<Stoklar> stkServices;
@@ -358,6 +363,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command(async obj =>
                 {
+                    await paramsYuklendi.Task;
                     switch (Sayfa)
                     {
                         case KayitSecimSayfalarEnum.AlinanSiparis:
@@ -649,9 +655,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarBirimPntr = 1;
                                 DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarBirimAd = SingleStok.StokBirim1Ad;
 
-                                // Copies the highest existing line number unchanged, or 0 when the
+                                // Takes one above the highest existing line number, or 0 when the
                                 // transfer has no rows yet.
-                                DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarSatirNo = DepoSevkModel.DepoSevkHarekets.Count > 0 ? DepoSevkModel.DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) : 0;
+                                DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarSatirNo = DepoSevkModel.DepoSevkHarekets.Count > 0 ? DepoSevkModel.DepoSevkHarekets.Max(i => i.DepoSevkHarSatirNo) + 1 : 0;
 
                                 await NavigationService.NavigateToPopupAsync<DepoSevkStokEklePopupPageViewModel>(this);
                             }
@@ -793,8 +799,8 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                         // Sales and purchase screens page through the customer-price store with
                         // the calling document's customer terms and selected warehouse.
-                        // KombineTeklif passes the user's default warehouse instead. Production
-                        // and label screens page through the plain stock store.
+                        // KombineTeklif passes the user's default warehouse instead. Production,
+                        // transfer, label and report screens page through the plain stock store.
                         switch (Sayfa)
                         {
                             case KayitSecimSayfalarEnum.AlinanSiparis:
@@ -859,6 +865,16 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.StokEtiketBasim:
+                                myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+
+                                break;
+
+                            case KayitSecimSayfalarEnum.DepolarArasiSevk:
+                                myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+
+                                break;
+
+                            case KayitSecimSayfalarEnum.RprDepoMiktarPivotPage:
                                 myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
 
                                 break;
@@ -945,6 +961,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         Myparams = JsonConvert.DeserializeObject<MobilParams>(result);
                     }
                 }
+                paramsYuklendi.TrySetResult(true);
             });
         }
 
@@ -1076,7 +1093,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                             var barkod = await barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
                             StokBarkodTanimlari res = barkod;
 
-                            MyStokList = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()));
+                            if (res == null)
+                            {
+                                MyStokList = new ObservableCollection<Stoklar>();
+                            }
+                            else
+                            {
+                                MyStokList = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()));
+                            }
                         }
                         else
                         {
@@ -1283,11 +1307,18 @@ namespace dalsanor.mobile.ViewModels.Popup
                             var barkod = await barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
                             StokBarkodTanimlari res = barkod;
 
-                            MyStokList = await stkcustomservices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()),
-                                                                               cariIskontoKodu,
-                                                                               cariOdemePlani,
-                                                                               cariSatisFiyati,
-                                                                               depoNo);
+                            if (res == null)
+                            {
+                                MyStokList = new ObservableCollection<Stoklar>();
+                            }
+                            else
+                            {
+                                MyStokList = await stkcustomservices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()),
+                                                                                   cariIskontoKodu,
+                                                                                   cariOdemePlani,
+                                                                                   cariSatisFiyati,
+                                                                                   depoNo);
+                            }
                         }
                         else
                         {
