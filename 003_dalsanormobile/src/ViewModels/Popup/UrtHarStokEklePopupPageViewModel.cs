@@ -53,6 +53,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         private IDataStoreAsync<IsEmriMalzemePlanlama> isemrimalzemeplanservice;
         private IDataStoreAsync<IsEmirleri> isemriservice;
         private IDataStoreAsync<Depolar> deposervice;
+        private readonly TaskCompletionSource<bool> loadCompletion = new TaskCompletionSource<bool>();
 
         public string NumMiktar
         {
@@ -695,19 +696,19 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                // The merge target is searched on stock code plus parti and lot,
-                                // or on stock code alone. The unit is not part of this search,
-                                // even though it was part of the duplicate count.
+                                // The merge target is searched on stock code and unit plus parti
+                                // and lot, or on stock code and unit alone, the same keys as the
+                                // duplicate count.
                                 var exsitstk = new UretimStokDetaylari();
                                 if (MyKombineUretimModel.SinglePartiLot != null && MyKombineUretimModel.SinglePartiLot.PartiGuid != Guid.Empty)
                                 {
-                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
+                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
                                     exsitstk.UrtHarPartiKodu = MyKombineUretimModel.SinglePartiLot.PartiKodu;
                                     exsitstk.UrtLotNo = MyKombineUretimModel.SinglePartiLot.PartiLotNo;
                                 }
                                 else
                                 {
-                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu);
+                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr);
                                     // With no parti/lot selected, the merged line's parti code and
                                     // lot number are cleared.
                                     exsitstk.UrtHarPartiKodu = "";
@@ -752,9 +753,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                         planfirestok.UrtHarIsMerkeziIsmi = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
                         planfirestok.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
                         planfirestok.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
-                        // In edit mode the quantity replaces the old one instead of being added,
-                        // again converted by the unit factor.
-                        planfirestok.UrtHarMiktar = SingleStok.UrtHarMiktar * SelectedBirim.BirimKatsayisi.Value;
+                        // In edit mode the quantity replaces the old one instead of being added.
+                        // It was shown already converted, so it is saved as entered.
+                        planfirestok.UrtHarMiktar = SingleStok.UrtHarMiktar;
                         planfirestok.UrtHarBirimAd = SelectedBirim.BirimAdi;
                         planfirestok.UrtHarBirimPntr = SelectedBirim.BirimBntr;
                         planfirestok.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
@@ -800,6 +801,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 await GetLoadParams();
                 await LoadIsMerkezleri();
                 await LoadDepolar();
+                loadCompletion.TrySetResult(true);
             });
         }
         public async Task GetLoadParams()
@@ -930,9 +932,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                     else
                     {
                         // Edit mode. The line and its stock record are loaded on the main thread,
-                        // after the constructor's loads have been queued.
+                        // after the constructor's loads have finished.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
+                            await loadCompletion.Task;
                             // SingleStok becomes the document's own line object, so picker changes
                             // write to it directly.
                             SingleStok = urtmodel.SingleUrtStkDetay;
