@@ -48,14 +48,16 @@ namespace dalsanor.mobile.ViewModels.Popup
             // Sayfa and the matching model property are set together in InitializeAsync. Only the
             // model for the current page is non-null, so each case must use the model that matches
             // its page.
+            if (!string.IsNullOrWhiteSpace(NumGun) && !int.TryParse(NumGun, out int _))
+                return;
             switch (Sayfa)
             {
                 case KayitSecimSayfalarEnum.AlinanSiparis:
                     // A non-blank entry is stored negated, e.g. "30" becomes plan number -30 with
                     // label "30 Gün". A blank entry stores plan 0 and label "PEŞİN".
                     // InitializeAsync reads only negative values back, so this sign convention
-                    // must match it. Convert.ToInt32 throws on non-numeric or out-of-range text
-                    // before anything is written or the popup closes.
+                    // must match it. Non-numeric or out-of-range text is rejected before the
+                    // switch, so nothing is written and the popup stays open.
                     AlinanSiparisModel.MySiparis.SiparisOdemePlaniNo = !string.IsNullOrWhiteSpace(NumGun) ? Convert.ToInt32(NumGun) * -1 : 0;
                     AlinanSiparisModel.MySiparis.SiparisOdemePlaniAdi = !string.IsNullOrWhiteSpace(NumGun) ? $"{Convert.ToInt32(NumGun)} Gün" : "PEŞİN";
                     await NavigationService.NavigatePopPupPopAsync();
