@@ -357,13 +357,13 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             // month with the current year would produce a December date after today.
             if (DateTime.Now.Month != 1)
             {
-                // The string is built in day.month.year order and parsed with the current culture,
-                // so the result depends on the device's date format.
-                IlkTarih = Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year));
+                // The date is built from its parts, so the result does not depend on the device's
+                // date format.
+                IlkTarih = new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                IlkTarih = Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, 1, 1);
             }
             SonTarih = DateTime.Now.Date;
             // Not awaited. The constructor returns before the parameters are read, and Myparams
