@@ -236,8 +236,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
 
         /// <summary>
         /// The argument must be the SfDataGrid itself; any other value does nothing. IsBusy and
-        /// IsEnable are restored only when the export completes, so an exception leaves the screen
-        /// busy and disabled.
+        /// IsEnable are restored when the export ends, and an exception is shown as an alert.
         /// </summary>
         public ICommand MenuExportCommand => new Command(async (o) =>
         {
@@ -248,6 +247,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                 {
                     IsBusy = true;
                     IsEnable = false;
+                    try
+                    {
 
                     //Initialize the PDF export controller
                     var pdfexport = new DataGridPdfExportingController();
@@ -312,8 +313,16 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                         await DependencyService.Get<ISave>().Save("CariHareketFoyu.pdf", "application/pdf", stream);
                     }
 
-                    IsBusy = false;
-                    IsEnable = true;
+                    }
+                    catch (Exception Ex)
+                    {
+                        await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + Ex.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                        IsEnable = true;
+                    }
                 }
             }
         });
