@@ -316,9 +316,11 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                              {
                                  return;
                              }
-                             // IsBusy and IsEnable are reset only after the file is saved.
+                             // IsBusy and IsEnable are reset once the export ends, saved or not.
                              IsBusy = true;
                              IsEnable = false;
+                             try
+                             {
                              DataGridPdfExportingController pdfExport = new DataGridPdfExportingController();
                              // This handler runs while the grid is exported. It adds a 38-point
                              // header and footer, drawn 70 points in from the left and 3 down.
@@ -378,8 +380,17 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                              {
                                  await DependencyService.Get<ISave>(DependencyFetchTarget.GlobalInstance).Save("CariSiparisFoyu.pdf", "application/pdf", ms);
                              }
-                             IsBusy = false;
-                             IsEnable = true;
+                             }
+                             catch (Exception ex)
+                             {
+                                 IsBusy = false;
+                                 await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + ex.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                             }
+                             finally
+                             {
+                                 IsBusy = false;
+                                 IsEnable = true;
+                             }
                          }
                      }
                  });
