@@ -198,6 +198,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                     // IsEnable is switched off for the whole tap so that a second tap cannot start
                     // another action while one is pending. Every exit path below sets it back to
                     // true.
+                    try
+                    {
                     IsEnable = false;
                     IsBusy = true;
                     if (o != null)
@@ -346,6 +348,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                     IsBusy = false;
                     IsEnable = true;
                     return;
+                    }
+                    catch (Exception hata)
+                    {
+                        IsBusy = false;
+                        IsEnable = true;
+                        await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + hata.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                    }
                 });
             }
         }
