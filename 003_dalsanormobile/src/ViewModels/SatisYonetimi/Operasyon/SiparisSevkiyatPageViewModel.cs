@@ -662,11 +662,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             // day in March it is 1 February, and on a day in January it is 1 January.
             if (DateTime.Now.Month != 1)
             {
-                IlkTarih = Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                IlkTarih = Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, 1, 1);
             }
             // The end date keeps the current time of day, and only its date part is sent to the
             // service.
