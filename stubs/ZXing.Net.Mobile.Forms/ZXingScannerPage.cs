@@ -15,6 +15,9 @@ namespace ZXing.Net.Mobile.Forms
         /// <summary>The code held in front of the camera; null shows none.</summary>
         public static string NextScanText { get; set; }
 
+        /// <summary>While false the camera reports no result.</summary>
+        public bool IsScanning { get; set; } = true;
+
         public event ScanResultDelegate OnScanResult
         {
             add
@@ -41,7 +44,7 @@ namespace ZXing.Net.Mobile.Forms
 
         void Scan()
         {
-            if (!_appeared || _scanned || _onScanResult == null || NextScanText == null)
+            if (!_appeared || !IsScanning || _scanned || _onScanResult == null || NextScanText == null)
                 return;
             _scanned = true;
             _onScanResult(new Result(NextScanText, null, null, BarcodeFormat.QR_CODE));

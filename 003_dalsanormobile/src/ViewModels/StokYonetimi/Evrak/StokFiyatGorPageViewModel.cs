@@ -134,8 +134,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                     // to the main thread because navigation and bound properties must change
                     // there, and it pops the page the same way it was pushed: modally on Android,
                     // on the stack elsewhere.
+                    var scanHandled = false;
                     scan.OnScanResult += (result) => Device.BeginInvokeOnMainThread(async () =>
                     {
+                        if (scanHandled)
+                            return;
+                        scanHandled = true;
+                        scan.IsScanning = false;
                         scan.IsBusy = false;
                         if (Device.RuntimePlatform == Device.Android)
                         {
