@@ -281,18 +281,18 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         // number, net weight and coefficient are copied.
                         if (!BirimFiyatDuzeltme)
                         {
-                            // A unit with BirimBntr above 1 rescales the line's current price by
+                            // A unit with BirimBntr above 1 rescales the stock's base sale price by
                             // its coefficient. Any other unit resets the price to the stock's base
                             // sale price.
                             if (SelectedBirim.BirimBntr > 1)
                             {
-                                // When the coefficient is negative, the current unit price is
+                                // When the coefficient is negative, the base sale price is
                                 // multiplied by its absolute value. Otherwise it is divided by the
-                                // coefficient. With a price of 120, a coefficient of 12 gives 10
+                                // coefficient. With a base price of 120, a coefficient of 12 gives 10
                                 // and a coefficient of -12 gives 1440. The new price is derived
-                                // from whatever price is already on the line, so picking a unit
-                                // twice compounds the conversion.
-                                MyStokHizMasIsk.BirimFiyat = MyStokHizMasIsk.BirimKatSayi < 0 ? MyStokHizMasIsk.BirimFiyat * Math.Abs(MyStokHizMasIsk.BirimKatSayi) : MyStokHizMasIsk.BirimFiyat / MyStokHizMasIsk.BirimKatSayi;
+                                // from the stock's base sale price, so picking a unit
+                                // twice gives the same result.
+                                MyStokHizMasIsk.BirimFiyat = MyStokHizMasIsk.BirimKatSayi < 0 ? SingleStok.StokSatisFiyati.Value * Math.Abs(MyStokHizMasIsk.BirimKatSayi) : SingleStok.StokSatisFiyati.Value / MyStokHizMasIsk.BirimKatSayi;
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
 
                                 // DecimalHaneSayisi is used as a numeric format string for
@@ -345,7 +345,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                             // Quantity drives the total as Miktar times BirimFiyat. For example, 3
                             // at 12.5 gives 37.5. Discounts are then recomputed from the new
                             // figures.
-                            MyStokHizMasIsk.Miktar = Convert.ToDouble(e.Text);
+                            if (!double.TryParse(e.Text, out double miktar)) { return; }
+                            MyStokHizMasIsk.Miktar = miktar;
                             MyStokHizMasIsk.Tutar = MyStokHizMasIsk.Miktar * MyStokHizMasIsk.BirimFiyat;
 
                             // All three amounts are re-rendered with the user's format string, so
@@ -383,7 +384,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         {
                             // The unit price drives the total in the same way as quantity. For a
                             // price of 8 and a quantity of 5, the total is 40.
-                            MyStokHizMasIsk.BirimFiyat = Convert.ToDouble(e.Text.ToString());
+                            if (!double.TryParse(e.Text, out double fiyat)) { return; }
+                            MyStokHizMasIsk.BirimFiyat = fiyat;
                             MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
 
                             NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -418,8 +420,9 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         {
                             // IsBusy brackets the recalculation and is cleared only on the
                             // non-empty path.
+                            if (!double.TryParse(e.Text, out double tutar)) { return; }
                             IsBusy = true;
-                            MyStokHizMasIsk.Tutar = Convert.ToDouble(e.Text);
+                            MyStokHizMasIsk.Tutar = tutar;
                             // The unit price is back-calculated only when the quantity is
                             // positive. With a quantity of 0 the typed total is stored, but the
                             // unit price and the discounts keep their previous values. For a total
@@ -461,7 +464,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                             // are reset to 0, and the handler returns before IskontoMasrafHesapla,
                             // so discount amounts computed earlier stay on screen. Exactly 100 is
                             // accepted.
-                            if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                            if (!double.TryParse(e.Text, out double yuzde)) { return; }
+                            if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                             {
                                 // The alert is not awaited. The field is cleared at once while the
                                 // dialog is still open.
@@ -527,7 +531,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         }
                         else
                         {
-                            if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                            if (!double.TryParse(e.Text, out double yuzde)) { return; }
+                            if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                             {
                                 dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                 e.Text = "";
@@ -579,7 +584,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         }
                         else
                         {
-                            if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                            if (!double.TryParse(e.Text, out double yuzde)) { return; }
+                            if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                             {
                                 dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                 e.Text = "";
@@ -631,7 +637,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         }
                         else
                         {
-                            if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                            if (!double.TryParse(e.Text, out double yuzde)) { return; }
+                            if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                             {
                                 dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                 e.Text = "";
@@ -683,7 +690,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         }
                         else
                         {
-                            if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                            if (!double.TryParse(e.Text, out double yuzde)) { return; }
+                            if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                             {
                                 dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                 e.Text = "";
@@ -735,7 +743,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         }
                         else
                         {
-                            if (!string.IsNullOrEmpty(e.Text) && Convert.ToDouble(e.Text) > 100)
+                            if (!double.TryParse(e.Text, out double yuzde)) { return; }
+                            if (!string.IsNullOrEmpty(e.Text) && yuzde > 100)
                             {
                                 dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                 e.Text = "";
