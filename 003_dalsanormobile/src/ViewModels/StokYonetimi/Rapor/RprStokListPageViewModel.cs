@@ -304,8 +304,15 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                                     // as a substring are listed too.
                                     var barkodres = await barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
                                     var stkbrkdres = barkodres;
-                                    var res = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(stkbrkdres.BarkodStokKodu.ToUpper()));
-                                    MyStokList = res;
+                                    if (stkbrkdres == null)
+                                    {
+                                        MyStokList = new ObservableCollection<Stoklar>();
+                                    }
+                                    else
+                                    {
+                                        var res = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(stkbrkdres.BarkodStokKodu.ToUpper()));
+                                        MyStokList = res;
+                                    }
 
                                 }
                                 else
