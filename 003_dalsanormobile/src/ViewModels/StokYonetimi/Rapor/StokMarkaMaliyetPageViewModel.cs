@@ -231,9 +231,9 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
             // Tarih atamaları
             if (DateTime.Now.Month != 1)
                 IlkTarih =
-                    Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year));
+                    new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1);
             else
-                IlkTarih = Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, 1, 1);
             // The default end is today at midnight. InitializeAsync overwrites both dates when it
             // is given a BossReportPageViewModel.
             SonTarih = DateTime.Now.Date;
