@@ -31,11 +31,10 @@ namespace dalsanor.dalvetia.Services.ErpSupports
                 Task<BaseResponse<double?>> apiTask = null;
                 // The priority picks which registered endpoint serves this call.
                 IDalsanorPuanHareketEndPoint apiService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-                apiTask = apiService.UpdateDalsanorPuanHareketEndPoint(carikodu, guid);
                 // Waits grow as ServiceRetryCount raised to the attempt number, in seconds. With a
                 // count of 3 the waits are 3, 9 and 27 seconds. Only ApiException leads to a wait.
                 return await Policy.Handle<ApiException>().WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
-                    retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { return await apiTask; });
+                    retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiService.UpdateDalsanorPuanHareketEndPoint(carikodu, guid); return await apiTask; });
             }
             catch (ApiException ex)
             {
