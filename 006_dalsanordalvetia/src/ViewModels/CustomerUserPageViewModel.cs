@@ -245,15 +245,22 @@ namespace dalsanor.dalvetia.ViewModels
                 {
                     await Application.Current.MainPage.Navigation.PushAsync(scan);
                 }
-                // The handler is attached after the scanner page is pushed. It runs later, once
-                // per scan result, outside this command's try block, so exceptions thrown inside
-                // it are not caught there.
+                // The handler is attached after the scanner page is pushed. Only the first scan
+                // result is handled, and scanning stops there. It runs outside this command's try
+                // block, so exceptions thrown inside it are not caught there.
+                bool scanHandled = false;
                 scan.OnScanResult += (ZXing.Result result) =>
                 {
+                    scan.IsScanning = false;
                     // Scan results are handed to the UI thread because the work that follows
                     // navigates and shows dialogs.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                    if (scanHandled)
+                    {
+                        return;
+                    }
+                    scanHandled = true;
                     // The pop must match how the scanner was pushed: modal on Android, the normal
                     // navigation stack elsewhere. Change both together.
                     if (Device.RuntimePlatform == Device.Android)
