@@ -366,8 +366,8 @@ namespace dalsanor.dalvetia.ViewModels
                             MyCariAdres.CariAdresUpdateUser = 98;
                             MyCariAdres.CariAdresNo = 1;
                             MyCariAdres.CariAdresCariKodu = MyCariHesap.CariKodu;
-                            MyCariAdres.CariAdresEnlem = loca.Latitude;
-                            MyCariAdres.CariAdresBoylam = loca.Longitude;
+                            MyCariAdres.CariAdresEnlem = loca?.Latitude ?? 0.0;
+                            MyCariAdres.CariAdresBoylam = loca?.Longitude ?? 0.0;
                         }
                         else
                         {
@@ -379,8 +379,8 @@ namespace dalsanor.dalvetia.ViewModels
                             MyCariAdres.CariAdresCariKodu = MyCariHesap.CariKodu;
                             MyCariAdres.CariAdresEnlem = 0.0;
                             MyCariAdres.CariAdresBoylam = 0.0;
-                            MyCariAdres.CariAdresEnlem = loca.Latitude;
-                            MyCariAdres.CariAdresBoylam = loca.Longitude;
+                            MyCariAdres.CariAdresEnlem = loca?.Latitude ?? 0.0;
+                            MyCariAdres.CariAdresBoylam = loca?.Longitude ?? 0.0;
                         }
 
                         // The IBAN is upper-cased only in what is sent. The validation above ran
