@@ -124,13 +124,17 @@ namespace dalsanor.dalvetia.ViewModels
             {
                 var httpclient = new HttpClient();
                 var response = await httpclient.GetAsync(URL);
-                // Only a 302 is followed, and only once. Every other status returns its own body
-                // as the stream.
+                // Only a 302 is followed, and only once. Any status that is not a success comes
+                // back as null.
                 if (response.StatusCode == HttpStatusCode.Found)
                 {
                     var redirecteResponse = await httpclient.GetAsync(response.Headers.Location.AbsoluteUri);
+                    if (!redirecteResponse.IsSuccessStatusCode)
+                        return null;
                     return await redirecteResponse.Content.ReadAsStreamAsync();
                 }
+                else if (!response.IsSuccessStatusCode)
+                    return null;
                 else
                     return await response.Content.ReadAsStreamAsync();
             }
