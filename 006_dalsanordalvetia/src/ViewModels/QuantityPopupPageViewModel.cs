@@ -47,9 +47,9 @@ namespace dalsanor.dalvetia.ViewModels
             // and the popup stays open.
             if (Promosyonmodel.MyTools.ToplamPuan > 0 && Promosyonmodel.MyTools.ToplamPuan >= Promosyonmodel.MyTools.MyPuanParametre.ParamCariPromosyonMinLimit)
             {
-                // An empty or non-positive quantity removes the item from the selection and closes
-                // the popup.
-                if (string.IsNullOrEmpty(Miktar) || Convert.ToDouble(Miktar) <= 0)
+                // An empty, unreadable or non-positive quantity removes the item from the selection
+                // and closes the popup.
+                if (string.IsNullOrEmpty(Miktar) || !double.TryParse(Miktar, out double miktar) || miktar <= 0)
                 {
                     Promosyonmodel.SelectedPromosyon.PromosyonMiktar = 0;
                     Promosyonmodel.SelectedPromosyon.PromosyonTutar = 0;
@@ -59,7 +59,7 @@ namespace dalsanor.dalvetia.ViewModels
                 }
                 else
                 {
-                    Promosyonmodel.SelectedPromosyon.PromosyonMiktar = Convert.ToDouble(Miktar);
+                    Promosyonmodel.SelectedPromosyon.PromosyonMiktar = miktar;
                     // Example: Miktar "3" with PromosyonBirimFiyat 25 gives PromosyonTutar 75.
                     // SeciliPromosyonToplam then sums PromosyonTutar over every item in
                     // MyPromosyon.
