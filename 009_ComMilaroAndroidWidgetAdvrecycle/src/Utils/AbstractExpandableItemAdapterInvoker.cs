@@ -6,7 +6,7 @@ namespace Com.Milaro.Android.Widget.Advrecyclerview.Utils {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.milaro.android.widget.advrecyclerview.utils']/class[@name='AbstractExpandableItemAdapter']"
 	[global::Android.Runtime.Register ("com/milaro/android/widget/advrecyclerview/utils/AbstractExpandableItemAdapter", DoNotGenerateAcw=true)]
-	internal abstract class AbstractExpandableItemAdapterInvoker : Com.Milaro.Android.Widget.Advrecyclerview.Utils.AbstractExpandableItemAdapter {
+	internal partial class AbstractExpandableItemAdapterInvoker : Com.Milaro.Android.Widget.Advrecyclerview.Utils.AbstractExpandableItemAdapter {
 
 		/// <summary>
 		/// Invoked by the runtime when a Java object whose managed type is abstract reaches managed
@@ -74,6 +74,46 @@ namespace Com.Milaro.Android.Widget.Advrecyclerview.Utils {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
 			return _members.InstanceMethods.InvokeAbstractInt64Method (__id, this, __args);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.Adapter']/method[@name='getItemCount' and count(parameter)=0]"
+		public override unsafe int ItemCount {
+			[global::Android.Runtime.Register ("getItemCount", "()I", "GetGetItemCountHandler")]
+			get {
+				const string __id = "getItemCount.()I";
+				return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.Adapter']/method[@name='onBindViewHolder' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("onBindViewHolder", "(Landroidx/recyclerview/widget/RecyclerView$ViewHolder;I)V", "GetOnBindViewHolder_Landroidx_recyclerview_widget_RecyclerView_ViewHolder_IHandler")]
+		public override unsafe void OnBindViewHolder (global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder holder, int position)
+		{
+			const string __id = "onBindViewHolder.(Landroidx/recyclerview/widget/RecyclerView$ViewHolder;I)V";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((holder == null) ? IntPtr.Zero : ((global::Java.Lang.Object) holder).Handle);
+				__args [1] = new JniArgumentValue (position);
+				_members.InstanceMethods.InvokeAbstractVoidMethod (__id, this, __args);
+			} finally {
+				GC.KeepAlive (holder);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='androidx.recyclerview.widget']/class[@name='RecyclerView.Adapter']/method[@name='onCreateViewHolder' and count(parameter)=2]"
+		[global::Android.Runtime.Register ("onCreateViewHolder", "(Landroid/view/ViewGroup;I)Landroidx/recyclerview/widget/RecyclerView$ViewHolder;", "GetOnCreateViewHolder_Landroid_view_ViewGroup_IHandler")]
+		public override unsafe global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder OnCreateViewHolder (global::Android.Views.ViewGroup parent, int viewType)
+		{
+			const string __id = "onCreateViewHolder.(Landroid/view/ViewGroup;I)Landroidx/recyclerview/widget/RecyclerView$ViewHolder;";
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((parent == null) ? IntPtr.Zero : ((global::Java.Lang.Object) parent).Handle);
+				__args [1] = new JniArgumentValue (viewType);
+				var __rm = _members.InstanceMethods.InvokeAbstractObjectMethod (__id, this, __args);
+				return global::Java.Lang.Object.GetObject<global::AndroidX.RecyclerView.Widget.RecyclerView.ViewHolder> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				GC.KeepAlive (parent);
+			}
 		}
 
 	}
