@@ -26,7 +26,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
 		/// When a renderer container exists it is the view placed in the form, not the bare
 		/// renderer view.
 		/// </summary>
-		public override global::Android.Views.View View => rendererContainer != null ? rendererContainer : renderer.View;
+		public override global::Android.Views.View View => rendererContainer != null ? rendererContainer : renderer?.View;
 		/// <summary>
 		/// Resolved once on first use and cached until dispose.
 		/// </summary>
@@ -60,7 +60,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
 			// Checks the hosted view, then the renderer view, then the renderer's control, in that
 			// order.
 			if (View is AView nativeView) return nativeView;
-			if (renderer.View is AView nativeRenderView) return nativeRenderView;
+			if (renderer?.View is AView nativeRenderView) return nativeRenderView;
 			return renderer is XFPlatform.ViewRenderer<TVirtualControl, AView> vr ? vr.Control : default(AView);
 		}
 
