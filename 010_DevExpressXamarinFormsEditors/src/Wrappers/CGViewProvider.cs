@@ -74,8 +74,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 
 		/// <summary>
 		/// Replacing or removing a chip can leave cached renderers for chips no longer in the
-		/// group. Reset only raises ViewChanged; its renderers are released when a later removal or
-		/// replacement runs the cleanup.
+		/// group. Reset runs the same cleanup, so its renderers are released right away.
 		/// </summary>
 		void OnChipReplaced(object sender, InternalChipChangedEventArgs e) {
 			ViewChanged?.Invoke(this, EventArgs.Empty);
@@ -91,6 +90,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 
 		void OnChipsReset(object sender, EventArgs e) {
 			ViewChanged?.Invoke(this, EventArgs.Empty);
+			RemoveUnusedRenderers();
 		}
 
 		void OnChipRemoved(object sender, InternalChipChangedEventArgs e) {
