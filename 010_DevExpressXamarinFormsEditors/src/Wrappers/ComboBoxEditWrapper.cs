@@ -93,11 +93,6 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 					UpdateKeepFocusOnItemSelection();
 					break;
 				case "IsDropDownOpen":
-					var itemsEditBase = Element;
-					// When the list has an empty item, any change of IsDropDownOpen clears the
-					// selection before the native drop-down is shown or dismissed.
-					if (itemsEditBase != null && itemsEditBase.HasEmptyItem)
-						Element.SelectedItem = null;
 					UpdateDropDownOpen();
 					break;
 				case "IsDropDownIconVisible":
