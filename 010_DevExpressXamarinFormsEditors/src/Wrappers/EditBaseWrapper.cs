@@ -196,13 +196,15 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
             // Both icons are applied together in one callback so the control never shows one new
             // icon beside one stale one.
             if(icon1DrawableTask.IsCompleted && icon2DrawableTask.IsCompleted) {
-                assignDrawableAction(icon1DrawableTask.Result, icon2DrawableTask.Result);
+                if(!icon1DrawableTask.IsFaulted && !icon2DrawableTask.IsFaulted)
+                    assignDrawableAction(icon1DrawableTask.Result, icon2DrawableTask.Result);
                 return;
             }
-            // ContinueWhenAll runs once both tasks end, whether they succeeded or not; reading
-            // Result on a faulted task rethrows, so a failed load surfaces here rather than being
-            // skipped.
+            // ContinueWhenAll runs once both tasks end, whether they succeeded or not; a failed
+            // load is skipped so the icons keep their previous drawables.
             Task.Factory.ContinueWhenAll(new Task<global::Android.Graphics.Drawables.Drawable>[] { icon1DrawableTask, icon2DrawableTask }, tasks => {
+                if(tasks[0].IsFaulted || tasks[1].IsFaulted)
+                    return;
                 Device.BeginInvokeOnMainThread(() => {
                     if(Control != null && Control.Handle != IntPtr.Zero)
                         assignDrawableAction(tasks[0].Result, tasks[1].Result);
