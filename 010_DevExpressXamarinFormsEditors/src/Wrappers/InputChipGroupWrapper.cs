@@ -25,13 +25,13 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 					var editor = viewProvider.GetViewByIndex(Element.Chips.Count);
 					// Layout params are reset before the minimum size so the native layout
 					// receives fresh params.
-					editor.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
+					editor.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					editor.SetMinimumWidth((int)Context.ToPixels(Element.DefaultThemeStyle.ActualEditorMinimumWidth));
 					break;
 				}
 				case nameof(InputChipGroup.EditorMinimumHeight): {
 					var editor = viewProvider.GetViewByIndex(Element.Chips.Count);
-					editor.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.MatchParent, ViewGroup.LayoutParams.MatchParent);
+					editor.LayoutParameters = new ViewGroup.LayoutParams(ViewGroup.LayoutParams.WrapContent, ViewGroup.LayoutParams.WrapContent);
 					editor.SetMinimumHeight((int)Context.ToPixels(Element.DefaultThemeStyle.ActualEditorMinimumHeight));
 					break;
 				}
