@@ -202,7 +202,6 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                 if(!Element.SelectionOnFocus || Control.RequestFocus())
                     Control.SetSelection(start, end);
             }
-            Control.SetSelection(start, end);
         }
 
         protected virtual void UpdateKeyboard() {
