@@ -129,7 +129,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.EditViewProviders {
             gridColumn.UpdateEditableViewContent(editor, value);
         }
         VisualElement GetActualEditor(int rowIndex) {
-            if(rowIndex == AutoFilterRowHandle) {
+            if(dataGridView.GetRowHandleByVisibleIndex(rowIndex) == AutoFilterRowHandle) {
                 return autoFilterEditor;
             }
             return editor;
