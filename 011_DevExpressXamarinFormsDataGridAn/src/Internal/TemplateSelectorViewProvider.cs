@@ -21,7 +21,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
         GridColumnModel gridColumnModel;
         /// <summary>
         /// Holds custom appearances by row index so the native fallback view can be styled later in
-        /// UpdateContent. Entries are only added or replaced.
+        /// UpdateContent. An entry is removed when its row has no custom appearance.
         /// </summary>
         readonly Dictionary<int, AppearanceBase> customAppearanceCache = new Dictionary<int, AppearanceBase>();
 
@@ -92,6 +92,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
         public void UpdateAppearance(global::Android.Views.View view, GridColumnModel gridColumnModel, AppearanceBase customAppearance, int rowIndex) {
             if(customAppearance != null)
                 this.customAppearanceCache[rowIndex] = customAppearance;
+            else
+                this.customAppearanceCache.Remove(rowIndex);
             this.gridColumnModel = gridColumnModel;
         }
     }
