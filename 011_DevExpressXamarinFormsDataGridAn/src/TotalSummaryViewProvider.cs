@@ -20,7 +20,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
         /// </summary>
         public View GetTotalSummaryView(Context context, int columnIndex) {
             if(dataGridView.TotalSummaryTemplate != null) {
-                return new RendererContainer(context, GetRenderer(dataGridView.TotalSummaryTemplate, dataGridView.GetTotalSummaryModel(columnIndex)), dataGridView.TotalSummaryTemplate);
+                var gridTemplate = GetTemplate(dataGridView.GetTotalSummaryModel(columnIndex), dataGridView.TotalSummaryTemplate);
+                return new RendererContainer(context, GetRenderer(gridTemplate, dataGridView.GetTotalSummaryModel(columnIndex)), gridTemplate);
             }
             var column = dataGridView.VisibleColumns[columnIndex];
             var template = GetTemplate(dataGridView.GetTotalSummaryModel(columnIndex), column.TotalSummaryTemplate);
