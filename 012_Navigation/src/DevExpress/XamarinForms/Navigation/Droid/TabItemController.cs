@@ -68,7 +68,8 @@ namespace DevExpress.XamarinForms.Navigation.Droid
                         var icon = await ImageConverter.ToDrawableAsync(tabItem.GetHeaderIcon());
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            this.CachedNativeHeader.Icon = icon;
+                            if (this.CachedNativeHeader != null)
+                                this.CachedNativeHeader.Icon = icon;
                         });
                     }).ConfigureAwait(false);
                     return true;
