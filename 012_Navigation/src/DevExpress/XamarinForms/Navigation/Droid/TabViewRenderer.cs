@@ -87,9 +87,8 @@ namespace DevExpress.XamarinForms.Navigation.Droid
         public TabViewRenderer(Context context) : base(context) { }
 
         /// <summary>
-        /// When the element is swapped, the old provider and controller are dropped. A new pair is
-        /// built only while no native control exists yet, so a later element reuses the control
-        /// without a fresh controller.
+        /// When the element is swapped, the old provider and controller are dropped. The native
+        /// control is built once and reused, and each new element gets a fresh provider and controller.
         /// </summary>
         protected override void OnElementChanged(ElementChangedEventArgs<TabView> e)
         {
@@ -104,6 +103,7 @@ namespace DevExpress.XamarinForms.Navigation.Droid
                 }
 
                 this.tabController?.Dispose();
+                this.tabController = null;
             }
 
             if (e.NewElement != null)
@@ -112,10 +112,10 @@ namespace DevExpress.XamarinForms.Navigation.Droid
                 {
                     var tabControl = new Com.Devexpress.Navigation.TabControl(Context);
                     SetNativeControl(tabControl);
-
-                    this.dataProvider = new global::Navigation.XF.Droid.TabViewDataProvider(Context, e.NewElement);
-                    this.tabController = new TabController(tabControl, e.NewElement, dataProvider);
                 }
+
+                this.dataProvider = new global::Navigation.XF.Droid.TabViewDataProvider(Context, e.NewElement);
+                this.tabController = new TabController(Control, e.NewElement, dataProvider);
             }
 
 
