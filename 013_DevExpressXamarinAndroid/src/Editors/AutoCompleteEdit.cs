@@ -1095,7 +1095,7 @@ namespace DevExpress.Xamarin.Android.Editors {
         }
         
         /// <summary>
-        /// This holds the editor and the chosen item. Neither has a public accessor.
+        /// This holds the editor and the chosen item. Only the chosen item has a public accessor.
         /// </summary>
         public class SuggestionChosenEventArgs : EventArgs
         {
@@ -1106,6 +1106,10 @@ namespace DevExpress.Xamarin.Android.Editors {
             {
                 this.edit = edit;
                 this.selectedItem = selectedItem;
+            }
+
+            public Java.Lang.Object SelectedItem {
+                get { return selectedItem; }
             }
         }
         
