@@ -951,10 +951,10 @@ namespace dalsanor.language.Mobile
         private string _msgsDepoSecimBtnMsg = "Tamam";
 
         /// <summary>
-        /// This default repeats the warehouse selection text word for word. The property exists
-        /// separately, so it can be given its own text without affecting the warehouse dialog.
+        /// This default asks for an export code, unlike the warehouse selection text. The property
+        /// exists separately, so it can be given its own text without affecting the warehouse dialog.
         /// </summary>
-        private string _msgIhracatKodSecimCaption = "Lütfen Depo Seçimi Yapınız";
+        private string _msgIhracatKodSecimCaption = "Lütfen İhracat Kodu Seçimi Yapınız";
         private string _msgIhracatKodSecimTitle = "Uyarı";
         private string _msgIhracatKodSecimBtnMsg = "Tamam";
 

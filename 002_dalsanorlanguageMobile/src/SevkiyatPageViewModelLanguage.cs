@@ -92,7 +92,7 @@ namespace dalsanor.language.Mobile
         private string _msgsDepoSecimBtnMsg = "Tamam";
         public string MsgsDepoSecimBtnMsg { get { return _msgsDepoSecimBtnMsg; } set { _msgsDepoSecimBtnMsg = value; OnPropertyChanged(nameof(MsgsDepoSecimBtnMsg)); } }
 
-        private string _msgIhracatKodSecimCaption = "Lütfen Depo Seçimi Yapınız";
+        private string _msgIhracatKodSecimCaption = "Lütfen İhracat Kodu Seçimi Yapınız";
         public string MsgIhracatKodSecimCaption { get { return _msgIhracatKodSecimCaption; } set { _msgIhracatKodSecimCaption = value; OnPropertyChanged(nameof(MsgIhracatKodSecimCaption)); } }
 
         private string _msgIhracatKodSecimTitle = "Uyarı";
