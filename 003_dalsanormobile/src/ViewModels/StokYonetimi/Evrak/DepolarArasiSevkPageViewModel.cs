@@ -1059,6 +1059,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                         await Application.Current.MainPage.Navigation.PushAsync(scan);
                     // The handler is attached to a scanner page created for this tap only, so
                     // handlers do not pile up across scans.
+                    var scanHandled = false;
                     scan.OnScanResult += (result) =>
                     {
                         // The scan result is raised off the UI thread. Popping the page, showing
@@ -1066,6 +1067,10 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                         // thread.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
+                            if (scanHandled)
+                                return;
+                            scanHandled = true;
+                            scan.IsScanning = false;
                             if (Device.RuntimePlatform == "Android")
                                 await scan.Navigation.PopModalAsync();
                             else

@@ -68,8 +68,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                 await Application.Current.MainPage.Navigation.PushModalAsync(scan);
             else
                 await Application.Current.MainPage.Navigation.PushAsync(scan);
+            var scanHandled = false;
             scan.OnScanResult += (result) => Device.BeginInvokeOnMainThread(async () =>
             {
+                if (scanHandled)
+                    return;
+                scanHandled = true;
+                scan.IsScanning = false;
                 if (Device.RuntimePlatform == Device.Android)
                     await scan.Navigation.PopModalAsync();
                 else

@@ -159,12 +159,17 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                 }
            
             // The handler is attached after the page is already shown.
+            var scanHandled = false;
             scan.OnScanResult += (result) =>
             {
                 // Scan results are raised off the UI thread; navigation and bound property changes
                 // must run on the main thread.
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    if (scanHandled)
+                        return;
+                    scanHandled = true;
+                    scan.IsScanning = false;
                     // Cleared before popping so the page stops showing as busy while it closes.
                     scan.IsBusy = false;
 
