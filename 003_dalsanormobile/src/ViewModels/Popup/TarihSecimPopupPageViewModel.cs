@@ -166,13 +166,11 @@ namespace dalsanor.mobile.ViewModels.Popup
             // and in January 2024 it gives 01.01.2024.
             if (DateTime.Now.Month != 1)
             {
-                // The string is built as day.month.year and parsed with the current culture. A
-                // culture that orders the parts another way would read a different date.
-                IlkTarih = Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                IlkTarih = Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, 1, 1);
             }
 
             SonTarih = DateTime.Now.Date;

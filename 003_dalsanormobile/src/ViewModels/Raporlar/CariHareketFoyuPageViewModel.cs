@@ -401,9 +401,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             // Start of the default range: the first day of the previous month, except in January,
             // where it is 1 January of the current year instead of 1 December of the last year.
             // Example: on 15 March the range starts at 01.02 of this year; on 10 January it starts
-            // at 01.01. The string is parsed by Convert.ToDateTime under the current culture, so
-            // the "dd.MM.yyyy" order only holds where the culture reads day first.
-            IlkTarih = DateTime.Now.Month != 1 ? Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year)) : Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+            // at 01.01.
+            IlkTarih = DateTime.Now.Month != 1 ? new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1) : new DateTime(DateTime.Now.Year, 1, 1);
             SonTarih = DateTime.Now;
             // The parameter load is started without being awaited, so Myparams may still be the
             // empty default when InitializeAsync triggers the first refresh.

@@ -203,12 +203,10 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             this.settingsService = _settingsService;
             this.siparisservices = _siparisservices;
             this.LoadLanguage();
-            // IlkTarih defaults to the first day of the previous month. In month 3 the string is
-            // "01.2.<year>". In January it is the first day of January of the same year, because
-            // stepping back would change the year and only the month is taken from AddMonths. The
-            // dotted day.month.year text is parsed by Convert.ToDateTime using the current
-            // culture.
-            IlkTarih = DateTime.Now.Month != 1 ? Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year)) : Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+            // IlkTarih defaults to the first day of the previous month. In January it is the first
+            // day of January of the same year, because stepping back would change the year and
+            // only the month is taken from AddMonths.
+            IlkTarih = DateTime.Now.Month != 1 ? new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1) : new DateTime(DateTime.Now.Year, 1, 1);
             SonTarih = DateTime.Now;
 
             Siparisdurum = 0;

@@ -657,13 +657,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             System.DateTime ds;
             if (System.DateTime.Now.Month != 1)
             {
-                string d = "01.{0}.{1}";
-                ds = System.Convert.ToDateTime(string.Format(d, System.DateTime.Now.AddMonths(-1).Month, System.DateTime.Now.Year));
+                ds = new System.DateTime(System.DateTime.Now.Year, System.DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                string d = "01.01.{0}";
-                ds = System.Convert.ToDateTime(string.Format(d, System.DateTime.Now.Year));
+                ds = new System.DateTime(System.DateTime.Now.Year, 1, 1);
             }
 
             IlkTarih = ds;
