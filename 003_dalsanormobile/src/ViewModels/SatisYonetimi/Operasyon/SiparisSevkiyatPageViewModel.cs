@@ -255,6 +255,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
 
         public ICommand GridOneTabbedCommand => new Command(async (o) =>
         {
+            try
+            {
             // Tapping a row only offers documents while the open-orders filter is active. In the
             // all or closed views a tap does nothing.
             if (ChkAcik)
@@ -417,6 +419,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                         }
                     }
                 }
+            }
+            }
+            catch (Exception hata)
+            {
+                IsBusy = false;
+                IsEnable = true;
+                await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + hata.Message, LangModel.ExpTitle, LangModel.ExpBtn);
             }
         });
 
