@@ -429,6 +429,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
 
                             IsBusy = true;
                             IsEnable = false;
+                            try
+                            {
 
                             var pdfExport = new Syncfusion.SfDataGrid.XForms.Exporting.DataGridPdfExportingController();
                             pdfExport.HeaderAndFooterExporting += (p, e) =>
@@ -477,10 +479,17 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                             {
                                 await Xamarin.Forms.DependencyService.Get<dalsanor.mobile.DependencyServices.ISave>().Save("TeklifListesi.pdf", "application/pdf", stream);
                             }
-
-
-                            IsBusy = false;
-                            IsEnable = true;
+                            }
+                            catch (System.Exception ex)
+                            {
+                                IsBusy = false;
+                                await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + ex.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                            }
+                            finally
+                            {
+                                IsBusy = false;
+                                IsEnable = true;
+                            }
                         }
                     }
 
