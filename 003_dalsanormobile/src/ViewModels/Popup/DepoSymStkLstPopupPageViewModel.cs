@@ -271,9 +271,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                         {
                             // The barcode is matched exactly. The item list is then filtered by
                             // the stock code stored on that barcode row, with a case-insensitive
-                            // contains match.
+                            // contains match. An unknown barcode lists nothing.
                             var res = barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
-                            MyStokList = stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()));
+                            MyStokList = res == null ? new ObservableCollection<Stoklar>() : stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()));
                         }
                         else
                         {
@@ -439,7 +439,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                 // The parameters file name is built from the database selected in settings. This
                 // runs on the main thread after the constructor returns, so Myparams is the
                 // default instance until the read finishes.
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(await localFileService.ReadFileAsString("MikroDB_V16_" + db, "param"));
+                string json = await localFileService.ReadFileAsString("MikroDB_V16_" + db, "param");
+                if (!string.IsNullOrEmpty(json))
+                {
+                    Myparams = JsonConvert.DeserializeObject<MobilParams>(json);
+                }
             });
 
 
