@@ -74,10 +74,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                         FtrModel.MySthDetay = JsonConvert
                             .DeserializeObject<ObservableCollection<StokHareketleriDetay>>(myTappedElement.SthStokDetaylari);
 
-                        // Invoices take the exit warehouse. First requires that warehouse to exist
-                        // in MikroSQLiteDepolar. The index comes from the same list, so the picker
+                        // Invoices take the exit warehouse. If it is not in MikroSQLiteDepolar, no
+                        // warehouse is selected. The index comes from the same list, so the picker
                         // position and the selected item agree.
-                        FtrModel.SelectedDepo = FtrModel.MikroSQLiteDepolar.First(i => i.DepoNo == FtrModel.MySthOzet.SthCikisDepoNo);
+                        FtrModel.SelectedDepo = FtrModel.MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == FtrModel.MySthOzet.SthCikisDepoNo);
                         FtrModel.SelectedIndexDepo = FtrModel.MikroSQLiteDepolar.IndexOf(FtrModel.SelectedDepo);
 
                         FtrModel.MyCariHesap = await _cariservices.GetItemAsync(i => i.CariHesapKodu == myTappedElement.SthCariKodu);

@@ -72,8 +72,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             .DeserializeObject<ObservableCollection<StokHareketleriDetay>>(myTappedElement.SthStokDetaylari);
 
                         // Goods receipts take the entry warehouse, where invoices take the exit
-                        // one. It must exist in MikroSQLiteDepolar for First to succeed.
-                        IrsModel.SelectedDepo = IrsModel.MikroSQLiteDepolar.First(i => i.DepoNo == IrsModel.MySthOzet.SthGirisDepoNo);
+                        // one. If it is not in MikroSQLiteDepolar, no warehouse is selected.
+                        IrsModel.SelectedDepo = IrsModel.MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == IrsModel.MySthOzet.SthGirisDepoNo);
                         IrsModel.SelectedIndexDepo = IrsModel.MikroSQLiteDepolar.IndexOf(IrsModel.SelectedDepo);
 
                         IrsModel.MyCariHesap = await _cariservices.GetItemAsync(i => i.CariHesapKodu == myTappedElement.SthCariKodu);

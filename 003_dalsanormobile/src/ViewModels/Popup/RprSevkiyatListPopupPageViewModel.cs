@@ -63,9 +63,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 IrsModel.MySevkDetay = JsonConvert.DeserializeObject<EirsaliyeDetaylari>(selectedItem.SthEirsaliyeDetay);
                             }
                             IrsModel.MySthDetay = JsonConvert.DeserializeObject<ObservableCollection<StokHareketleriDetay>>(selectedItem.SthStokDetaylari);
-                            // The document's exit depot number must exist in MikroSQLiteDepolar.
-                            // Otherwise First throws and the busy flags below are not restored.
-                            IrsModel.SelectedDepo = IrsModel.MikroSQLiteDepolar.First(i => i.DepoNo == IrsModel.MySthOzet.SthCikisDepoNo);
+                            // If the document's exit depot number is not in MikroSQLiteDepolar, no
+                            // depot is selected.
+                            IrsModel.SelectedDepo = IrsModel.MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == IrsModel.MySthOzet.SthCikisDepoNo);
                             IrsModel.SelectedIndexDepo = IrsModel.MikroSQLiteDepolar.IndexOf(IrsModel.SelectedDepo);
                             // The document's customer code must match a stored customer, since the
                             // currency checks below read this result directly.

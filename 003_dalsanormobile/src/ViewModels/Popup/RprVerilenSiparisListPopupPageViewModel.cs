@@ -78,10 +78,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // deserialized into a new collection, so edits in the editor do not
                             // touch the stored text until the order is saved again.
                             VerilenSipModel.MySipStokDetay = JsonConvert.DeserializeObject<ObservableCollection<VerilenSiparisStokDetaylari>>(data.SiparisStokDetay);
-                            // First throws if the order's warehouse number is not in the editor's
-                            // warehouse list, which ends the tap without closing the popup; IsBusy
-                            // and IsEnable then stay as set above.
-                            VerilenSipModel.SelectedDepo = VerilenSipModel.MikroSQLiteDepolar.First(i => i.DepoNo == data.SiparisDepoNo);
+                            // If the order's warehouse number is not in the editor's warehouse
+                            // list, no warehouse is selected.
+                            VerilenSipModel.SelectedDepo = VerilenSipModel.MikroSQLiteDepolar.FirstOrDefault(i => i.DepoNo == data.SiparisDepoNo);
                             VerilenSipModel.SelectedIndexDepo = VerilenSipModel.MikroSQLiteDepolar.IndexOf(VerilenSipModel.SelectedDepo);
                             // The supplier is looked up by its account code; the following lines
                             // read its currency fields without a null check, so a missing supplier
