@@ -964,10 +964,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                             IsBusy = false;
                             return;
                         }
-                        // The entry must hold a whole number. Convert.ToInt32 throws
-                        // FormatException on other text and OverflowException outside the Int32
-                        // range.
-                        var evrno = Convert.ToInt32(ent.Text);
+                        // Text that is not a whole number in the Int32 range looks nothing up.
+                        if (!int.TryParse(ent.Text, out var evrno))
+                        {
+                            IsEnable = true;
+                            IsBusy = false;
+                            return;
+                        }
                         // A document is identified by the series and number pair. The series comes
                         // from the current header, and the number comes from the entry.
                         var add = await _deposevkozetservices.GetItemAsync(i => i.DepoSevkOzetEvrakSeri == DepoSevkOzet.DepoSevkOzetEvrakSeri && i.DepoSevkOzetEvrakSira == evrno);
@@ -986,6 +989,19 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                                 DepoSevkOzet.DepoSevkOzetEvrakSira = await GeMaxEvrakNo() + 1;
                                 return;
                             }
+                            // Both warehouse numbers stored on the document must still exist in
+                            // the local warehouse table and in the lists. If one is missing, the
+                            // document is not loaded.
+                            var hedefdepo = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetHedefDepo) as Depolar;
+                            var kaynakdepo = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetKaynakDepo) as Depolar;
+                            var secilenHedef = hedefdepo == null ? null : MyHedefDepo.FirstOrDefault(i => i.DepoNo == hedefdepo.DepoNo);
+                            var secilenKaynak = kaynakdepo == null ? null : MyKaynakDepo.FirstOrDefault(i => i.DepoNo == kaynakdepo.DepoNo);
+                            if (secilenHedef == null || secilenKaynak == null)
+                            {
+                                IsEnable = true;
+                                IsBusy = false;
+                                return;
+                            }
                             // The lines are read from the found record before DepoSevkOzet is
                             // replaced by it. The header and its lines therefore always come from
                             // the same stored document.
@@ -993,20 +1009,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
 
                             DepoSevkOzet = res;
 
-                            var db = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetHedefDepo);
-                            var hedefdepo = db as Depolar;
-                            // Both warehouse numbers stored on the document must still exist in
-                            // the local warehouse table and in the lists. If one is missing, First
-                            // throws here.
-                            SelectedHedefDepo = MyHedefDepo.First(i => i.DepoNo == hedefdepo.DepoNo);
+                            SelectedHedefDepo = secilenHedef;
                             // The picker index is set together with the item, so the picker shows
-                            // the loaded warehouse. IndexOf finds it because First returned the
-                            // instance held in the list.
+                            // the loaded warehouse. IndexOf finds it because it is the instance
+                            // held in the list.
                             SelectedHedefIndexDepo = MyHedefDepo.IndexOf(SelectedHedefDepo);
 
-                            db = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetKaynakDepo);
-                            var kaynakdepo = db as Depolar;
-                            SelectedKaynakDepo = MyKaynakDepo.First(i => i.DepoNo == kaynakdepo.DepoNo);
+                            SelectedKaynakDepo = secilenKaynak;
                             SelectedKaynakIndexDepo = MyKaynakDepo.IndexOf(SelectedKaynakDepo);
 
                             ToplamMiktar = DepoSevkHarekets.Sum(i => i.DepoSevkHarMiktar);
