@@ -23,14 +23,14 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command(async () =>
                 {
-                    if (string.IsNullOrWhiteSpace(NumMiktar) || Convert.ToDouble(NumMiktar) <= 0)
+                    if (!double.TryParse(NumMiktar, out var miktar) || miktar <= 0)
                     {
                         await dialogService.ShowAlertAsync(LangModel.MiktarSifirKucukMsj, LangModel.MiktarSifirKucukTitle, LangModel.MiktarSifirKucukBtn);
                         return;
                     }
                     IsBusy = true;
                     IsEnable = false;
-                    MyStokHizMasIsk.Miktar = Convert.ToDouble(NumMiktar);
+                    MyStokHizMasIsk.Miktar = miktar;
                     MyStokHizMasIsk.BirimFiyat = Sayi(NumBirimFiyat);
                     MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                     MyStokHizMasIsk.Iskonto1Yuzde = Sayi(NumIsk1Yuzde);
@@ -87,7 +87,7 @@ namespace dalsanor.mobile.ViewModels.Popup
 
         private static double Sayi(string text)
         {
-            return string.IsNullOrWhiteSpace(text) ? 0 : Convert.ToDouble(text);
+            return double.TryParse(text, out var sayi) ? sayi : 0;
         }
 
         private void TeklifSatiri()

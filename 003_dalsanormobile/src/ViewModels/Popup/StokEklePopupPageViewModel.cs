@@ -714,6 +714,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             else
                             {
 
+                                if (!double.TryParse(sender.Text, out _))
+                                    return;
                                 this.IsBusy = true;
                                 MyStokHizMasIsk.Tutar = Convert.ToDouble(sender.Text);
                                 if (MyStokHizMasIsk.Miktar > 0)
@@ -753,7 +755,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(sender.Text) && Convert.ToDouble(sender.Text) > 100)
+                                if (!double.TryParse(sender.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(sender.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     sender.Text = "";
@@ -790,7 +794,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(sender.Text) && Convert.ToDouble(sender.Text) > 100)
+                                if (!double.TryParse(sender.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(sender.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     sender.Text = "";
