@@ -409,6 +409,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 SingleStok.UrtHarTutar = 0;
                                 return;
                             }
+                            if (!double.TryParse(s.Text, out _))
+                                return;
                             IsBusy = true;
                             SingleStok.UrtHarMiktar = Convert.ToDouble(s.Text);
                             // The total follows quantity times price. For example, 4 times 2.5
@@ -445,6 +447,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 SingleStok.UrtHarTutar = 0;
                                 return;
                             }
+                            if (!double.TryParse(s.Text, out _))
+                                return;
                             SingleStok.UrtHarBirimFiyat = Convert.ToDouble(s.Text);
                             SingleStok.UrtHarTutar = SingleStok.UrtHarBirimFiyat * SingleStok.UrtHarMiktar;
 
@@ -477,6 +481,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 SingleStok.UrtHarBirimFiyat = 0;
                                 return;
                             }
+                            if (!double.TryParse(s.Text, out _))
+                                return;
                             IsBusy = true;
                             SingleStok.UrtHarTutar = Convert.ToDouble(s.Text);
                             // The unit price is derived only when the quantity is positive, which
@@ -512,10 +518,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                     IsBusy = true;
                     IsEnable = false;
                     // The typed texts are parsed again here, so the saved values follow what is on
-                    // screen rather than what the last change event computed. An empty field
-                    // counts as 0.
-                    SingleStok.UrtHarMiktar = string.IsNullOrEmpty(NumMiktar)? 0 : Convert.ToDouble(NumMiktar);
-                    SingleStok.UrtHarBirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat);
+                    // screen rather than what the last change event computed. An empty or
+                    // unreadable field counts as 0.
+                    SingleStok.UrtHarMiktar = double.TryParse(NumMiktar, out var miktar) ? miktar : 0;
+                    SingleStok.UrtHarBirimFiyat = double.TryParse(NumBirimFiyat, out var birimFiyat) ? birimFiyat : 0;
                     // The total is recalculated from the parsed price and quantity, so a total
                     // typed by hand is replaced. For example, price 2.5 and quantity 4 give 10.
                     SingleStok.UrtHarTutar = SingleStok.UrtHarBirimFiyat * SingleStok.UrtHarMiktar;
@@ -969,13 +975,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                             if (!string.IsNullOrEmpty(urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu))
                             {
                                 // The line's work centre and warehouse are selected in the
-                                // pickers. First throws when the code is not in the loaded list.
-                                var ismerkfirestk = MyIsMerkezi.First(i => i.IsMerkezKodu == urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu);
+                                // pickers. A code not in the loaded list leaves the picker unselected.
+                                var ismerkfirestk = MyIsMerkezi.FirstOrDefault(i => i.IsMerkezKodu == urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu);
                                 IsMerkeziSelectedIndex = MyIsMerkezi.IndexOf(ismerkfirestk);
                             }
                             if (urtmodel.SingleUrtStkDetay.UrtHarDepoNo > 0)
                             {
-                                var depofirestk = MyDepolar.First(i => i.DepoNo == urtmodel.SingleUrtStkDetay.UrtHarDepoNo);
+                                var depofirestk = MyDepolar.FirstOrDefault(i => i.DepoNo == urtmodel.SingleUrtStkDetay.UrtHarDepoNo);
                                 DepoSelectedIndex = MyDepolar.IndexOf(depofirestk);
                             }
                         });
