@@ -999,6 +999,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // and LoadMoreItemsCommand pages on from there. The other search types
                             // load the whole table when their filter is empty.
                             MyStokList = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+                            skip += take;
                         }
                         IsEnable = false;
                         IsBusy = true;
@@ -1176,6 +1177,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                                                                               cariOdemePlani,
                                                                                               cariSatisFiyati,
                                                                                               depoNo);
+                            skip += take;
                         }
                         IsEnable = false;
                         IsBusy = true;
