@@ -153,11 +153,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 }
                                 else
                                 {
-                                    // Line numbers start at 0 for each load and rise by one per
-                                    // line added. Rows already in MyUretimStokDetay are not
-                                    // renumbered, so loading twice can give two lines with the
-                                    // same number.
-                                    int iLine = 0; 
+                                    // Plan lines continue after the highest line number already
+                                    // on the document, as lines added by hand do, and rise by one
+                                    // per line added.
+                                    int iLine = KombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : KombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo) + 1;
                                     foreach (var item1 in item)
                                     {
                                         // The query already drops rows with no remaining quantity;
