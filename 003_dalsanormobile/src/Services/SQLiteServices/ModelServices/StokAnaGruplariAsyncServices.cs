@@ -110,21 +110,20 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // A null filter clears the whole table with raw SQL. Otherwise the matching rows
                 // are loaded and deleted one by one by primary key.
+                var data1 = 0;
                 if (filter == null)
                 {
-                    await mydc.ExecuteAsync("Delete from StokAnaGruplari");
+                    data1 = await mydc.ExecuteAsync("Delete from StokAnaGruplari");
                 }
                 else
                 {
                     var datas = await mydc.Table<StokAnaGruplari>().Where(filter).ToListAsync();
                     foreach (var data in datas)
                     {
-                        await mydc.DeleteAsync(data);
+                        data1 += await mydc.DeleteAsync(data);
                     }
                 }
-                // This runs after the deletes above, and its result alone decides the return
-                // value.
-                var data1 = await mydc.DeleteAsync(filter);
+                // The counts from the deletes above set the return value.
                 return data1 > 0 ? true : false;
 
             }

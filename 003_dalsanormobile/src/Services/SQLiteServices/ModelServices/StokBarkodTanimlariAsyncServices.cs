@@ -106,20 +106,20 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // A null filter wipes the table with raw SQL. Otherwise the matches are fetched
                 // and deleted one by one.
+                var data1 = 0;
                 if (filter == null)
                 {
-                    await mydc.ExecuteAsync("Delete from StokBarkodTanimlari");
+                    data1 = await mydc.ExecuteAsync("Delete from StokBarkodTanimlari");
                 }
                 else
                 {
                     var datas = await mydc.Table<StokBarkodTanimlari>().Where(filter).ToListAsync();
                     foreach (var data in datas)
                     {
-                        await mydc.DeleteAsync(data);
+                        data1 += await mydc.DeleteAsync(data);
                     }
                 }
-                // Called after the deletes above, and only its row count decides the result.
-                var data1 = await mydc.DeleteAsync(filter);
+                // The counts from the deletes above decide the result.
                 return data1 > 0 ? true : false;
 
             }

@@ -90,20 +90,21 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
+                var count = 0;
                 if (filter == null)
                 {
-                    await mydc.ExecuteAsync("Delete from Stoklar");
+                    count = await mydc.ExecuteAsync("Delete from Stoklar");
                 }
                 else
                 {
                     var data = await mydc.Table<Stoklar>().Where(filter).ToListAsync();
                     foreach (var item in data)
                     {
-                        await mydc.DeleteAsync(item);
+                        count += await mydc.DeleteAsync(item);
                     }
                 }
                
-                return await mydc.DeleteAsync(filter) > 0;
+                return count > 0;
             }
             catch (Exception)
             {
