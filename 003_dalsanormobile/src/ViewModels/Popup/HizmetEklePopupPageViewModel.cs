@@ -556,7 +556,7 @@ namespace dalsanor.mobile.ViewModels.Popup
               IsEnable = false;
               // Quantity must be present and above 0. IsBusy and IsEnable are restored before each
               // early return, or the page would stay locked.
-              if (string.IsNullOrWhiteSpace(NumMiktar) || System.Convert.ToDouble(NumMiktar) <= 0)
+              if (!double.TryParse(NumMiktar, out var miktar) || miktar <= 0)
               {
                   IsBusy = false;
                   IsEnable = true;
@@ -565,7 +565,7 @@ namespace dalsanor.mobile.ViewModels.Popup
               }
               // Both unit price and total must be positive, so a line that is free or fully
               // discounted at gross level cannot be saved.
-              if (string.IsNullOrEmpty(NumBirimFiyat) || System.Convert.ToDouble(NumBirimFiyat) <= 0 || string.IsNullOrEmpty(NumTutar) || System.Convert.ToDouble(NumTutar) <= 0)
+              if (!double.TryParse(NumBirimFiyat, out var birimFiyat) || birimFiyat <= 0 || !double.TryParse(NumTutar, out var tutar) || tutar <= 0)
               {
                   IsBusy = false;
                   IsEnable = true;
@@ -580,17 +580,17 @@ namespace dalsanor.mobile.ViewModels.Popup
                       // The values are re-read from the display strings, so the saved line uses
                       // the figures rounded to the user's decimal format rather than the unrounded
                       // values kept while editing.
-                      MyStokHizMasIsk.Miktar = string.IsNullOrEmpty(NumMiktar) ? 0 : System.Convert.ToDouble(NumMiktar);
-                      MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : System.Convert.ToDouble(NumBirimFiyat);
+                      MyStokHizMasIsk.Miktar = miktar;
+                      MyStokHizMasIsk.BirimFiyat = birimFiyat;
                       // The total is rebuilt from price times quantity, so a total typed with zero
                       // quantity is not kept as it was typed.
                       MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
-                      MyStokHizMasIsk.Iskonto1Yuzde = string.IsNullOrEmpty(NumIsk1Yuzde) ? 0 : System.Convert.ToDouble(NumIsk1Yuzde);
-                      MyStokHizMasIsk.Iskonto2Yuzde = string.IsNullOrEmpty(NumIsk2Yuzde) ? 0 : System.Convert.ToDouble(NumIsk2Yuzde);
-                      MyStokHizMasIsk.Iskonto3Yuzde = string.IsNullOrEmpty(NumIsk3Yuzde) ? 0 : System.Convert.ToDouble(NumIsk3Yuzde);
-                      MyStokHizMasIsk.Iskonto4Yuzde = string.IsNullOrEmpty(NumIsk4Yuzde) ? 0 : System.Convert.ToDouble(NumIsk4Yuzde);
-                      MyStokHizMasIsk.Iskonto5Yuzde = string.IsNullOrEmpty(NumIsk5Yuzde) ? 0 : System.Convert.ToDouble(NumIsk5Yuzde);
-                      MyStokHizMasIsk.Iskonto6Yuzde = string.IsNullOrEmpty(NumIsk6Yuzde) ? 0 : System.Convert.ToDouble(NumIsk6Yuzde);
+                      MyStokHizMasIsk.Iskonto1Yuzde = double.TryParse(NumIsk1Yuzde, out var isk1) ? isk1 : 0;
+                      MyStokHizMasIsk.Iskonto2Yuzde = double.TryParse(NumIsk2Yuzde, out var isk2) ? isk2 : 0;
+                      MyStokHizMasIsk.Iskonto3Yuzde = double.TryParse(NumIsk3Yuzde, out var isk3) ? isk3 : 0;
+                      MyStokHizMasIsk.Iskonto4Yuzde = double.TryParse(NumIsk4Yuzde, out var isk4) ? isk4 : 0;
+                      MyStokHizMasIsk.Iskonto5Yuzde = double.TryParse(NumIsk5Yuzde, out var isk5) ? isk5 : 0;
+                      MyStokHizMasIsk.Iskonto6Yuzde = double.TryParse(NumIsk6Yuzde, out var isk6) ? isk6 : 0;
                       // Currency conversion happens only when exchange rates are not
                       // company-specific, and only for new lines from the service list. Edited
                       // lines keep their stored price.
@@ -610,7 +610,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                   {
                                       // The entered price is multiplied by the rate's buying value
                                       // (DovizAlis). Example: 10 at a rate of 30 gives 300.
-                                      MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : System.Convert.ToDouble(NumBirimFiyat) * kur.DovizAlis;
+                                      MyStokHizMasIsk.BirimFiyat = birimFiyat * kur.DovizAlis;
                                       MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                   }
                               }
@@ -792,15 +792,15 @@ namespace dalsanor.mobile.ViewModels.Popup
                   case KayitSecimSayfalarEnum.AlisFaturasi:
                       IsEnable = false;
                       IsBusy = true;
-                      MyStokHizMasIsk.Miktar = string.IsNullOrEmpty(NumMiktar) ? 0 : System.Convert.ToDouble(NumMiktar);
-                      MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : System.Convert.ToDouble(NumBirimFiyat);
+                      MyStokHizMasIsk.Miktar = miktar;
+                      MyStokHizMasIsk.BirimFiyat = birimFiyat;
                       MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
-                      MyStokHizMasIsk.Iskonto1Yuzde = string.IsNullOrEmpty(NumIsk1Yuzde) ? 0 : System.Convert.ToDouble(NumIsk1Yuzde);
-                      MyStokHizMasIsk.Iskonto2Yuzde = string.IsNullOrEmpty(NumIsk2Yuzde) ? 0 : System.Convert.ToDouble(NumIsk2Yuzde);
-                      MyStokHizMasIsk.Iskonto3Yuzde = string.IsNullOrEmpty(NumIsk3Yuzde) ? 0 : System.Convert.ToDouble(NumIsk3Yuzde);
-                      MyStokHizMasIsk.Iskonto4Yuzde = string.IsNullOrEmpty(NumIsk4Yuzde) ? 0 : System.Convert.ToDouble(NumIsk4Yuzde);
-                      MyStokHizMasIsk.Iskonto5Yuzde = string.IsNullOrEmpty(NumIsk5Yuzde) ? 0 : System.Convert.ToDouble(NumIsk5Yuzde);
-                      MyStokHizMasIsk.Iskonto6Yuzde = string.IsNullOrEmpty(NumIsk6Yuzde) ? 0 : System.Convert.ToDouble(NumIsk6Yuzde);
+                      MyStokHizMasIsk.Iskonto1Yuzde = double.TryParse(NumIsk1Yuzde, out var alisIsk1) ? alisIsk1 : 0;
+                      MyStokHizMasIsk.Iskonto2Yuzde = double.TryParse(NumIsk2Yuzde, out var alisIsk2) ? alisIsk2 : 0;
+                      MyStokHizMasIsk.Iskonto3Yuzde = double.TryParse(NumIsk3Yuzde, out var alisIsk3) ? alisIsk3 : 0;
+                      MyStokHizMasIsk.Iskonto4Yuzde = double.TryParse(NumIsk4Yuzde, out var alisIsk4) ? alisIsk4 : 0;
+                      MyStokHizMasIsk.Iskonto5Yuzde = double.TryParse(NumIsk5Yuzde, out var alisIsk5) ? alisIsk5 : 0;
+                      MyStokHizMasIsk.Iskonto6Yuzde = double.TryParse(NumIsk6Yuzde, out var alisIsk6) ? alisIsk6 : 0;
                       if (!Myparams.KullaniciParams.DovizKuruFirmaOzel)
                       {
                           if (IsHizmetList)
@@ -812,7 +812,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                   var kur = await dovizkuruservices.GetItemAsync(i => i.DovizNo == SingleHizmet.HizmetDovizCinsi);
                                   if (kur != null && kur.DovizGuid != Guid.Empty)
                                   {
-                                      MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : System.Convert.ToDouble(NumBirimFiyat) * kur.DovizAlis;
+                                      MyStokHizMasIsk.BirimFiyat = birimFiyat * kur.DovizAlis;
                                       MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                   }
                               }

@@ -151,7 +151,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                var userBirimfiyat = Convert.ToDouble(switchObject.Text.ToString());
+                                if (!double.TryParse(switchObject.Text, out var userBirimfiyat)) { return; }
                                 // The tax rate comes from SingleMasraf, not from the line.
                                 // Example: 120 typed with MasrafKdvOrani 20 gives 120 / 1.20 = 100
                                 // as the stored net unit price.
@@ -193,10 +193,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
+                                if (!double.TryParse(switchObject.Text, out var tutar)) { return; }
                                 // IsBusy stays set only for the time of this synchronous
                                 // recalculation.
                                 IsBusy = true;
-                                MyStokHizMasIsk.Tutar = Convert.ToDouble(switchObject.Text);
+                                MyStokHizMasIsk.Tutar = tutar;
                                 // When quantity is zero the unit price is not derived and
                                 // discounts are not recalculated, which avoids a division by zero.
                                 // The amount is still stored and shown.
@@ -241,7 +242,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(switchObject.Text) && Convert.ToDouble(switchObject.Text) > 100)
+                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
                                 {
                                     // The alert is not awaited, so the field is cleared while the
                                     // dialog is still showing.
@@ -284,7 +286,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(switchObject.Text) && Convert.ToDouble(switchObject.Text) > 100)
+                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     switchObject.Text = "";//sayıdan başlamasının kontrolü
@@ -320,7 +323,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(switchObject.Text) && Convert.ToDouble(switchObject.Text) > 100)
+                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     switchObject.Text = "";//sayıdan başlamasının kontrolü
@@ -356,7 +360,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(switchObject.Text) && Convert.ToDouble(switchObject.Text) > 100)
+                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     switchObject.Text = "";//sayıdan başlamasının kontrolü
@@ -392,7 +397,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(switchObject.Text) && Convert.ToDouble(switchObject.Text) > 100)
+                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     switchObject.Text = "";//sayıdan başlamasının kontrolü
@@ -428,7 +434,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(switchObject.Text) && Convert.ToDouble(switchObject.Text) > 100)
+                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     switchObject.Text = "";//sayıdan başlamasının kontrolü
@@ -459,14 +466,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     IsBusy = true;
                     IsEnable = false;
-                    if (string.IsNullOrWhiteSpace(NumMiktar) || Convert.ToDouble(NumMiktar) <= 0)
+                    if (!double.TryParse(NumMiktar, out var miktar) || miktar <= 0)
                     {
                         IsBusy = false;
                         IsEnable = true;
                         await dialogService.ShowAlertAsync(LangModel.MiktarSifirKucukMsj, LangModel.MiktarSifirKucukTitle, LangModel.MiktarSifirKucukBtn);
                     }
-                    else if (string.IsNullOrEmpty(NumBirimFiyat) || Convert.ToDouble(NumBirimFiyat) <= 0
-                        || string.IsNullOrEmpty(NumTutar) || Convert.ToDouble(NumTutar) <= 0)
+                    else if (!double.TryParse(NumBirimFiyat, out var birimFiyat) || birimFiyat <= 0
+                        || !double.TryParse(NumTutar, out var tutar) || tutar <= 0)
                     {
                         IsBusy = false;
                         IsEnable = true;
@@ -490,15 +497,15 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     // saved line matches what the user sees. The amount is
                                     // recomputed as price × quantity, so an amount typed directly
                                     // is kept only through the unit price derived from it.
-                                    MyStokHizMasIsk.Miktar = string.IsNullOrEmpty(NumMiktar) ? 0 : Convert.ToDouble(NumMiktar);
-                                    MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat);
+                                    MyStokHizMasIsk.Miktar = miktar;
+                                    MyStokHizMasIsk.BirimFiyat = birimFiyat;
                                     MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
-                                    MyStokHizMasIsk.Iskonto1Yuzde = string.IsNullOrEmpty(NumIsk1Yuzde) ? 0 : Convert.ToDouble(NumIsk1Yuzde);
-                                    MyStokHizMasIsk.Iskonto2Yuzde = string.IsNullOrEmpty(NumIsk2Yuzde) ? 0 : Convert.ToDouble(NumIsk2Yuzde);
-                                    MyStokHizMasIsk.Iskonto3Yuzde = string.IsNullOrEmpty(NumIsk3Yuzde) ? 0 : Convert.ToDouble(NumIsk3Yuzde);
-                                    MyStokHizMasIsk.Iskonto4Yuzde = string.IsNullOrEmpty(NumIsk4Yuzde) ? 0 : Convert.ToDouble(NumIsk4Yuzde);
-                                    MyStokHizMasIsk.Iskonto5Yuzde = string.IsNullOrEmpty(NumIsk5Yuzde) ? 0 : Convert.ToDouble(NumIsk5Yuzde);
-                                    MyStokHizMasIsk.Iskonto6Yuzde = string.IsNullOrEmpty(NumIsk6Yuzde) ? 0 : Convert.ToDouble(NumIsk6Yuzde);
+                                    MyStokHizMasIsk.Iskonto1Yuzde = double.TryParse(NumIsk1Yuzde, out var isk1) ? isk1 : 0;
+                                    MyStokHizMasIsk.Iskonto2Yuzde = double.TryParse(NumIsk2Yuzde, out var isk2) ? isk2 : 0;
+                                    MyStokHizMasIsk.Iskonto3Yuzde = double.TryParse(NumIsk3Yuzde, out var isk3) ? isk3 : 0;
+                                    MyStokHizMasIsk.Iskonto4Yuzde = double.TryParse(NumIsk4Yuzde, out var isk4) ? isk4 : 0;
+                                    MyStokHizMasIsk.Iskonto5Yuzde = double.TryParse(NumIsk5Yuzde, out var isk5) ? isk5 : 0;
+                                    MyStokHizMasIsk.Iskonto6Yuzde = double.TryParse(NumIsk6Yuzde, out var isk6) ? isk6 : 0;
                                     #endregion
 
                                     // Converts the price only when rates are not company-specific,
@@ -512,10 +519,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         // price unconverted.
                                         if (doviz != null && doviz.DovizGuid != System.Guid.Empty)//kur gerçek
                                         {
-                                            // The ternary applies the rate only to a non-empty
-                                            // price. Example: price 10 with DovizAlis 30 gives a
+                                            // The rate is applied to the price checked above.
+                                            // Example: price 10 with DovizAlis 30 gives a
                                             // unit price of 300.
-                                            MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat) * doviz.DovizAlis;
+                                            MyStokHizMasIsk.BirimFiyat = birimFiyat * doviz.DovizAlis;
                                             MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                         }
                                     }
@@ -706,15 +713,15 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                                     IsEnable = false;
                                     IsBusy = true;
-                                    MyStokHizMasIsk.Miktar = string.IsNullOrEmpty(NumMiktar) ? 0 : Convert.ToDouble(NumMiktar);
-                                    MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat);
+                                    MyStokHizMasIsk.Miktar = miktar;
+                                    MyStokHizMasIsk.BirimFiyat = birimFiyat;
                                     MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
-                                    MyStokHizMasIsk.Iskonto1Yuzde = string.IsNullOrEmpty(NumIsk1Yuzde) ? 0 : Convert.ToDouble(NumIsk1Yuzde);
-                                    MyStokHizMasIsk.Iskonto2Yuzde = string.IsNullOrEmpty(NumIsk2Yuzde) ? 0 : Convert.ToDouble(NumIsk2Yuzde);
-                                    MyStokHizMasIsk.Iskonto3Yuzde = string.IsNullOrEmpty(NumIsk3Yuzde) ? 0 : Convert.ToDouble(NumIsk3Yuzde);
-                                    MyStokHizMasIsk.Iskonto4Yuzde = string.IsNullOrEmpty(NumIsk4Yuzde) ? 0 : Convert.ToDouble(NumIsk4Yuzde);
-                                    MyStokHizMasIsk.Iskonto5Yuzde = string.IsNullOrEmpty(NumIsk5Yuzde) ? 0 : Convert.ToDouble(NumIsk5Yuzde);
-                                    MyStokHizMasIsk.Iskonto6Yuzde = string.IsNullOrEmpty(NumIsk6Yuzde) ? 0 : Convert.ToDouble(NumIsk6Yuzde);
+                                    MyStokHizMasIsk.Iskonto1Yuzde = double.TryParse(NumIsk1Yuzde, out var isk1) ? isk1 : 0;
+                                    MyStokHizMasIsk.Iskonto2Yuzde = double.TryParse(NumIsk2Yuzde, out var isk2) ? isk2 : 0;
+                                    MyStokHizMasIsk.Iskonto3Yuzde = double.TryParse(NumIsk3Yuzde, out var isk3) ? isk3 : 0;
+                                    MyStokHizMasIsk.Iskonto4Yuzde = double.TryParse(NumIsk4Yuzde, out var isk4) ? isk4 : 0;
+                                    MyStokHizMasIsk.Iskonto5Yuzde = double.TryParse(NumIsk5Yuzde, out var isk5) ? isk5 : 0;
+                                    MyStokHizMasIsk.Iskonto6Yuzde = double.TryParse(NumIsk6Yuzde, out var isk6) ? isk6 : 0;
                                     #endregion
 
                                     // Same as the sales invoice branch, but compared against the
@@ -724,7 +731,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         var doviz = await dovizkuruservices.GetItemAsync(i => i.DovizNo == SingleMasraf.MasrafDovizCinsi);
                                         if (doviz != null && doviz.DovizGuid != System.Guid.Empty)//kur gerçek
                                         {
-                                            MyStokHizMasIsk.BirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat) * doviz.DovizAlis;
+                                            MyStokHizMasIsk.BirimFiyat = birimFiyat * doviz.DovizAlis;
                                             MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                         }
                                     }
