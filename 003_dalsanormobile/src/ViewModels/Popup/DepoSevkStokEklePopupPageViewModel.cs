@@ -83,8 +83,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 return;
                             }
                             // Parsing uses the current culture's decimal separator. Text that does
-                            // not parse throws inside the command handler.
-                            Miktar = (Convert.ToDouble(e.Text));
+                            // not parse is ignored and leaves Miktar as it was.
+                            if (!double.TryParse(e.Text, out var miktar)) { return; }
+                            Miktar = miktar;
                         }
                     }
                 });

@@ -132,9 +132,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                         Miktar = 0;
                         return;
                     }
-                    // This keeps Miktar in step with the entry text. Non-numeric text throws here,
-                    // because this handler has no catch.
-                    Miktar = Convert.ToDouble(entry.Text);
+                    // This keeps Miktar in step with the entry text. Non-numeric text is ignored
+                    // and leaves Miktar as it was.
+                    if (!double.TryParse(entry.Text, out var miktar)) { return; }
+                    Miktar = miktar;
                 }
 
             }

@@ -59,14 +59,15 @@ namespace dalsanor.mobile.ViewModels.Popup
                     return;
                 }
                 // Reformats the typed value with two decimals in the current culture. Text that is
-                // not a number throws here.
-                NumMiktar = Convert.ToDouble(entryView.Text).ToString("n2");
+                // not a number is left as typed.
+                if (!double.TryParse(entryView.Text, out var miktar)) { return; }
+                NumMiktar = miktar.ToString("n2");
             });
         public ICommand BtnEkleCommand =>
             new Command<object>(async (o) =>
             {
-                // Blank text counts as 0, which the check below rejects with an alert.
-                double numMiktar = string.IsNullOrWhiteSpace(NumMiktar) ? 0 : Convert.ToDouble(NumMiktar);
+                // Blank or unreadable text counts as 0, which the check below rejects with an alert.
+                double numMiktar = double.TryParse(NumMiktar, out var miktar) ? miktar : 0;
                 switch (SayfaSecim)
                 {
                     case KayitSecimSayfalarEnum.StokEtiketBasim:

@@ -98,9 +98,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
                     }
                     else
                     {
-                        // Convert.ToInt32 throws a FormatException for text that is not an
-                        // integer.
-                        MyAdres.AdresNo = Convert.ToInt32(myadr.Text);
+                        // Text that is not an integer is ignored and leaves the address
+                        // number as it was.
+                        if (!int.TryParse(myadr.Text, out var adresNo))
+                            return;
+                        MyAdres.AdresNo = adresNo;
                     }
                 }
             }
