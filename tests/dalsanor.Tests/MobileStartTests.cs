@@ -47,7 +47,7 @@ namespace dalsanor.Tests
         public void Login_with_an_empty_user_name_shows_its_message()
         {
             CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
-            // No user kept from an earlier login, whose name the login would fill in again.
+            // No user kept from an earlier login.
             Wait(new dalsanor.architecture.Services.LocalStorage.LocalStorageService().DeleteFileAsync("Emfyazilim", "mobileuser"));
             var vm = StartMobile();
             vm.UserName = "";
@@ -79,6 +79,20 @@ namespace dalsanor.Tests
         public void Login_with_a_wrong_password_shows_the_wrong_user_message()
         {
             LoginEndsIn(fixture.Port, "4321", l => l.MsgKullaniciAdiHataliMessage);
+        }
+
+        [Fact]
+        public void Login_without_remember_me_sends_the_typed_user()
+        {
+            CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
+            CrossSettings.Current.AddOrUpdateValue("selectedDB", "DEMO");
+            var vm = StartMobile();
+            vm.BeniHatirla = false;
+            vm.UserName = "yok@demo.com";
+            vm.Password = "1234";
+            Phone.Dialogs.Clear();
+            vm.LoginCommand.Execute(null);
+            Until(() => Phone.Dialogs.Any(d => d.Contains(vm.Langmodel.MsgKullaniciAdiHataliMessage)), "wrong user message");
         }
 
         [Fact]

@@ -144,6 +144,16 @@ namespace dalsanor.Tests
         }
 
         [Fact]
+        public void A_quote_pdf_the_service_does_not_have_shows_the_error()
+        {
+            LoggedIn();
+            ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<PdfViewPageViewModel>("#800000", Color.White, $"http://127.0.0.1:{fixture.Port}/Report/YOK-1.pdf");
+            var pdf = Shown<PdfViewPageViewModel>();
+            Said(pdf.LangModel.MsjIslemHata);
+            Assert.Null(pdf.PdfDocumentStream);
+        }
+
+        [Fact]
         public void Cari_siparis_and_hareket_foyu_show_the_rows_between_two_dates_and_export_them()
         {
             Doc("Siparis/savesiparis", "FOY", 1, "120.01.002", new DateTime(2024, 3, 1), ("ST001", 7, 20));
@@ -211,6 +221,8 @@ namespace dalsanor.Tests
             // No other document is dated before March 2022: to 28 February 2022 the customer owes 90, and 3 of ST001 (standard cost 20) have left the stock.
             Doc("StokHareket/savefatura", "BOS", 1, "120.01.001", new DateTime(2022, 2, 10), ("ST001", 3, 30));
             var vm = Open<BossReportPage, BossReportPageViewModel>();
+            // By default from the first day of the previous month (of January in January), whatever the culture.
+            Assert.Equal(new DateTime(DateTime.Now.Year, DateTime.Now.Month == 1 ? 1 : DateTime.Now.Month - 1, 1), vm.IlkTarih);
             vm.MnuTarihCommand.Execute(null);
             var tarih = Popup<TarihSecimPopupPageViewModel>();
             tarih.IlkTarih = new DateTime(2022, 1, 1);

@@ -138,6 +138,16 @@ namespace dalsanor.Tests
         }
 
         [Fact]
+        public void Export_invoice_without_an_export_code_asks_for_it()
+        {
+            var vm = Open<FaturaPage, FaturaPageViewModel>(v => v.MySthOzet.SthEvrakSira > 0);
+            Cari(vm.GoCariSecimCommand);
+            Phone.Shown().FindByName<Picker>("PickerEvrakTipi").SelectedIndex = 2;
+            vm.StokAraCommand.Execute(null);
+            Said("İhracat Kodu");
+        }
+
+        [Fact]
         public void Delivery_note_refuses_to_save_without_lines_keeps_a_line_s_discount_on_edit_and_drops_a_deleted_line_from_the_totals()
         {
             var vm = Open<SevkiyatPage, SevkiyatPageViewModel>(v => v.MySthOzet.SthEvrakSira > 0);
@@ -171,6 +181,10 @@ namespace dalsanor.Tests
             Until(() => list.MyStokList.Count == 1, "stock found");
             list.ListViewSelectedItemCommand.Execute(new Tapped(list.MyStokList[0]));
             var ekle = Popup<StokEklePopupPageViewModel>();
+            ekle.MiktarValueChengedCommand.Execute(new Entry { Text = "-" });
+            ekle.NumMiktar = "-";
+            ekle.StokEkleCommand.Execute(null);
+            Said(ekle.LangModel.MiktarSifirKucukMsj);
             ekle.NumIsk1Yuzde = "150";
             ekle.TxtIsk1YuzdeValueChengedCommand.Execute(new Entry { Text = "150" });
             Said(ekle.LangModel.IskDegeriBuyukMsj);

@@ -2,11 +2,14 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using dalsanor.architecture.Base;
+using dalsanor.architecture.Helper;
 using dalsanor.architecture.Models.Common;
 using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Models.Mobil.Base;
 using dalsanor.mobile.Services.Mobile.ErpSupports;
 using dalsanor.mobile.Services.Mobile.MikroXVI;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.AspNetCore.Http;
 using Newtonsoft.Json;
 using Plugin.Settings;
 using Xunit;
@@ -14,17 +17,19 @@ using Xunit;
 namespace dalsanor.Tests
 {
     /// <summary>
-    /// A route of dalsanor.mobile's web service that no page calls, through the app's own service class, resolved from
-    /// its container, against the fixture's server.
+    /// A route of dalsanor.mobile's web service that no page calls, and the retry of a failed call, through the app's own
+    /// service classes, resolved from its container, against the fixture's server (or a server that fails once).
     /// </summary>
     [Collection("app")]
     public class ServiceTests
     {
         private const PriorityType P = PriorityType.Normal;
         private const string Db = "MikroDB_V16_DEMO";
+        private readonly ErpFixture fixture;
 
         public ServiceTests(ErpFixture fixture)
         {
+            this.fixture = fixture;
             CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
         }
 
@@ -61,6 +66,32 @@ namespace dalsanor.Tests
             var puan = await S<IMikro_XVI_CariHesapPuanServices>().GetCariHesapPuanAsync(P, f.FirmaSqlAdi, Db, f.FirmaSqlKullaniciAdi, f.FirmaSqlSifre, u.KullaniciEposta, kod);
             Assert.Equal("Yeni Musteri", puan.Data.CariUnvan);
             Assert.Equal(400, puan.Data.CariAnaDovizBakiye);
+        }
+
+        [Fact]
+        public async Task A_call_the_service_fails_once_is_sent_again()
+        {
+            var hits = 0;
+            var flaky = WebApplication.CreateBuilder(new[] { "--urls", "http://127.0.0.1:0" }).Build();
+            flaky.MapGet("/api/Mikro_XVI_Veritabani/veritabanlari", () => ++hits == 1
+                ? Results.StatusCode(503)
+                : Results.Json(new { Result = true, Message = "succses", Data = new[] { new { MikroVtKodu = "DEMO" } } }));
+            await flaky.StartAsync();
+            try
+            {
+                GlobalSettings.Instance.ServiceRetryCount = 1;
+                CrossSettings.Current.AddOrUpdateValue("servisurl", flaky.Urls.First());
+                var vt = await S<IMikro_XVI_VeriTabaniServices>().GetMikroVeriTabanlariAsync(P);
+                Assert.True(vt.Result, vt.Message + vt.MyException);
+                Assert.Equal("DEMO", vt.Data.Single().MikroVtKodu);
+                Assert.Equal(2, hits);
+            }
+            finally
+            {
+                GlobalSettings.Instance.ServiceRetryCount = 3;
+                CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
+                await flaky.StopAsync();
+            }
         }
     }
 }

@@ -236,6 +236,22 @@ namespace dalsanor.Tests
         }
 
         [Fact]
+        public void Kombine_uretim_takes_the_work_orders_plan_as_its_lines()
+        {
+            var vm = Open<KombineUretimPage, KombineUretimPageViewModel>();
+            // A production entry, the kind of IE001's plan row: ST004, 100 left, warehouse 3, no lot.
+            Pick("PickerEvrakTipi", 1);
+            vm.GoIsEmriCommand.Execute(null);
+            var isEmri = Popup<IsEmriListPopupPageViewModel>();
+            Until(() => isEmri.MyisEmri.Count > 0, "work orders");
+            Phone.Answers.Enqueue(isEmri.LangModel.DialogMalzemePlaniMevcutPlandanGetir);
+            isEmri.ListViewSelectedItemCommand.Execute(new Tapped(isEmri.MyisEmri[0]));
+            Closed();
+            var line = Assert.Single(vm.MyUretimStokDetay);
+            Assert.Equal(("ST004", 100.0, 3, 0, 0), (line.UrtHarStokKodu, line.UrtHarMiktar, line.UrtHarDepoNo, line.UrtLotNo, line.UrtHarSatirNo));
+        }
+
+        [Fact]
         public void Stok_listesi_shows_the_synchronised_stocks_and_finds_one_by_barcode()
         {
             var vm = Open<RprStokListPage, RprStokListPageViewModel>();

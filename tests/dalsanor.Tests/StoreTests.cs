@@ -33,7 +33,7 @@ namespace dalsanor.Tests
             CrossSettings.Current.AddOrUpdateValue("selectedDB", "DEMO");
         }
 
-        // The login page refills the user name from a saved login (MobileStartTests' empty user name), so none is left behind.
+        // The user file that a login leaves is written here; none is left behind for the other tests.
         public void Dispose() => File.Delete(UserFile);
 
         [Fact]
