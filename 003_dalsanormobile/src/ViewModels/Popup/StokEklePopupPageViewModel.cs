@@ -594,7 +594,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                         {
                             if (SelectedBirim.BirimBntr > 1)
                             {
-                                MyStokHizMasIsk.BirimFiyat = MyStokHizMasIsk.BirimKatSayi < 0 ? MyStokHizMasIsk.BirimFiyat * Math.Abs(MyStokHizMasIsk.BirimKatSayi) : MyStokHizMasIsk.BirimFiyat / MyStokHizMasIsk.BirimKatSayi;
+                                var bazFiyat = SelectedSatisFiyatListeTanimi.SfiyatKdvDahil ? (SingleStok.StokSatisFiyati.Value / (1 + (Convert.ToDouble(SingleStok.StokToptanVergi.Value) / 100))) : SingleStok.StokSatisFiyati.Value;
+                                MyStokHizMasIsk.BirimFiyat = MyStokHizMasIsk.BirimKatSayi < 0 ? bazFiyat * Math.Abs(MyStokHizMasIsk.BirimKatSayi) : bazFiyat / MyStokHizMasIsk.BirimKatSayi;
 
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                 NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -633,7 +634,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                MyStokHizMasIsk.Miktar = Convert.ToDouble(sender.Text);
+                                double miktar;
+                                if (!double.TryParse(sender.Text, out miktar))
+                                    return;
+                                MyStokHizMasIsk.Miktar = miktar;
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.Miktar * MyStokHizMasIsk.BirimFiyat;
                                 NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                                 NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -667,7 +671,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                var b = Convert.ToDouble(sender.Text.ToString());
+                                double b;
+                                if (!double.TryParse(sender.Text, out b))
+                                    return;
                                 if (IsVergiAyir)
                                     MyStokHizMasIsk.BirimFiyat = b / (1 + (Convert.ToDouble((object)SingleStok.StokToptanVergi) / 100));
                                 else
@@ -708,6 +714,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             else
                             {
 
+                                if (!double.TryParse(sender.Text, out _))
+                                    return;
                                 this.IsBusy = true;
                                 MyStokHizMasIsk.Tutar = Convert.ToDouble(sender.Text);
                                 if (MyStokHizMasIsk.Miktar > 0)
@@ -747,7 +755,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(sender.Text) && Convert.ToDouble(sender.Text) > 100)
+                                if (!double.TryParse(sender.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(sender.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     sender.Text = "";
@@ -784,7 +794,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                if (!string.IsNullOrEmpty(sender.Text) && Convert.ToDouble(sender.Text) > 100)
+                                if (!double.TryParse(sender.Text, out var yuzde))
+                                    return;
+                                if (!string.IsNullOrEmpty(sender.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
                                     sender.Text = "";

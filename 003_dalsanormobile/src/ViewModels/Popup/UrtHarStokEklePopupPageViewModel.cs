@@ -53,6 +53,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         private IDataStoreAsync<IsEmriMalzemePlanlama> isemrimalzemeplanservice;
         private IDataStoreAsync<IsEmirleri> isemriservice;
         private IDataStoreAsync<Depolar> deposervice;
+        private readonly TaskCompletionSource<bool> loadCompletion = new TaskCompletionSource<bool>();
 
         public string NumMiktar
         {
@@ -408,6 +409,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 SingleStok.UrtHarTutar = 0;
                                 return;
                             }
+                            if (!double.TryParse(s.Text, out _))
+                                return;
                             IsBusy = true;
                             SingleStok.UrtHarMiktar = Convert.ToDouble(s.Text);
                             // The total follows quantity times price. For example, 4 times 2.5
@@ -444,6 +447,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 SingleStok.UrtHarTutar = 0;
                                 return;
                             }
+                            if (!double.TryParse(s.Text, out _))
+                                return;
                             SingleStok.UrtHarBirimFiyat = Convert.ToDouble(s.Text);
                             SingleStok.UrtHarTutar = SingleStok.UrtHarBirimFiyat * SingleStok.UrtHarMiktar;
 
@@ -476,6 +481,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 SingleStok.UrtHarBirimFiyat = 0;
                                 return;
                             }
+                            if (!double.TryParse(s.Text, out _))
+                                return;
                             IsBusy = true;
                             SingleStok.UrtHarTutar = Convert.ToDouble(s.Text);
                             // The unit price is derived only when the quantity is positive, which
@@ -511,10 +518,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                     IsBusy = true;
                     IsEnable = false;
                     // The typed texts are parsed again here, so the saved values follow what is on
-                    // screen rather than what the last change event computed. An empty field
-                    // counts as 0.
-                    SingleStok.UrtHarMiktar = string.IsNullOrEmpty(NumMiktar)? 0 : Convert.ToDouble(NumMiktar);
-                    SingleStok.UrtHarBirimFiyat = string.IsNullOrEmpty(NumBirimFiyat) ? 0 : Convert.ToDouble(NumBirimFiyat);
+                    // screen rather than what the last change event computed. An empty or
+                    // unreadable field counts as 0.
+                    SingleStok.UrtHarMiktar = double.TryParse(NumMiktar, out var miktar) ? miktar : 0;
+                    SingleStok.UrtHarBirimFiyat = double.TryParse(NumBirimFiyat, out var birimFiyat) ? birimFiyat : 0;
                     // The total is recalculated from the parsed price and quantity, so a total
                     // typed by hand is replaced. For example, price 2.5 and quantity 4 give 10.
                     SingleStok.UrtHarTutar = SingleStok.UrtHarBirimFiyat * SingleStok.UrtHarMiktar;
@@ -695,19 +702,19 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                // The merge target is searched on stock code plus parti and lot,
-                                // or on stock code alone. The unit is not part of this search,
-                                // even though it was part of the duplicate count.
+                                // The merge target is searched on stock code and unit plus parti
+                                // and lot, or on stock code and unit alone, the same keys as the
+                                // duplicate count.
                                 var exsitstk = new UretimStokDetaylari();
                                 if (MyKombineUretimModel.SinglePartiLot != null && MyKombineUretimModel.SinglePartiLot.PartiGuid != Guid.Empty)
                                 {
-                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
+                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
                                     exsitstk.UrtHarPartiKodu = MyKombineUretimModel.SinglePartiLot.PartiKodu;
                                     exsitstk.UrtLotNo = MyKombineUretimModel.SinglePartiLot.PartiLotNo;
                                 }
                                 else
                                 {
-                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu);
+                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr);
                                     // With no parti/lot selected, the merged line's parti code and
                                     // lot number are cleared.
                                     exsitstk.UrtHarPartiKodu = "";
@@ -752,9 +759,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                         planfirestok.UrtHarIsMerkeziIsmi = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
                         planfirestok.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
                         planfirestok.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
-                        // In edit mode the quantity replaces the old one instead of being added,
-                        // again converted by the unit factor.
-                        planfirestok.UrtHarMiktar = SingleStok.UrtHarMiktar * SelectedBirim.BirimKatsayisi.Value;
+                        // In edit mode the quantity replaces the old one instead of being added.
+                        // It was shown already converted, so it is saved as entered.
+                        planfirestok.UrtHarMiktar = SingleStok.UrtHarMiktar;
                         planfirestok.UrtHarBirimAd = SelectedBirim.BirimAdi;
                         planfirestok.UrtHarBirimPntr = SelectedBirim.BirimBntr;
                         planfirestok.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
@@ -800,6 +807,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 await GetLoadParams();
                 await LoadIsMerkezleri();
                 await LoadDepolar();
+                loadCompletion.TrySetResult(true);
             });
         }
         public async Task GetLoadParams()
@@ -930,9 +938,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                     else
                     {
                         // Edit mode. The line and its stock record are loaded on the main thread,
-                        // after the constructor's loads have been queued.
+                        // after the constructor's loads have finished.
                         Device.BeginInvokeOnMainThread(async () =>
                         {
+                            await loadCompletion.Task;
                             // SingleStok becomes the document's own line object, so picker changes
                             // write to it directly.
                             SingleStok = urtmodel.SingleUrtStkDetay;
@@ -966,13 +975,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                             if (!string.IsNullOrEmpty(urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu))
                             {
                                 // The line's work centre and warehouse are selected in the
-                                // pickers. First throws when the code is not in the loaded list.
-                                var ismerkfirestk = MyIsMerkezi.First(i => i.IsMerkezKodu == urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu);
+                                // pickers. A code not in the loaded list leaves the picker unselected.
+                                var ismerkfirestk = MyIsMerkezi.FirstOrDefault(i => i.IsMerkezKodu == urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu);
                                 IsMerkeziSelectedIndex = MyIsMerkezi.IndexOf(ismerkfirestk);
                             }
                             if (urtmodel.SingleUrtStkDetay.UrtHarDepoNo > 0)
                             {
-                                var depofirestk = MyDepolar.First(i => i.DepoNo == urtmodel.SingleUrtStkDetay.UrtHarDepoNo);
+                                var depofirestk = MyDepolar.FirstOrDefault(i => i.DepoNo == urtmodel.SingleUrtStkDetay.UrtHarDepoNo);
                                 DepoSelectedIndex = MyDepolar.IndexOf(depofirestk);
                             }
                         });

@@ -236,8 +236,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
 
         /// <summary>
         /// The argument must be the SfDataGrid itself; any other value does nothing. IsBusy and
-        /// IsEnable are restored only when the export completes, so an exception leaves the screen
-        /// busy and disabled.
+        /// IsEnable are restored when the export ends, and an exception is shown as an alert.
         /// </summary>
         public ICommand MenuExportCommand => new Command(async (o) =>
         {
@@ -248,6 +247,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                 {
                     IsBusy = true;
                     IsEnable = false;
+                    try
+                    {
 
                     //Initialize the PDF export controller
                     var pdfexport = new DataGridPdfExportingController();
@@ -312,8 +313,16 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                         await DependencyService.Get<ISave>().Save("CariHareketFoyu.pdf", "application/pdf", stream);
                     }
 
-                    IsBusy = false;
-                    IsEnable = true;
+                    }
+                    catch (Exception Ex)
+                    {
+                        await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + Ex.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                    }
+                    finally
+                    {
+                        IsBusy = false;
+                        IsEnable = true;
+                    }
                 }
             }
         });
@@ -392,9 +401,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             // Start of the default range: the first day of the previous month, except in January,
             // where it is 1 January of the current year instead of 1 December of the last year.
             // Example: on 15 March the range starts at 01.02 of this year; on 10 January it starts
-            // at 01.01. The string is parsed by Convert.ToDateTime under the current culture, so
-            // the "dd.MM.yyyy" order only holds where the culture reads day first.
-            IlkTarih = DateTime.Now.Month != 1 ? Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year)) : Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+            // at 01.01.
+            IlkTarih = DateTime.Now.Month != 1 ? new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1) : new DateTime(DateTime.Now.Year, 1, 1);
             SonTarih = DateTime.Now;
             // The parameter load is started without being awaited, so Myparams may still be the
             // empty default when InitializeAsync triggers the first refresh.

@@ -255,6 +255,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
 
         public ICommand GridOneTabbedCommand => new Command(async (o) =>
         {
+            try
+            {
             // Tapping a row only offers documents while the open-orders filter is active. In the
             // all or closed views a tap does nothing.
             if (ChkAcik)
@@ -417,6 +419,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                         }
                     }
                 }
+            }
+            }
+            catch (Exception hata)
+            {
+                IsBusy = false;
+                IsEnable = true;
+                await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + hata.Message, LangModel.ExpTitle, LangModel.ExpBtn);
             }
         });
 
@@ -662,11 +671,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             // day in March it is 1 February, and on a day in January it is 1 January.
             if (DateTime.Now.Month != 1)
             {
-                IlkTarih = Convert.ToDateTime(string.Format("01.{0}.{1}", DateTime.Now.AddMonths(-1).Month, DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                IlkTarih = Convert.ToDateTime(string.Format("01.01.{0}", DateTime.Now.Year));
+                IlkTarih = new DateTime(DateTime.Now.Year, 1, 1);
             }
             // The end date keeps the current time of day, and only its date part is sent to the
             // service.

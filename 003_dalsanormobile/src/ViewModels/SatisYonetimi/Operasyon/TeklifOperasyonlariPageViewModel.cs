@@ -429,6 +429,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
 
                             IsBusy = true;
                             IsEnable = false;
+                            try
+                            {
 
                             var pdfExport = new Syncfusion.SfDataGrid.XForms.Exporting.DataGridPdfExportingController();
                             pdfExport.HeaderAndFooterExporting += (p, e) =>
@@ -477,10 +479,17 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                             {
                                 await Xamarin.Forms.DependencyService.Get<dalsanor.mobile.DependencyServices.ISave>().Save("TeklifListesi.pdf", "application/pdf", stream);
                             }
-
-
-                            IsBusy = false;
-                            IsEnable = true;
+                            }
+                            catch (System.Exception ex)
+                            {
+                                IsBusy = false;
+                                await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " " + ex.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                            }
+                            finally
+                            {
+                                IsBusy = false;
+                                IsEnable = true;
+                            }
                         }
                     }
 
@@ -657,13 +666,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             System.DateTime ds;
             if (System.DateTime.Now.Month != 1)
             {
-                string d = "01.{0}.{1}";
-                ds = System.Convert.ToDateTime(string.Format(d, System.DateTime.Now.AddMonths(-1).Month, System.DateTime.Now.Year));
+                ds = new System.DateTime(System.DateTime.Now.Year, System.DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                string d = "01.01.{0}";
-                ds = System.Convert.ToDateTime(string.Format(d, System.DateTime.Now.Year));
+                ds = new System.DateTime(System.DateTime.Now.Year, 1, 1);
             }
 
             IlkTarih = ds;
