@@ -9,8 +9,9 @@ namespace dalsanor.mobile.Pages.Raporlar
         public BossReportPage()
         {
             InitializeComponent();
-            // These lists are Syncfusion SfListViews fed DataTemplates built in code (pieces .3,
-            // .4, .7 and .9); the customer balance rows come from the XAML.
+            // These lists are Syncfusion SfListViews fed DataTemplates built in code (this file and
+            // the IrsaliyeBakiye, KasaBakiye and BankaBakiye template files); the customer balance
+            // rows come from the XAML.
             LstStokMaliyet.ItemTemplate = new DataTemplate(CreateStokMaliyetItem);
             LstIrsaliyeBakiye.ItemTemplate = CreateReportItemTemplate();
             LstKasaBakiye.ItemTemplate = CreateKasaTemplate();
