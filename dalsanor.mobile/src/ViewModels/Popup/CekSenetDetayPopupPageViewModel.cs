@@ -157,13 +157,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                     TahTedModel.HareketCinsiSelectedIndex = 0;
                     TahTedModel.NumTutar = "0";
                     // Reads the user's default cash box to fill in its currency and name on the
-                    // blank line. If no cash box matches that code, y is null and those fields
+                    // blank line. If no cash box matches that code, kasa is null and those fields
                     // keep their empty values.
-                    var y = await kasaservice.GetItemAsync(i => i.KasaKodu == TahTedModel.Myparams.KullaniciParams.KasaVarsayilan);
-                    if (y != null)
+                    var kasa = await kasaservice.GetItemAsync(i => i.KasaKodu == TahTedModel.Myparams.KullaniciParams.KasaVarsayilan);
+                    if (kasa != null)
                     {
-                        TahTedModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = y.KasaDovizIsmi;
-                        TahTedModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = y.KasaIsmi;
+                        TahTedModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = kasa.KasaDovizIsmi;
+                        TahTedModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = kasa.KasaIsmi;
                     }
 
                     IsBusy = false;

@@ -1210,7 +1210,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (CrossSettings.Current.Contains("language"))
             {
-                string langStr = settingsService.GetValueOrDefault("language", (string)null);
+                string langStr = settingsService.GetValueOrDefault("language", null);
                 // The stored value is a JSON list of per-page language entries. The entries for
                 // this page and this view model are picked by page name.
                 ObservableCollection<MobilLanguage> langModel = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langStr);

@@ -129,10 +129,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                         // Only plan rows for this work order and the same production/consumption
                         // kind as the document, with a remaining quantity above zero, can become
                         // lines; rows already fully used are left out here.
-                        var item = await urtmlzplnservice.GetItemsAsync(i => i.UrtMlzPlntIsEmriKodu == single.IsEmriKodu &&
+                        var kalanPlanSatirlari = await urtmlzplnservice.GetItemsAsync(i => i.UrtMlzPlntIsEmriKodu == single.IsEmriKodu &&
                         i.UrtMlzPlnUrtetimTuketim == KombineUretimModel.MyUretimHar.UretimEvrakCinsi && 
                         i.UrtMlzPlnKalanMiktar > 0);
-                        if (item.Count > 0)
+                        if (kalanPlanSatirlari.Count > 0)
                         {
                             var secim = await Application.Current.MainPage.DisplayActionSheet(LangModel.DialogMalzemePlaniMevcutMessage, "",LangModel.DialogMalzemePlaniMevcutKapat ,
                                 LangModel.DialogMalzemePlaniMevcutPlandanGetir, LangModel.DialogMalzemePlaniMevcutBagimsizDavran);
@@ -157,34 +157,34 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     // on the document, as lines added by hand do, and rise by one
                                     // per line added.
                                     int iLine = KombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : KombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo) + 1;
-                                    foreach (var item1 in item)
+                                    foreach (var planSatiri in kalanPlanSatirlari)
                                     {
                                         // The query already drops rows with no remaining quantity;
                                         // this check repeats that rule for each row.
-                                        if (item1.UrtMlzPlnKalanMiktar <= 0)
+                                        if (planSatiri.UrtMlzPlnKalanMiktar <= 0)
                                             continue;
                                             var urtdetay = new UretimStokDetaylari();
                                             urtdetay.UrtHarGuid                  = Guid.NewGuid();                    
                                             urtdetay.UrtHarSatirNo               = iLine;  
-                                            urtdetay.UrtHarStokKodu              = item1.UrtMlzPlnStokKodu;                    
-                                            urtdetay.UrtHarStokIsmi              = item1.UrtMlzPlnStokIsmi;
-                                            urtdetay.UrtHarPartiKodu             = item1.UrtMlzPlnPartiKodu; //stoğun
+                                            urtdetay.UrtHarStokKodu              = planSatiri.UrtMlzPlnStokKodu;                    
+                                            urtdetay.UrtHarStokIsmi              = planSatiri.UrtMlzPlnStokIsmi;
+                                            urtdetay.UrtHarPartiKodu             = planSatiri.UrtMlzPlnPartiKodu; //stoğun
                                             // The lot number, warehouse number and remaining
                                             // quantity fall back to their default value when the
                                             // plan row leaves them empty.
-                                            urtdetay.UrtLotNo                    = item1.UrtMlzPlnLotNo.GetValueOrDefault();
-                                            urtdetay.UrtHarIsMerkeziKodu         = item1.UrtMalzPlnIsMerkeziKodu;
-                                            urtdetay.UrtHarIsMerkeziIsmi         = item1.UrtMalzPlnIsMerkezIsmi;
-                                            urtdetay.UrtHarDepoNo                = item1.UrtMalzPlnDepoNo.GetValueOrDefault(); 
-                                            urtdetay.UrtHarDepoIsmi              = item1.UrtMlzPlnDepoIsmi; 
+                                            urtdetay.UrtLotNo                    = planSatiri.UrtMlzPlnLotNo.GetValueOrDefault();
+                                            urtdetay.UrtHarIsMerkeziKodu         = planSatiri.UrtMalzPlnIsMerkeziKodu;
+                                            urtdetay.UrtHarIsMerkeziIsmi         = planSatiri.UrtMalzPlnIsMerkezIsmi;
+                                            urtdetay.UrtHarDepoNo                = planSatiri.UrtMalzPlnDepoNo.GetValueOrDefault(); 
+                                            urtdetay.UrtHarDepoIsmi              = planSatiri.UrtMlzPlnDepoIsmi; 
                                             // The line quantity is what is left on the plan, not
                                             // the planned total. For example, 100 planned with 40
                                             // already used gives a line of 60.
-                                            urtdetay.UrtHarMiktar                = item1.UrtMlzPlnKalanMiktar.GetValueOrDefault();
+                                            urtdetay.UrtHarMiktar                = planSatiri.UrtMlzPlnKalanMiktar.GetValueOrDefault();
                                             // The unit name is taken from the stock card. If no
                                             // stock card matches the code, the unit name is left
                                             // empty.
-                                            var stk = await stkservice.GetItemAsync(i => i.StokKodu == item1.UrtMlzPlnStokKodu);
+                                            var stk = await stkservice.GetItemAsync(i => i.StokKodu == planSatiri.UrtMlzPlnStokKodu);
                                             urtdetay.UrtHarBirimAd               = stk?.StokBirim1Ad;
                                             // The unit pointer is always 1, which goes with the
                                             // first unit name used on the line above.
@@ -192,7 +192,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                             urtdetay.UrtHarPlanlamaBagli         = true;             
                                             // The plan guid keeps the link between this line and
                                             // the plan row it came from.
-                                            urtdetay.UrtHarPlanlamaGuid          = item1.UrtMlzPlnGuid;            
+                                            urtdetay.UrtHarPlanlamaGuid          = planSatiri.UrtMlzPlnGuid;            
                                             // Price and amount start at zero; nothing in this
                                             // popup sets them.
                                             urtdetay.UrtHarBirimFiyat            = 0;                
@@ -221,12 +221,12 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // No plan rows have anything left. This second query, without the
                             // quantity filter, tells apart a plan that has been fully used from a
                             // work order that has no plan.
-                            var item2 = await urtmlzplnservice.GetItemsAsync(i =>
+                            var tumPlanSatirlari = await urtmlzplnservice.GetItemsAsync(i =>
                                 i.UrtMlzPlntIsEmriKodu == single.IsEmriKodu &&
                                 i.UrtMlzPlnUrtetimTuketim == KombineUretimModel.MyUretimHar.UretimEvrakCinsi);
                             IsEnable = true;
                             IsBusy = false;
-                            if (item2.Count > 0)
+                            if (tumPlanSatirlari.Count > 0)
                             {
                                var secim = await Application.Current.MainPage.DisplayActionSheet(LangModel.DialogMalzemePlaniTumSevkiyatYapildi, "",LangModel.DialogMalzemePlaniTumSevkiyatKapat ,
                                    LangModel.DialogMalzemePlaniTumSevkiyatDevamEt);

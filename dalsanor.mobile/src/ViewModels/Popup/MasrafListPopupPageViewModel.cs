@@ -225,7 +225,7 @@ new Command(async () =>
             // Without a saved "language" entry, LangView keeps its default texts.
             if (Plugin.Settings.CrossSettings.Current.Contains("language"))
             {
-                string json = settingsService.GetValueOrDefault("language", (string)null);
+                string json = settingsService.GetValueOrDefault("language", null);
 
                 ObservableCollection<MobilLanguage> UserLanguage = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(json);
 

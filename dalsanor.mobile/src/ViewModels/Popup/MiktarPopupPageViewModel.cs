@@ -205,7 +205,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             // when its entry is missing.
             if (Plugin.Settings.CrossSettings.Current.Contains("language"))
             {
-                string json = _settingsService.GetValueOrDefault("language", (string)null);
+                string json = _settingsService.GetValueOrDefault("language", null);
 
                 ObservableCollection<MobilLanguage> UserLanguage = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(json);
 

@@ -208,8 +208,8 @@ namespace dalsanor.mobile.ViewModels.Popup
             if (CrossSettings.Current.Contains("language"))
             {
                 var langValue = _settingsService.GetValueOrDefault("language");
-                var o = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langValue);
-                var page = o.FirstOrDefault(i => i.MobilLangPage == "RprSevkiyatListPopupPageLanguage");
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langValue);
+                var page = langList.FirstOrDefault(i => i.MobilLangPage == "RprSevkiyatListPopupPageLanguage");
                 LangView = (page != null) ? JsonConvert.DeserializeObject<RprSevkiyatListPopupPageLanguage>(page.MobilLangDetail) : new RprSevkiyatListPopupPageLanguage();
             }
         }

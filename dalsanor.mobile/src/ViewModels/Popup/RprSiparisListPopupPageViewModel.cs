@@ -64,8 +64,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (args.RowData != null)
                     {
-                        var person = args.RowData;
-                        Siparisler selectedSiparis = person as Siparisler;
+                        Siparisler selectedSiparis = args.RowData as Siparisler;
                         if (selectedSiparis != null)
                         {
                             AlinanSipModel.MySipStokDetay = JsonConvert.DeserializeObject<ObservableCollection<SiparisStokDetaylari>>(selectedSiparis.SiparisStokDetay);
@@ -259,8 +258,8 @@ namespace dalsanor.mobile.ViewModels.Popup
             if (CrossSettings.Current.Contains("language"))
             {
                 var langValue = settingsService.GetValueOrDefault("language");
-                var o = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langValue);
-                var page = o.FirstOrDefault(i => i.MobilLangPage == "RprSiparisListPopupPageLanguage");
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langValue);
+                var page = langList.FirstOrDefault(i => i.MobilLangPage == "RprSiparisListPopupPageLanguage");
                 LangView = (page != null) ? JsonConvert.DeserializeObject<RprSiparisListPopupPageLanguage>(page.MobilLangDetail) : new RprSiparisListPopupPageLanguage();
             }
         }

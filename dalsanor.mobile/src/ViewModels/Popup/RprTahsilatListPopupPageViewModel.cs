@@ -107,37 +107,37 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // The voucher lines are kept as JSON on the summary record; a null
                             // value leaves a null list and the Count check below would throw.
                             MyTahModel.MyEvrakDetayLst = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<CariHesapHareketlerDetay>>(item.CariHarDetay);
-                            // The account is looked up by code; if it is missing, m is null and
+                            // The account is looked up by code; if it is missing, cariHesap is null and
                             // no account currencies are listed.
-                            var m = await cariservice.GetItemAsync(i => i.CariHesapKodu == item.CariHarKodu);
-                            MyTahModel.MyCariHesap = m;
+                            var cariHesap = await cariservice.GetItemAsync(i => i.CariHesapKodu == item.CariHarKodu);
+                            MyTahModel.MyCariHesap = cariHesap;
                             // The currency list is rebuilt from up to three currency slots on the
                             // account, skipping blank names, so an account using only its first
                             // and third slot yields two entries with indexes 0 and 1.
                             MyTahModel.MyCariDovizList = new System.Collections.ObjectModel.ObservableCollection<Dovizler>();
 
-                            if (!string.IsNullOrWhiteSpace(m?.CariDovizIsmi))
+                            if (!string.IsNullOrWhiteSpace(cariHesap?.CariDovizIsmi))
                             {
                                 MyTahModel.MyCariDovizList.Add(new Dovizler()
                                 {
-                                    DovizNo = m.CariDovizCinsi,
-                                    DovizIsmi = m.CariDovizIsmi
+                                    DovizNo = cariHesap.CariDovizCinsi,
+                                    DovizIsmi = cariHesap.CariDovizIsmi
                                 });
                             }
-                            if (!string.IsNullOrWhiteSpace(m?.CariDovizIsmi1))
+                            if (!string.IsNullOrWhiteSpace(cariHesap?.CariDovizIsmi1))
                             {
                                 MyTahModel.MyCariDovizList.Add(new Dovizler()
                                 {
-                                    DovizNo = m.CariDovizCinsi1,
-                                    DovizIsmi = m.CariDovizIsmi1
+                                    DovizNo = cariHesap.CariDovizCinsi1,
+                                    DovizIsmi = cariHesap.CariDovizIsmi1
                                 });
                             }
-                            if (!string.IsNullOrWhiteSpace(m?.CariDovizIsmi2))
+                            if (!string.IsNullOrWhiteSpace(cariHesap?.CariDovizIsmi2))
                             {
                                 MyTahModel.MyCariDovizList.Add(new Dovizler()
                                 {
-                                    DovizNo = m.CariDovizCinsi2,
-                                    DovizIsmi = m.CariDovizIsmi2
+                                    DovizNo = cariHesap.CariDovizCinsi2,
+                                    DovizIsmi = cariHesap.CariDovizIsmi2
                                 });
                             }
 

@@ -70,8 +70,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (obj.RowData != null)
                     {
-                        var x = obj.RowData;
-                        var data = x as VerilenSiparisler;
+                        var data = obj.RowData as VerilenSiparisler;
                         if (data!=null)
                         {
                             // The line details are stored on the order as a JSON string; they are

@@ -671,13 +671,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                double b;
-                                if (!double.TryParse(sender.Text, out b))
+                                double birimFiyat;
+                                if (!double.TryParse(sender.Text, out birimFiyat))
                                     return;
                                 if (IsVergiAyir)
-                                    MyStokHizMasIsk.BirimFiyat = b / (1 + (Convert.ToDouble((object)SingleStok.StokToptanVergi) / 100));
+                                    MyStokHizMasIsk.BirimFiyat = birimFiyat / (1 + (Convert.ToDouble(SingleStok.StokToptanVergi) / 100));
                                 else
-                                    MyStokHizMasIsk.BirimFiyat = b;
+                                    MyStokHizMasIsk.BirimFiyat = birimFiyat;
 
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.BirimFiyat * MyStokHizMasIsk.Miktar;
                                 NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);

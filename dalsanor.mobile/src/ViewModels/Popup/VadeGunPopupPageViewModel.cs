@@ -160,7 +160,7 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 // The stored value is a JSON list covering all pages. The entry is matched by the
                 // literal page name, so renaming the language class breaks the lookup.
-                var language = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", (string)null)).FirstOrDefault(i => i.MobilLangPage == "VadeGunPopupPageLanguage");
+                var language = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null)).FirstOrDefault(i => i.MobilLangPage == "VadeGunPopupPageLanguage");
                 LangView = language != null
                     ? JsonConvert.DeserializeObject<VadeGunPopupPageLanguage>(language.MobilLangDetail)
                     : new VadeGunPopupPageLanguage();

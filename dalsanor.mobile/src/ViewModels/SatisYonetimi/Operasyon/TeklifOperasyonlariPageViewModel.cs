@@ -111,8 +111,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                             var e = o as GridTappedEventArgs;
                             if (e != null && e.RowData != null)
                             {
-                                var i = e.RowData;
-                                var t = i as TeklifOperasyonlari;
+                                var t = e.RowData as TeklifOperasyonlari;
                                 if (t != null)
                                 {
                                     string action = "";

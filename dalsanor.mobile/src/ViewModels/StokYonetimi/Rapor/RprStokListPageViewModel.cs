@@ -413,11 +413,10 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                 {
                     if (o != null)
                     {
-                        var Item = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
-                        if (Item != null)
+                        var args = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
+                        if (args != null)
                         {
-                            var itm = Item.ItemData;
-                            Stoklar stk = itm as Stoklar;
+                            Stoklar stk = args.ItemData as Stoklar;
 
                             if (stk != null)
                             {
