@@ -32,15 +32,15 @@ namespace dalsanor.mobile.Services.Helper
                 // from that address is not followed here.
                 if (response.StatusCode == HttpStatusCode.Found)
                 {
-                    var pdfByte1 = await (await httpClient.GetAsync(response.Headers.Location.AbsoluteUri)).EnsureSuccessStatusCode().Content.ReadAsStreamAsync();
+                    var redirectedPdfStream = await (await httpClient.GetAsync(response.Headers.Location.AbsoluteUri)).EnsureSuccessStatusCode().Content.ReadAsStreamAsync();
 
                     // After a redirect, Message is "Found" rather than "Success". Callers should
                     // test Result, not Message.
-                    return new BaseResponse<System.IO.Stream> { Data = pdfByte1, Message = response.StatusCode.ToString(), MyException = null, Result = true };
+                    return new BaseResponse<System.IO.Stream> { Data = redirectedPdfStream, Message = response.StatusCode.ToString(), MyException = null, Result = true };
                 }
                 // An error status throws here, and comes back as Result false.
-                var pdfByte = await response.EnsureSuccessStatusCode().Content.ReadAsStreamAsync();
-                return new BaseResponse<System.IO.Stream> { Data = pdfByte, Message = "Success", MyException = null, Result = true };
+                var pdfStream = await response.EnsureSuccessStatusCode().Content.ReadAsStreamAsync();
+                return new BaseResponse<System.IO.Stream> { Data = pdfStream, Message = "Success", MyException = null, Result = true };
             }
             catch (Exception)
             {

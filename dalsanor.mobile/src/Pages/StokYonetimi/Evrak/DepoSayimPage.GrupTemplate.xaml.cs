@@ -20,47 +20,47 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 g.RowDefinitions.Add(r3);
 
                 // Star widths 3 and 7 give the caption 30% and the code 70% of the row width.
-                var ganttCountDayWidth = new ColumnDefinition
+                var captionColumn = new ColumnDefinition
                 {
                     Width = new GridLength(3, GridUnitType.Star)
                 };
 
-                var ganttCountDayWidth2 = new ColumnDefinition
+                var valueColumn = new ColumnDefinition
                 {
                     Width = new GridLength(7, GridUnitType.Star)
                 };
-                g.ColumnDefinitions.Add(ganttCountDayWidth);
-                g.ColumnDefinitions.Add(ganttCountDayWidth2);
+                g.ColumnDefinitions.Add(captionColumn);
+                g.ColumnDefinitions.Add(valueColumn);
 
-                var depokodu = new Label
+                var grupAdiLabel = new Label
                 {
                     TextColor = Color.Black,
                     FontAttributes = FontAttributes.Bold,
                     LineBreakMode = LineBreakMode.WordWrap
                 };
-                depokodu.SetBinding(Label.TextProperty, "GrupAdi");
-                depokodu.FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label));
+                grupAdiLabel.SetBinding(Label.TextProperty, "GrupAdi");
+                grupAdiLabel.FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label));
                 // Spans columns 0 to 2 and row 0 only, so the name wraps across the full width.
-                g.Children.Add(depokodu, 0, 2, 0, 1);
+                g.Children.Add(grupAdiLabel, 0, 2, 0, 1);
 
-                var depoad = new Label
+                var grupKoduBaslikLabel = new Label
                 {
                     TextColor = Color.Black
                 };
                 // The caption is bound to the page element named MyDepoSayim, not the row item, so
                 // it follows that element's BindingContext.LangView and shows the same translated
                 // text on every row.
-                depoad.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.LblGrupKodu", source: this.FindByName<Element>("MyDepoSayim")));
-                depoad.FontSize = 11;
-                g.Children.Add(depoad, 0, 1);
+                grupKoduBaslikLabel.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.LblGrupKodu", source: this.FindByName<Element>("MyDepoSayim")));
+                grupKoduBaslikLabel.FontSize = 11;
+                g.Children.Add(grupKoduBaslikLabel, 0, 1);
 
-                var nameLabel = new Label
+                var grupKoduLabel = new Label
                 {
                     TextColor = Color.Black,
                 };
-                nameLabel.SetBinding(Label.TextProperty, "GrupKodu");
-                nameLabel.FontSize = 11;
-                g.Children.Add(nameLabel, 1, 1);
+                grupKoduLabel.SetBinding(Label.TextProperty, "GrupKodu");
+                grupKoduLabel.FontSize = 11;
+                g.Children.Add(grupKoduLabel, 1, 1);
 
                 var separator = new Frame
                 {

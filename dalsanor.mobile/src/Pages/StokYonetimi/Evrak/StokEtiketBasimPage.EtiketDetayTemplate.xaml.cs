@@ -47,10 +47,10 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
             lblStokKodu.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.LblStokKodu", source: myStokEtiket));
 
 
-            Label lblDtyStokKodu = new Label { TextColor = Color.Black, FontSize = 11, Text = ":" };
-            lblDtyStokKodu.SetValue(iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
-            Grid.SetRow(lblDtyStokKodu, 1);
-            Grid.SetColumn(lblDtyStokKodu, 1);
+            Label lblStokKoduKolon = new Label { TextColor = Color.Black, FontSize = 11, Text = ":" };
+            lblStokKoduKolon.SetValue(iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
+            Grid.SetRow(lblStokKoduKolon, 1);
+            Grid.SetColumn(lblStokKoduKolon, 1);
             Label lblDtyStokValue = new Label { TextColor = Color.Black, FontSize = 11 };
             lblDtyStokValue.SetValue(iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
             Grid.SetRow(lblDtyStokValue, 1);
@@ -87,7 +87,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
             // the Frame goes last, on top.
             grd.Children.Add(title1);
             grd.Children.Add(lblStokKodu);
-            grd.Children.Add(lblDtyStokKodu);
+            grd.Children.Add(lblStokKoduKolon);
             grd.Children.Add(lblDtyStokValue);
             grd.Children.Add(lblMiktarLbl);
             grd.Children.Add(lblMiktarLblkolon);

@@ -46,7 +46,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 // The endpoint is chosen per call from priorityType, so two calls on the same
                 // service may reach different endpoints.
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The request is started inside the policy, so each attempt sends it again.
 
                 // Waits grow as ServiceRetryCount raised to the attempt number. With a count of 3
@@ -56,7 +56,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteCarilerAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteCarilerAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -94,13 +94,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteKartlarAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteKartlarAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -139,7 +139,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // The response is returned as received. A successful call with Result false from
                 // the server is not retried.
@@ -147,7 +147,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -188,13 +188,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -234,7 +234,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 Task<int> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // The count goes through the same retry policy as the record calls. The wait
                 // formula therefore applies here too.
@@ -242,7 +242,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteStokCountAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteStokCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -267,13 +267,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 Task<int> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteCariCountAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteCariCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -298,13 +298,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 Task<int> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteYerelBankaCountAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteYerelBankaCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -331,13 +331,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -377,13 +377,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -423,13 +423,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<System.Collections.Generic.List<PartiLot>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<PartiLot>>();
                 Task<BaseResponse<System.Collections.Generic.List<PartiLot>>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -468,13 +468,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<System.Collections.Generic.List<IhracatDosyalari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>();
                 Task<BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -513,13 +513,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<System.Collections.Generic.List<IthalatDosyalari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>();
                 Task<BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -558,13 +558,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<System.Collections.Generic.List<MasrafHesaplari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>();
                 Task<BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -603,13 +603,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<System.Collections.Generic.List<HizmetHesaplari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>();
                 Task<BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 var response = await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
 
                 return response;
             }
@@ -649,7 +649,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The service method is named CariAdres, but it calls the endpoint's CariAdresler
                 // method.
 
@@ -657,7 +657,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetMikroSQLiteCariAdreslerAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteCariAdreslerAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -695,13 +695,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<System.Collections.Generic.List<OdemePlani>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<OdemePlani>>();
                 Task<BaseResponse<System.Collections.Generic.List<OdemePlani>>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetOdemePlanlariAsync(firmaGuid, email, mikroDb, tarih));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetOdemePlanlariAsync(firmaGuid, email, mikroDb, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -742,7 +742,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 BaseResponse<StokFiyatGorBase> RequestSingleData = new BaseResponse<StokFiyatGorBase>();
                 Task<BaseResponse<StokFiyatGorBase>> apiTask = null;
-                var j = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // Retries here delay the price lookup by the full backoff before the caller sees a
                 // failure.
@@ -750,7 +750,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = j.GetStokFiyatGorAsync(firmaGuid, email, mikroDb, barkod));
+                    .ExecuteAsync(() => apiTask = apiRequest.GetStokFiyatGorAsync(firmaGuid, email, mikroDb, barkod));
             }
             catch (ApiException apiEx)
             {

@@ -61,10 +61,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 foreach (var item in items)
                 {
-                    var ff = await mydc.Table<StokKategoriTanimlari>().Where(i => i.KategoriKodu == item.KategoriKodu).FirstOrDefaultAsync();
-                    if (ff != null)
+                    var existing = await mydc.Table<StokKategoriTanimlari>().Where(i => i.KategoriKodu == item.KategoriKodu).FirstOrDefaultAsync();
+                    if (existing != null)
                     {
-                        item.KategoriId = ff.KategoriId;
+                        item.KategoriId = existing.KategoriId;
                         await mydc.UpdateAsync(item);
                     }
                     else
