@@ -82,7 +82,7 @@ namespace dalsanor.dalvetia.ViewModels
                             await _dialogService.ShowAlertAsync("E-Posta Adresi Boş Geçilemez", ToolsContant.Instance.MesajBaslik, ToolsContant.Instance.MesajButon);
                             return;
                         }
-                        // This non-empty check must stay ahead of the length check at 91, which
+                        // This non-empty check must stay ahead of the length check below, which
                         // reads Length and would throw on null.
                         if (String.IsNullOrWhiteSpace(MyCariHesap.CariCepTelNo))
                         {
@@ -194,9 +194,8 @@ namespace dalsanor.dalvetia.ViewModels
                 var location = await Geolocation.GetLocationAsync();
                 if (location != null)
                 {
-                    // location is non-null in this branch, so the nullable cast cannot throw.
-                    MyCariHesap.CariEnlem =(double)( location?.Latitude);
-                    MyCariHesap.CariBoylam = (double)(location?.Longitude);
+                    MyCariHesap.CariEnlem = location.Latitude;
+                    MyCariHesap.CariBoylam = location.Longitude;
                 }
                 else
                 {

@@ -281,10 +281,10 @@ namespace dalsanor.dalvetia.ViewModels
                         }
 
                         scan.IsBusy = true;
-                        Guid e;
+                        Guid barkodGuid;
                         // Only barcodes whose text parses as a Guid are accepted. Anything else is
                         // rejected before any connectivity or server call.
-                        if (!Guid.TryParse(result.Text, out e))
+                        if (!Guid.TryParse(result.Text, out barkodGuid))
                         {
                             scan.IsBusy = false;
                             await _dialogService.ShowAlertAsync("Geçersiz Barkod Lütfen Geçerli Bir Barkod Okutunuz.", ToolsContant.Instance.MesajBaslik, ToolsContant.Instance.MesajButon);

@@ -243,15 +243,15 @@ namespace dalsanor.dalvetia.ViewModels
             {
                 IsBusy = true;
                 IsEnable = true;
-                var e = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
+                var args = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
 
-                if (e == null || e.ItemData == null)
+                if (args == null || args.ItemData == null)
                 {
                     IsBusy = false;
                     IsEnable = true;
                     return;
                 }
-                DalsanorOdemeTalepleri item = e.ItemData as DalsanorOdemeTalepleri;
+                DalsanorOdemeTalepleri item = args.ItemData as DalsanorOdemeTalepleri;
                 // A request opens only if it is paid or already has a file path. Unpaid requests
                 // without a document are ignored on tap.
                 if (!item.OdmTalepOdendi && string.IsNullOrEmpty(item.OdmTalepFilePath))
@@ -312,12 +312,12 @@ namespace dalsanor.dalvetia.ViewModels
         {
             if (navigationData != null)
             {
-                var result = navigationData as CustomerUserPageViewModel;
+                var source = navigationData as CustomerUserPageViewModel;
 
-                if (result != null)
+                if (source != null)
                 {
                     HeightList = 285;
-                    Load(result.MyCariHesap, result.MyTools);
+                    Load(source.MyCariHesap, source.MyTools);
                     VisibleTalep = true;
 
                     // The list load is queued on the main thread and not awaited, so
@@ -330,12 +330,12 @@ namespace dalsanor.dalvetia.ViewModels
             }
             if (navigationData != null)
             {
-                var result = navigationData as ResellerCustomerPageViewModel;
-                if (result != null)
+                var source = navigationData as ResellerCustomerPageViewModel;
+                if (source != null)
                 {
                     VisibleTalep = false;
                     HeightList = 375;
-                    Load(result.SelectedCariHesap, result.MyTools);
+                    Load(source.SelectedCariHesap, source.MyTools);
 
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -345,12 +345,12 @@ namespace dalsanor.dalvetia.ViewModels
             }
             if (navigationData != null)
             {
-                var result = navigationData as SubCustomerPageViewModel;
-                if (result != null)
+                var source = navigationData as SubCustomerPageViewModel;
+                if (source != null)
                 {
                     VisibleTalep = false;
                     HeightList = 375;
-                    Load(result.SelectedCariHesap, result.MyTools);
+                    Load(source.SelectedCariHesap, source.MyTools);
                     Device.BeginInvokeOnMainThread(async () =>
                     {
                         await GetListOdemeTalep();

@@ -206,12 +206,11 @@ namespace dalsanor.dalvetia.ViewModels
                     IsEnable = true;
                     // Only Syncfusion list tap arguments are accepted. Any other parameter, or a
                     // tap with no item, ends the command quietly.
-                    var return1 = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
-                    if (return1 == null || return1.ItemData == null) { IsBusy = false; IsEnable = true; return; }
-                    DalsanorPromosyonUrunler par = return1.ItemData as DalsanorPromosyonUrunler;
+                    var args = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
+                    if (args == null || args.ItemData == null) { IsBusy = false; IsEnable = true; return; }
                     // The quantity and photo popups get this view model and work on
                     // SelectedPromosyon, so it must be set before either opens.
-                    SelectedPromosyon = par;
+                    SelectedPromosyon = args.ItemData as DalsanorPromosyonUrunler;
 
                     if (response == ToolsContant.Instance.MiktarGir)
                     {

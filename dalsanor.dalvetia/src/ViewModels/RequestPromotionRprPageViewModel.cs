@@ -232,23 +232,23 @@ namespace dalsanor.dalvetia.ViewModels
 
 				// Both dates are sent as dd.MM.yyyy strings, so the time part of SonTarih is
 				// dropped.
-				BaseResponse<List<DalsanorOdemeTalepPromosyon>> resalp = await _odmtlpprmservice.GetDalsanorOdemeTalepPromosyon(architecture.Models.Common.PriorityType.MID, MyCariHesap.CariKodu, IlkTarih.ToString("dd.MM.yyyy"), SonTarih.ToString("dd.MM.yyyy"));
-                if (resalp.Succsess)
+				BaseResponse<List<DalsanorOdemeTalepPromosyon>> result = await _odmtlpprmservice.GetDalsanorOdemeTalepPromosyon(architecture.Models.Common.PriorityType.MID, MyCariHesap.CariKodu, IlkTarih.ToString("dd.MM.yyyy"), SonTarih.ToString("dd.MM.yyyy"));
+                if (result.Succsess)
                 {
                     // Only a message together with an exception is shown as an error. Otherwise
                     // the returned list replaces the current one.
-                    if (!string.IsNullOrEmpty(resalp.Message) && resalp.MyException != null)
+                    if (!string.IsNullOrEmpty(result.Message) && result.MyException != null)
                     {
-                        await _dialogService.ShowAlertAsync(resalp.MyException.Message, resalp.Message, ToolsContant.Instance.MesajButon);
+                        await _dialogService.ShowAlertAsync(result.MyException.Message, result.Message, ToolsContant.Instance.MesajButon);
                     }
                     else
                     {
-                        MyOdemeTalepPromosyon = resalp.Data;
+                        MyOdemeTalepPromosyon = result.Data;
                     }
                 }
                 else
                 {
-                    await _dialogService.ShowAlertAsync(resalp.MyException.Message, resalp.Message, ToolsContant.Instance.MesajButon);
+                    await _dialogService.ShowAlertAsync(result.MyException.Message, result.Message, ToolsContant.Instance.MesajButon);
                 }
 
                 IsBusy = false; IsEnable = true;

@@ -28,13 +28,12 @@ namespace dalsanor.dalvetia.Services.ErpSupports
         {
             try
             {
-                Task<BaseResponse<double?>> apiTask = null;
                 // The priority picks which registered endpoint serves this call.
                 IDalsanorPuanHareketEndPoint apiService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // Waits grow as ServiceRetryCount raised to the attempt number, in seconds. With a
                 // count of 3 the waits are 3, 9 and 27 seconds. Only ApiException leads to a wait.
                 return await Policy.Handle<ApiException>().WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
-                    retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiService.UpdateDalsanorPuanHareketEndPoint(carikodu, guid); return await apiTask; });
+                    retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(() => apiService.UpdateDalsanorPuanHareketEndPoint(carikodu, guid));
             }
             catch (ApiException ex)
             {
