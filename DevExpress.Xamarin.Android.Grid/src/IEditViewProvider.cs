@@ -1,4 +1,4 @@
-// Written for 011: the binding's interface of an in-place cell editor provider (members are called from Java only; none bound here).
+// Written for DevExpress.XamarinForms.DataGrid.Android: the binding's interface of an in-place cell editor provider (members are called from Java only; none bound here).
 using System;
 using Android.Runtime;
 using Java.Interop;

@@ -1,4 +1,4 @@
-// Written for 011: the binding's line break mode of a cell's text.
+// Written for DevExpress.XamarinForms.DataGrid.Android: the binding's line break mode of a cell's text.
 namespace DevExpress.XamarinAndroid.Grid {
 	public enum LineBreakMode {
 		NoWrap,

@@ -199,24 +199,24 @@ namespace DevExpress.XamarinForms.DataGrid.Android
                 var startSortOrder = column.SortOrder.ToColumnSortOrder();
                 var fixedStyle = column.FixedStyle.ToFixedStyle();
                 string fieldName = column.FieldName;
-                string isRepeatedHeader = column.ActualCaption;
+                string caption = column.ActualCaption;
                 GridColumnModel model;
                 switch(column) {
                     case TemplateColumn c:
-                        model = new TemplateColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle, lineBreakMode, GetViewProviderForTemplateColumn(c, context, formsGrid, dataProvider), new TemplateEditViewProvider(context, formsGrid, dataProvider, c));
+                        model = new TemplateColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, lineBreakMode, GetViewProviderForTemplateColumn(c, context, formsGrid, dataProvider), new TemplateEditViewProvider(context, formsGrid, dataProvider, c));
                         break;
                     case CheckBoxColumn _:
-                        model = new CheckBoxColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle)
+                        model = new CheckBoxColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle)
                         {
                             EditViewProvider = new EditViewProviders.XamarinEditViewProvider(context, formsGrid, column, dataProvider)
                         };
                         break;
                     case ImageColumn _:
-                        model = new ImageColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle);
+                        model = new ImageColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle);
                         break;
                     case DateColumn _:
                     case TimeColumn _:
-                        model = new DateTimeColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle, lineBreakMode)
+                        model = new DateTimeColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, lineBreakMode)
                         {
                             EditViewProvider = new EditViewProviders.XamarinEditViewProvider(context, formsGrid, column, dataProvider)
                         };
@@ -225,17 +225,17 @@ namespace DevExpress.XamarinForms.DataGrid.Android
                     case ComboBoxColumn _:
                     case NumberColumn _:
                     case TextColumn _:
-                        model = new TextColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle, lineBreakMode)
+                        model = new TextColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, lineBreakMode)
                         {
                             EditViewProvider = new EditViewProviders.XamarinEditViewProvider(context, formsGrid, column, dataProvider)
                         };
                         break;
                     case PickerColumn c:
-                        model = new PickerColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle, new NativeBridge.PickerDataProvider(context, c, dataProvider), lineBreakMode);
+                        model = new PickerColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, new NativeBridge.PickerDataProvider(context, c, dataProvider), lineBreakMode);
                         break;
                     // Any other column type is shown as a text column with the standard editor.
                     default:
-                        model = new TextColumnModel(fieldName, isRepeatedHeader, gridLength, startSortOrder, fixedStyle, lineBreakMode)
+                        model = new TextColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, lineBreakMode)
                         {
                             EditViewProvider = new EditViewProviders.XamarinEditViewProvider(context, formsGrid, column, dataProvider)
                         };

@@ -87,9 +87,9 @@ namespace DevExpress.XamarinForms.DataGrid.Android {
             // Parenting to the grid lets the template's elements resolve resources and inherited
             // values from it.
             formsView.Parent = dataGridView;
-            var view = Platform.CreateRendererWithContext(formsView, context);
-            Platform.SetRenderer(formsView, view);
-            return view;
+            var renderer = Platform.CreateRendererWithContext(formsView, context);
+            Platform.SetRenderer(formsView, renderer);
+            return renderer;
         }
         protected CellData GetBindingContext(int rowIndex, string fieldName, object reuseCellData = null) {
             return dataGridView.UpdateOrCreateCellData(rowIndex, fieldName, reuseCellData);

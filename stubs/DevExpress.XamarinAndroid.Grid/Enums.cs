@@ -1,4 +1,4 @@
-// Stand-in for the enums of the DevExpress Android grid binding that the Android grid bridge (011) maps to.
+// Stand-in for the enums of the DevExpress Android grid binding that the Android grid bridge maps to.
 namespace DevExpress.XamarinAndroid.Grid
 {
     public enum ColumnSortOrder

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinAndroid.Grid.GridControl: the native grid view and the calls the Android grid bridge (011) makes on it (nothing is shown here).
+// Stand-in for DevExpress.XamarinAndroid.Grid.GridControl: the native grid view and the calls the Android grid bridge makes on it (nothing is shown here).
 using Android.Content;
 using Android.Views;
 using Com.Devexpress.Dxgrid.Models.Columns;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinAndroid.Grid.GridControlModel: the native grid's settings as the Android grid bridge (011) builds them (default values).
+// Stand-in for DevExpress.XamarinAndroid.Grid.GridControlModel: the native grid's settings as the Android grid bridge builds them (default values).
 using Android.Graphics;
 using Com.Devexpress.Dxgrid.Models.Columns;
 using DevExpress.XamarinAndroid.Grid.Appearance;

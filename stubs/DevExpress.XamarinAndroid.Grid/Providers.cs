@@ -1,4 +1,4 @@
-// Stand-in for the provider and action interfaces of the DevExpress Android grid binding that the Android grid bridge (011) implements (their members are called from Java only).
+// Stand-in for the provider and action interfaces of the DevExpress Android grid binding that the Android grid bridge implements (their members are called from Java only).
 using Android.Runtime;
 
 namespace DevExpress.XamarinAndroid.Grid

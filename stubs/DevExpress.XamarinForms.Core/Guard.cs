@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Utils.Guard: the argument check the Android grid bridge (011) calls (checks nothing here).
+// Stand-in for DevExpress.Utils.Guard: the argument check the Android grid bridge calls (checks nothing here).
 namespace DevExpress.Utils
 {
     public static class Guard

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Core.Android.ImageConverter: Forms images to Android drawables, for the navigation renderers (012) and the grid bridge (011); no image is loaded here.
+// Stand-in for DevExpress.XamarinForms.Core.Android.ImageConverter: Forms images to Android drawables, for the navigation renderers and the grid bridge; no image is loaded here.
 using System.Threading.Tasks;
 using Android.Graphics.Drawables;
 using Xamarin.Forms;

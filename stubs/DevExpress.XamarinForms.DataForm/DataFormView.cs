@@ -1,4 +1,4 @@
-// Stand-in for DevExpress DataFormView and its items: the data form element's members that the editors' Android renderers (010) read (default values here).
+// Stand-in for DevExpress DataFormView and its items: the data form element's members that the editors' Android renderers read (default values here).
 using System;
 using Xamarin.Forms;
 using DevExpress.XamarinForms.DataForm.Validation;

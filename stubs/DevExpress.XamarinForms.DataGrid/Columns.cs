@@ -1,4 +1,4 @@
-// Stand-in for the column kinds of DevExpress.XamarinForms.DataGrid: the members the Android grid bridge (011) reads (default values).
+// Stand-in for the column kinds of DevExpress.XamarinForms.DataGrid: the members the Android grid bridge reads (default values).
 using System.Collections;
 using Xamarin.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.DataGrid.DataGridView: the members the Android grid bridge (011) reads and calls (default values; no grid here).
+// Stand-in for DevExpress.XamarinForms.DataGrid.DataGridView: the members the Android grid bridge reads and calls (default values; no grid here).
 using System.Collections.Generic;
 using DevExpress.XamarinForms.DataGrid.Internal;
 using Xamarin.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for the enums of DevExpress.XamarinForms.DataGrid that the Android grid bridge (011) maps to native values.
+// Stand-in for the enums of DevExpress.XamarinForms.DataGrid that the Android grid bridge maps to native values.
 using System;
 
 namespace DevExpress.XamarinForms.DataGrid

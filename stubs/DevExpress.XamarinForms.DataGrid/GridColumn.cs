@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.DataGrid.GridColumn: the column settings and editor hooks the Android grid bridge (011) calls (default values).
+// Stand-in for DevExpress.XamarinForms.DataGrid.GridColumn: the column settings and editor hooks the Android grid bridge calls (default values).
 using System;
 using DevExpress.Data;
 using Xamarin.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for the styles of DevExpress.XamarinForms.DataGrid: the style values the Android grid bridge (011) converts (default values).
+// Stand-in for the styles of DevExpress.XamarinForms.DataGrid: the style values the Android grid bridge converts (default values).
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.DataGrid

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.DataGrid.SwipeItem: the swipe button settings the Android grid bridge (011) reads (default values).
+// Stand-in for DevExpress.XamarinForms.DataGrid.SwipeItem: the swipe button settings the Android grid bridge reads (default values).
 using System;
 using Xamarin.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress CheckEdit: the check box element's members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress CheckEdit: the check box element's members that the editors' Android wrappers read.
 using System;
 using DevExpress.XamarinForms.Editors.Themes;
 using Xamarin.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress Chip, ChipGroup and InputChipGroup: the chip elements' members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress Chip, ChipGroup and InputChipGroup: the chip elements' members that the editors' Android wrappers read.
 using System;
 using System.Collections.Generic;
 using DevExpress.XamarinForms.Editors.Themes;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress DXCalendar: the calendar element's members and cell data that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress DXCalendar: the calendar element's members and cell data that the editors' Android wrappers read.
 using System;
 using DevExpress.XamarinForms.Editors.Internal;
 using DevExpress.XamarinForms.Editors.Themes;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress DateEdit and TimeEdit: the date and time editors' members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress DateEdit and TimeEdit: the date and time editors' members that the editors' Android wrappers read.
 using System;
 using DevExpress.XamarinForms.Editors.Internal;
 using Xamarin.Forms;

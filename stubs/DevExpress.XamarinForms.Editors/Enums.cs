@@ -1,4 +1,4 @@
-// Stand-in for the enumerations of DevExpress.XamarinForms.Editors that the editors' Android wrappers (010) map to their native values.
+// Stand-in for the enumerations of DevExpress.XamarinForms.Editors that the editors' Android wrappers map to their native values.
 namespace DevExpress.XamarinForms.Editors
 {
     public enum BoxMode { Box, Outlined }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Editors.Internal: the controllers, managers and helpers that the editors' Android wrappers (010) call (default values here).
+// Stand-in for DevExpress.XamarinForms.Editors.Internal: the controllers, managers and helpers that the editors' Android wrappers call (default values here).
 using System;
 using System.Collections;
 using System.Collections.Specialized;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress ItemsEditBase, ComboBoxEdit and AutoCompleteEdit: the items editors' members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress ItemsEditBase, ComboBoxEdit and AutoCompleteEdit: the items editors' members that the editors' Android wrappers read.
 using System;
 using System.Collections;
 using DevExpress.XamarinForms.Editors.Internal;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress NumericEdit: the numeric editor's members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress NumericEdit: the numeric editor's members that the editors' Android wrappers read.
 using DevExpress.XamarinForms.Editors.Internal;
 using Xamarin.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress SimpleButton: the button element's members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress SimpleButton: the button element's members that the editors' Android wrappers read.
 using System.ComponentModel;
 using DevExpress.XamarinForms.Editors.Themes;
 using Xamarin.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress TemplatedViewProviderBase: native views made from a Forms data template, as the editors' Android wrappers (010) request them (none here).
+// Stand-in for DevExpress TemplatedViewProviderBase: native views made from a Forms data template, as the editors' Android wrappers request them (none here).
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Editors

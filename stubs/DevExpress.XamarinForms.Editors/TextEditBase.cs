@@ -1,4 +1,4 @@
-// Stand-in for DevExpress TextEditBase, PasswordEdit and MultilineEdit: the text editors' members that the editors' Android wrappers (010) read.
+// Stand-in for DevExpress TextEditBase, PasswordEdit and MultilineEdit: the text editors' members that the editors' Android wrappers read.
 using System;
 using Xamarin.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Editors.Themes: the theme styles whose actual values the editors' Android wrappers (010) push to the native views (default values here).
+// Stand-in for DevExpress.XamarinForms.Editors.Themes: the theme styles whose actual values the editors' Android wrappers push to the native views (default values here).
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Editors.Themes

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation's IDrawerControl: the drawer settings that the Android drawer controller (012) reads (default values here).
+// Stand-in for DevExpress.XamarinForms.Navigation's IDrawerControl: the drawer settings that the Android drawer controller reads (default values here).
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Navigation

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation's TabItem: the tab settings that the Android tab item controller (012) reads (default values here).
+// Stand-in for DevExpress.XamarinForms.Navigation's TabItem: the tab settings that the Android tab item controller reads (default values here).
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Navigation

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation's TabPage: the tab page, drawn on Android by 012's TabPageRenderer (not used by the apps).
+// Stand-in for DevExpress.XamarinForms.Navigation's TabPage: the tab page, drawn on Android by the navigation renderers' TabPageRenderer (not used by the apps).
 using System.Collections.Generic;
 using DevExpress.XamarinForms.Navigation.Internal;
 using Xamarin.Forms;

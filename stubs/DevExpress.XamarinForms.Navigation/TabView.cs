@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation's TabView: the tab view, drawn on Android by 012's TabViewRenderer (not used by the apps).
+// Stand-in for DevExpress.XamarinForms.Navigation's TabView: the tab view, drawn on Android by the navigation renderers' TabViewRenderer (not used by the apps).
 using System.Collections.Generic;
 using DevExpress.XamarinForms.Navigation.Internal;
 using Xamarin.Forms;

@@ -1,4 +1,4 @@
-// Stand-in for UrlImageViewHelper's UrlImageLoader (012 names it only in an alias).
+// Stand-in for UrlImageViewHelper's UrlImageLoader (the Android navigation renderers name it only in an alias).
 namespace Com.Urlimageviewhelper
 {
     public class UrlImageLoader

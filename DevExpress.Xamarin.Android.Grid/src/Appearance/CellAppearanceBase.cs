@@ -1,4 +1,4 @@
-// Written for 011: the binding's cell appearance base, with the members 011 sets (bodies empty; no Java here).
+// Written for DevExpress.XamarinForms.DataGrid.Android: the binding's cell appearance base, with the members DevExpress.XamarinForms.DataGrid.Android sets (bodies empty; no Java here).
 using System;
 using Android.Runtime;
 

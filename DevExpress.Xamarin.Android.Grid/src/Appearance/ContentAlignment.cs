@@ -1,4 +1,4 @@
-// Written for 011: the binding's content alignment of a cell.
+// Written for DevExpress.XamarinForms.DataGrid.Android: the binding's content alignment of a cell.
 namespace DevExpress.XamarinAndroid.Grid.Appearance {
 	public enum ContentAlignment {
 		Start,

@@ -63,12 +63,12 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
             var actualTemplate = GetActualTemplate(rowIndex);
             var bc = GetBindingContext(rowIndex, gridColumn.FieldName); ;
             var viewContainer = (ViewContainer)view;
-            var actualTemplate2 = GetTemplate(bc, actualTemplate);
+            var selectedTemplate = GetTemplate(bc, actualTemplate);
             // The child switches to a renderer only when the current child is not one already, so
             // renderers are reused across rows.
-            if(actualTemplate2 != null) {
+            if(selectedTemplate != null) {
                 if(!(viewContainer.Child is RendererContainer))
-                    viewContainer.Child = new RendererContainer(context, GetRenderer(actualTemplate2, bc), actualTemplate2);
+                    viewContainer.Child = new RendererContainer(context, GetRenderer(selectedTemplate, bc), selectedTemplate);
                 UpdateContentCore(viewContainer.Child as RendererContainer, actualTemplate, GetBindingContext(rowIndex, gridColumn.FieldName), bindingContext => ((CellData)bindingContext).Value?.ToString(), rowIndex);
             }
             else {

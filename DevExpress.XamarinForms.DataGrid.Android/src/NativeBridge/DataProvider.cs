@@ -35,8 +35,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android.NativeBridge
 
 		public Java.Lang.Object GetValue(string fieldName, int rowIndex)
 		{
-			var nativeValue = dataProvider.GetCellValue(fieldName, rowIndex);
-			return ValueConverter.ConvertToNative(nativeValue);
+			var value = dataProvider.GetCellValue(fieldName, rowIndex);
+			return ValueConverter.ConvertToNative(value);
 		}
 
 		public string GetDisplayText(string fieldName, int visibleIndex)
@@ -194,8 +194,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android.NativeBridge
 		{
 			// ActualValues is enumerated again on every call, so each lookup takes time
 			// proportional to the index.
-			object listIndex = pickerColumn.ActualValues.Cast<object>().ElementAt(index);
-			return pickerColumn.GetActualValue(listIndex);
+			object listItem = pickerColumn.ActualValues.Cast<object>().ElementAt(index);
+			return pickerColumn.GetActualValue(listItem);
 		}
 
 		public string GetText(int index, int rowIndex)

@@ -18,15 +18,14 @@ namespace DevExpress.XamarinForms.Editors.Android {
 		/// base handling.
 		/// </summary>
 		protected override void OnFocusChangeRequested(object sender, VisualElement.FocusRequestArgs e) {
-			var c = base.Control as Xamarin.Android.Editors.TextEditBase;
-			if(c != null) {
+			var editor = base.Control as Xamarin.Android.Editors.TextEditBase;
+			if(editor != null) {
 				// The keyboard is hidden before focus is released.
 				if(!e.Focus) {
 					KeyboardManager.HideKeyboard(base.Control);
 					base.OnFocusChangeRequested(sender, e);
 				} else {
 					base.OnFocusChangeRequested(sender, e);
-					var editor = c;
 					// Showing the keyboard is posted to run after the focus change, on the inner
 					// editor view rather than the outer control.
 					Device.BeginInvokeOnMainThread(() => {

@@ -22,9 +22,9 @@ namespace DevExpress.XamarinForms.Editors.Android {
             using (InputMethodManager imm = inputView.Context.GetSystemService(Context.InputMethodService) as InputMethodManager) {
                 // A view not attached to a window has no token, so hiding the keyboard is skipped
                 // rather than failing.
-                IBinder refreshToken = inputView.WindowToken;
-                if (refreshToken != null && imm != null)
-                    imm.HideSoftInputFromWindow(refreshToken, HideSoftInputFlags.None);
+                IBinder windowToken = inputView.WindowToken;
+                if (windowToken != null && imm != null)
+                    imm.HideSoftInputFromWindow(windowToken, HideSoftInputFlags.None);
             }
         }
     }

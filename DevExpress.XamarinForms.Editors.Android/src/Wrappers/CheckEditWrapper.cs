@@ -12,7 +12,6 @@ using GravityFlags = Android.Views.GravityFlags;
 using TextAlignment = Xamarin.Forms.TextAlignment;
 using TextDecorations = Xamarin.Forms.TextDecorations;
 using XColor = Xamarin.Forms.Color;
-using AColor = Android.Graphics.Color;
 using DevExpress.XamarinForms.Editors.Android;
 using DevExpress.XamarinForms.Core;
 using DevExpress.XamarinForms.Core.Wrappers;
@@ -115,22 +114,22 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			System.Threading.Tasks.Task.Factory.StartNew(async () => await UpdateCheckboxDrawableAsync(token)).ConfigureAwait(false);
 		}
 		void AssignCheckBoxColor() {
-			Control.CheckBoxColor = (AColor)Element.DefaultThemeStyle.ActualCheckBoxColor.ToAndroidIconColorDX();
+			Control.CheckBoxColor = Element.DefaultThemeStyle.ActualCheckBoxColor.ToAndroidIconColorDX();
 		}
 		void AssignCheckedCheckBoxColor() {
-			Control.CheckedCheckBoxColor = (AColor)Element.DefaultThemeStyle.ActualCheckedCheckBoxColor.ToAndroidIconColorDX();
+			Control.CheckedCheckBoxColor = Element.DefaultThemeStyle.ActualCheckedCheckBoxColor.ToAndroidIconColorDX();
 		}
 		void AssignDisabledCheckBoxColor() {
-			Control.DisabledCheckBoxColor = (AColor)Element.DefaultThemeStyle.ActualDisabledCheckBoxColor.ToAndroidIconColorDX();
+			Control.DisabledCheckBoxColor = Element.DefaultThemeStyle.ActualDisabledCheckBoxColor.ToAndroidIconColorDX();
 		}
 		void AssignDisabledCheckedCheckBoxColor() {
-			Control.DisabledCheckedCheckBoxColor = (AColor)Element.DefaultThemeStyle.ActualDisabledCheckedCheckBoxColor.ToAndroidIconColorDX();
+			Control.DisabledCheckedCheckBoxColor = Element.DefaultThemeStyle.ActualDisabledCheckedCheckBoxColor.ToAndroidIconColorDX();
 		}
 		void AssignLabelColor() {
-			Control.LabelTextColor = (AColor)Element.DefaultThemeStyle.ActualLabelColor.ToAndroidIconColorDX();
+			Control.LabelTextColor = Element.DefaultThemeStyle.ActualLabelColor.ToAndroidIconColorDX();
 		}
 		void AssignDisabledLabelColor() {
-			Control.DisabledLabelTextColor = (AColor)Element.DefaultThemeStyle.ActualDisabledLabelColor.ToAndroidIconColorDX();
+			Control.DisabledLabelTextColor = Element.DefaultThemeStyle.ActualDisabledLabelColor.ToAndroidIconColorDX();
 		}
 		void AssignLabelFontSettings() {
 			var element = Element;

@@ -139,8 +139,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         void UpdateDatePropertiesInRightOrder() {
             UpdateMinDate();
             UpdateMaxDate();
-            var date = Element.IsSet(DateEdit.DateProperty);
-            if(date)
+            var isDateSet = Element.IsSet(DateEdit.DateProperty);
+            if(isDateSet)
                 UpdateDate();
         }
         protected override void UpdateIconsColors() {

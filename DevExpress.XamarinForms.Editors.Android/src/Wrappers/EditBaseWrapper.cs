@@ -906,12 +906,12 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                 }
                 // The search starts from the inner native editor, since that is the view actually
                 // holding focus.
-                global::Android.Views.View v = FocusFinder.Instance.FindNextFocus(viewParent, (Control as Xamarin.Android.Editors.EditBase).InternalEditor, FocusSearchDirection.Forward);
-                if(v != null) {
-                    v.RequestFocus();
+                global::Android.Views.View nextFocusView = FocusFinder.Instance.FindNextFocus(viewParent, Control.InternalEditor, FocusSearchDirection.Forward);
+                if(nextFocusView != null) {
+                    nextFocusView.RequestFocus();
                     // Focus moved to a non-text view, so the keyboard is hidden; if another text
                     // editor took focus the keyboard stays up.
-                    if(!v.OnCheckIsTextEditor())
+                    if(!nextFocusView.OnCheckIsTextEditor())
                         Control.HideKeyboard();
                 }
                 else {

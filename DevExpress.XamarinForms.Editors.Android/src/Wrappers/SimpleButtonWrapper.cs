@@ -62,8 +62,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
             if (view != null) {
                 // Each new Content gets a fresh renderer wrapped in a container. The previous
                 // ContentView is replaced, not reused.
-                IVisualElementRenderer nativeView = Platform.CreateRendererWithContext(view, context);
-                RendererContainer result = new RendererContainer(context, nativeView);
+                IVisualElementRenderer renderer = Platform.CreateRendererWithContext(view, context);
+                RendererContainer result = new RendererContainer(context, renderer);
                 Control.ContentView = result;
             }
             else {

@@ -92,12 +92,12 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         public override void UpdateAll() {
             base.UpdateAll();
-            var time = Element.IsSet(TimeEdit.TimeProperty);
-            var timeSpan = Element.IsSet(TimeEdit.TimeSpanProperty);
+            var isTimeSet = Element.IsSet(TimeEdit.TimeProperty);
+            var isTimeSpanSet = Element.IsSet(TimeEdit.TimeSpanProperty);
             // Time is applied before TimeSpan, so when both are set TimeSpan is applied last.
-            if(time)
+            if(isTimeSet)
                 UpdateTime();
-            if(timeSpan)
+            if(isTimeSpanSet)
                 UpdateTimeSpan();
             UpdateTimeFormatMode();
             if(Element.TimeIcon != null)

@@ -1,4 +1,4 @@
-// Stand-in for the column models of the DevExpress Android grid binding (Com.Devexpress.Dxgrid.Models.Columns) that the Android grid bridge (011) creates (nothing kept here).
+// Stand-in for the column models of the DevExpress Android grid binding (Com.Devexpress.Dxgrid.Models.Columns) that the Android grid bridge creates (nothing kept here).
 using System;
 using Android.Runtime;
 using DevExpress.XamarinAndroid.Grid;

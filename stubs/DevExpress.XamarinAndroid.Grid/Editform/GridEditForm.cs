@@ -1,4 +1,4 @@
-// Stand-in for the edit form of the DevExpress Android grid binding (Com.Devexpress.Dxgrid.Editform) that the Android grid bridge (011) calls (nothing is shown here).
+// Stand-in for the edit form of the DevExpress Android grid binding (Com.Devexpress.Dxgrid.Editform) that the Android grid bridge calls (nothing is shown here).
 using Android.Content;
 using Com.Devexpress.Dxgrid.Models.Columns;
 

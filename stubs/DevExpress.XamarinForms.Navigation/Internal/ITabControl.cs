@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation.Internal's ITabControl: the tab control settings and calls that the Android tab controller (012) uses (default values here).
+// Stand-in for DevExpress.XamarinForms.Navigation.Internal's ITabControl: the tab control settings and calls that the Android tab controller uses (default values here).
 using System.Collections;
 using Xamarin.Forms;
 

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation.Internal's TabControlAppearanceSettings: the tab control's resolved appearance that the Android tab controller (012) reads.
+// Stand-in for DevExpress.XamarinForms.Navigation.Internal's TabControlAppearanceSettings: the tab control's resolved appearance that the Android tab controller reads.
 using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Navigation.Internal

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XamarinForms.Navigation.Internal's TabControlDefaultSettings: the tab control's size and layout settings, whose names the Android tab controller (012) matches.
+// Stand-in for DevExpress.XamarinForms.Navigation.Internal's TabControlDefaultSettings: the tab control's size and layout settings, whose names the Android tab controller matches.
 namespace DevExpress.XamarinForms.Navigation.Internal
 {
     public class TabControlDefaultSettings

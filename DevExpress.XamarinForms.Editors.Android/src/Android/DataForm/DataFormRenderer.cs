@@ -17,12 +17,12 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 		/// it wraps its content.
 		/// </summary>
 		void UpdateLayoutParams() {
-			var ex = Element.HorizontalOptions.Alignment == global::Xamarin.Forms.LayoutAlignment.Fill || Element.WidthRequest > 0 ? ViewGroup.LayoutParams.MatchParent : ViewGroup.LayoutParams.WrapContent;
-			var why = Element.VerticalOptions.Alignment == global::Xamarin.Forms.LayoutAlignment.Fill || Element.HeightRequest > 0 ? ViewGroup.LayoutParams.MatchParent : ViewGroup.LayoutParams.WrapContent;
+			var width = Element.HorizontalOptions.Alignment == global::Xamarin.Forms.LayoutAlignment.Fill || Element.WidthRequest > 0 ? ViewGroup.LayoutParams.MatchParent : ViewGroup.LayoutParams.WrapContent;
+			var height = Element.VerticalOptions.Alignment == global::Xamarin.Forms.LayoutAlignment.Fill || Element.HeightRequest > 0 ? ViewGroup.LayoutParams.MatchParent : ViewGroup.LayoutParams.WrapContent;
 			// Only replaces the layout params and notifies the element when the width or height
 			// mode actually changed, which avoids repeated size-change notifications.
-			if (Control.LayoutParameters == null || Control.LayoutParameters.Width != ex || Control.LayoutParameters.Height != why) {
-				Control.LayoutParameters = new ViewGroup.LayoutParams(ex, why);
+			if (Control.LayoutParameters == null || Control.LayoutParameters.Width != width || Control.LayoutParameters.Height != height) {
+				Control.LayoutParameters = new ViewGroup.LayoutParams(width, height);
 				Element.NativeSizeChanged();
 			}
 		}

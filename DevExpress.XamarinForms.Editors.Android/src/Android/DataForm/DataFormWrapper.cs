@@ -35,7 +35,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
             dataFormWrapperDelegate = new DataFormWrapperDelegate(this);
             SetPropertyBridge(view, dataSource, Element);
             SetDataProvider(view, dataSource, Element);
-            view.Initialize((Com.Devexpress.Editors.DataForm.Protocols.DXDataFormDataProvider)dataProvider, (Com.Devexpress.Editors.DataForm.Protocols.DataFormEditorFactory)creator);
+            view.Initialize(dataProvider, creator);
             view.ChangedListener = dataFormWrapperDelegate;
             return view;
         }

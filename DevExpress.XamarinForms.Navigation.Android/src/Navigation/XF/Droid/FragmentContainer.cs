@@ -14,7 +14,7 @@ namespace Navigation.XF.Droid {
     /// once it is collected and every callback then does nothing.
     /// </summary>
     class FragmentContainer : Fragment {
-        readonly WeakReference _pageRenderer;
+        readonly WeakReference _pageReference;
         IVisualElementRenderer _visualElementRenderer;
         /// <summary>
         /// Parameterless constructor for the framework when it re-creates the fragment; no page is
@@ -26,7 +26,7 @@ namespace Navigation.XF.Droid {
         }
         public FragmentContainer(Page page) : this()
         {
-            this._pageRenderer = new WeakReference(page);
+            this._pageReference = new WeakReference(page);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace Navigation.XF.Droid {
         {
         }
 
-        public virtual Page Page => (Page)_pageRenderer?.Target;
+        public virtual Page Page => (Page)_pageReference?.Target;
         IPageController PageController => Page;
         public static Fragment CreateInstance(Page page)
         {
@@ -95,10 +95,10 @@ namespace Navigation.XF.Droid {
                     // The non-public renderer property is cleared by reflection so a disposed
                     // renderer is not handed out again; errors are swallowed because the field is
                     // not public.
-                    var ts = typeof(Platform);
-                    var fs = ts.GetField("RendererProperty", BindingFlags.NonPublic | BindingFlags.Static);
-                    var v = fs.GetValue(null);
-                    Page?.ClearValue(v as BindableProperty);
+                    var platformType = typeof(Platform);
+                    var rendererPropertyField = platformType.GetField("RendererProperty", BindingFlags.NonPublic | BindingFlags.Static);
+                    var rendererProperty = rendererPropertyField.GetValue(null);
+                    Page?.ClearValue(rendererProperty as BindableProperty);
                 }catch{}
             }
 

@@ -108,8 +108,8 @@ namespace Navigation.XF.Droid {
                 // Other views are parented to the tab element first, so they inherit its context,
                 // and they always get a fresh renderer.
                 view.Parent = this.parent;
-                var vs = Platform.CreateRendererWithContext(view, nativeContext);
-                return new RendererContainer(nativeContext, vs);
+                var renderer = Platform.CreateRendererWithContext(view, nativeContext);
+                return new RendererContainer(nativeContext, renderer);
             }
         }
 
