@@ -55,7 +55,7 @@ namespace dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak
                 }
                 else
                 {
-                    LstOnizlemeList.HeightRequest = Device.RuntimePlatform == "Android" ? 365 : 450;
+                    LstOnizlemeList.HeightRequest = Device.RuntimePlatform == Device.Android ? 365 : 450;
                 }
 
 

@@ -60,7 +60,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 else
                 {
                     // On phones, Android gets 465 and every other platform 550.
-                    LstOnizlemeList.HeightRequest = Device.RuntimePlatform == "Android" ? 465 : 550;
+                    LstOnizlemeList.HeightRequest = Device.RuntimePlatform == Device.Android ? 465 : 550;
                 }
                 base.OnSizeAllocated(width, height);
             }

@@ -1062,7 +1062,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                     // Android shows the scanner modally, and other platforms push it onto the
                     // navigation stack. The pop in the result handler must use the same kind, or
                     // it removes the wrong page.
-                    if (Device.RuntimePlatform == "Android")
+                    if (Device.RuntimePlatform == Device.Android)
                         await Application.Current.MainPage.Navigation.PushModalAsync(scan);
                     else
                         await Application.Current.MainPage.Navigation.PushAsync(scan);
@@ -1080,7 +1080,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                                 return;
                             scanHandled = true;
                             scan.IsScanning = false;
-                            if (Device.RuntimePlatform == "Android")
+                            if (Device.RuntimePlatform == Device.Android)
                                 await scan.Navigation.PopModalAsync();
                             else
                                 await scan.Navigation.PopAsync();

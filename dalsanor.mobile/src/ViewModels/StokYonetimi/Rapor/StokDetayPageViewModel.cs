@@ -149,7 +149,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
 
                 // Android shows the scanner modally and other platforms push it on the navigation
                 // stack, so closing it must use the matching pop call below.
-                if (Device.RuntimePlatform == "Android")
+                if (Device.RuntimePlatform == Device.Android)
                 {
                     await Application.Current.MainPage.Navigation.PushModalAsync(scan);
                 }
@@ -173,7 +173,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                     // Cleared before popping so the page stops showing as busy while it closes.
                     scan.IsBusy = false;
 
-                    if (Device.RuntimePlatform == "Android")
+                    if (Device.RuntimePlatform == Device.Android)
                     {
                         await scan.Navigation.PopModalAsync();
                     }
