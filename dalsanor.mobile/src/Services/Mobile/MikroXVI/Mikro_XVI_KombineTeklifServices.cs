@@ -49,16 +49,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // ends up as a failed response.
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                // The endpoint call starts here, before the policy is built, so the first attempt of
-                // the policy below waits on a task that is already running; each retry sends a new call.
-                apiTask = apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira);
-
                 // Only ApiException is handled by the policy; any other exception goes straight to
                 // the general catch. The wait before retry n is ServiceRetryCount raised to n
                 // seconds. For example, with a count of 3 the waits are 3, 9 and 27 seconds, about
                 // 39 seconds in total.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira)));
 
             }
             catch (ApiException ApiEx)
@@ -90,10 +86,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu)));
 
             }
             catch (ApiException ApiEx)
@@ -122,10 +116,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
 
             }
             catch (ApiException ApiEx)
@@ -152,10 +144,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
 
             }
             catch (ApiException ApiEx)
@@ -182,10 +172,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email,guid);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email, guid)));
 
             }
             catch (ApiException ApiEx)
@@ -211,10 +199,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid)));
 
             }
             catch (ApiException ApiEx)
@@ -241,10 +227,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif)));
 
             }
             catch (ApiException ApiEx)
@@ -271,10 +255,8 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                apiTask = apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip);
-
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { var task = apiTask ?? apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip); apiTask = null; return await task; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip)));
 
             }
             catch (ApiException ApiEx)

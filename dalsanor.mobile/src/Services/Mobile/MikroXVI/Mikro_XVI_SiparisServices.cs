@@ -31,10 +31,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih);
-				}
 
 				// The backoff is exponential in ServiceRetryCount. With a count of 3, a call that
 				// keeps failing waits 3 + 9 + 27 = 39 seconds in total before the error is
@@ -42,7 +38,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
 
 				return callApi;
 			}
@@ -82,15 +78,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih);
-				}
 
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
 
 				return callApi;
 			}
@@ -126,15 +118,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<List<AlinanSiparisOnay>> wrapper = new BaseResponse<List<AlinanSiparisOnay>>();
 				Task<BaseResponse<List<AlinanSiparisOnay>>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih);
-				}
 
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih)));
 
 				return callApi;
 			}
@@ -172,15 +160,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid);
-				}
 
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid)));
 
 				return callApi;
 			}
@@ -215,15 +199,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid);
-				}
 
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid)));
 
 				return callApi;
 			}
@@ -259,15 +239,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<List<CariSiparisFoyu>> wrapper = new BaseResponse<List<CariSiparisFoyu>>();
 				Task<BaseResponse<List<CariSiparisFoyu>>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum);
-				}
 
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum)));
 
 				return callApi;
 			}
@@ -304,15 +280,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis);
-				}
 
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis)));
 
 				return callApi;
 			}
@@ -349,10 +321,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
-				{
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = reqFactory.SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis);
-				}
 
 				// This uses the same exponential wait as every other method. Changing
 				// ServiceRetryCount changes both the number of attempts and the length of each
@@ -360,7 +328,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				var callApi = await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => { var task = apiTask ?? _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis); apiTask = null; return await task; });
+									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis)));
 
 				return callApi;
 			}
