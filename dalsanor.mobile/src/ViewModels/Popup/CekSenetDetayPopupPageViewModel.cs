@@ -108,7 +108,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     {
                         // First throws if no list entry carries this Guid, so an edited line must
                         // still be present in MyEvrakDetayLst.
-                        var f = TahTedModel.MyEvrakDetayLst.First(i => i.CariHarDetayGuid == TahTedModel.MyCariDetayOne.CariHarDetayGuid);
+                        var existingDetail = TahTedModel.MyEvrakDetayLst.First(i => i.CariHarDetayGuid == TahTedModel.MyCariDetayOne.CariHarDetayGuid);
                     }
                     // Replaces the current line with a blank one built from the document header,
                     // so the next entry starts clean. The Guid goes back to empty so that line

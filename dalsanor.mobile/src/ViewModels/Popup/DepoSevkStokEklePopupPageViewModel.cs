@@ -98,12 +98,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command((object o) =>
                 {
-                    var e = o as Picker;
+                    var picker = o as Picker;
                     // SelectedIndex is -1 when nothing is selected. In that case the previous
                     // SelectedBirim is kept.
-                    if (e.SelectedIndex >= 0)
+                    if (picker.SelectedIndex >= 0)
                     {
-                        SelectedBirim = e.SelectedItem as Birimler;
+                        SelectedBirim = picker.SelectedItem as Birimler;
                     }
                 });
             }
@@ -157,20 +157,20 @@ namespace dalsanor.mobile.ViewModels.Popup
                         else
                         {
                             // This lookup matches on code, parti and lot only, without the unit.
-                            // So m can be a row in a different unit, which is why the unit is
+                            // So existingRow can be in a different unit, which is why the unit is
                             // compared again below.
-                            var m = DepoSevkModel.DepoSevkHarekets.First(i => i.DepoSevkHarStokKodu == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarStokKodu && i.DepoSevkHarParti == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarParti && i.DepoSevkHarLotNo == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarLotNo);
+                            var existingRow = DepoSevkModel.DepoSevkHarekets.First(i => i.DepoSevkHarStokKodu == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarStokKodu && i.DepoSevkHarParti == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarParti && i.DepoSevkHarLotNo == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarLotNo);
                             // On tab 2 the matched row is overwritten with the new quantity and
                             // unit. On other tabs the quantities are summed when the unit matches,
                             // or a separate row is added when it differs.
                             if (DepoSevkModel.TabSelectedIndex != 2)
                             {
-                                if (SelectedBirim.BirimBntr == m.DepoSevkHarBirimPntr)
+                                if (SelectedBirim.BirimBntr == existingRow.DepoSevkHarBirimPntr)
                                 {
                                     // Both values are already multiplied by their unit
                                     // coefficients, so the sum is in base units. For example, 36 +
                                     // 24 = 60.
-                                    m.DepoSevkHarMiktar = m.DepoSevkHarMiktar + DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarMiktar;
+                                    existingRow.DepoSevkHarMiktar = existingRow.DepoSevkHarMiktar + DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarMiktar;
                                 }
                                 else
                                 {
@@ -179,9 +179,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             else
                             {
-                                m.DepoSevkHarMiktar = DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarMiktar;
-                                m.DepoSevkHarBirimPntr = SelectedBirim.BirimBntr;
-                                m.DepoSevkHarBirimAd = SelectedBirim.BirimAdi;
+                                existingRow.DepoSevkHarMiktar = DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarMiktar;
+                                existingRow.DepoSevkHarBirimPntr = SelectedBirim.BirimBntr;
+                                existingRow.DepoSevkHarBirimAd = SelectedBirim.BirimAdi;
                             }
                             
                         }
@@ -418,12 +418,12 @@ namespace dalsanor.mobile.ViewModels.Popup
                 // The stored value is a JSON list of per-page label sets. Each page picks its own
                 // entry by MobilLangPage name.
                 var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                var langPageViewModelExistIndex = langList.FirstOrDefault(i => i.MobilLangPage == "DepoSevkStokEklePopupPageLanguage");
-                var langModelViewModelExistIndex = langList.FirstOrDefault(i => i.MobilLangPage == "DepoSevkStokEklePopupPageViewModelLanguage");
+                var langViewEntry = langList.FirstOrDefault(i => i.MobilLangPage == "DepoSevkStokEklePopupPageLanguage");
+                var langModelEntry = langList.FirstOrDefault(i => i.MobilLangPage == "DepoSevkStokEklePopupPageViewModelLanguage");
 
 
-                LangView = langPageViewModelExistIndex != null ? JsonConvert.DeserializeObject<DepoSevkStokEklePopupPageLanguage>(langPageViewModelExistIndex.MobilLangDetail) : new DepoSevkStokEklePopupPageLanguage();
-                LangModel = langModelViewModelExistIndex != null ? JsonConvert.DeserializeObject<DepoSevkStokEklePopupPageViewModelLanguage>(langModelViewModelExistIndex.MobilLangDetail) : new DepoSevkStokEklePopupPageViewModelLanguage();
+                LangView = langViewEntry != null ? JsonConvert.DeserializeObject<DepoSevkStokEklePopupPageLanguage>(langViewEntry.MobilLangDetail) : new DepoSevkStokEklePopupPageLanguage();
+                LangModel = langModelEntry != null ? JsonConvert.DeserializeObject<DepoSevkStokEklePopupPageViewModelLanguage>(langModelEntry.MobilLangDetail) : new DepoSevkStokEklePopupPageViewModelLanguage();
             }
         }
         #endregion

@@ -184,7 +184,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     {
                         // This lookup ignores the unit pointer, so it can return a row of the same
                         // stock, parti and lot that uses a different unit.
-                        DepoSayimHareket m = Depoviewmodl.DepoSayimHarekets.First(i => i.SayimStokKodu == Depoviewmodl.SingleDepoSayimHareket.SayimStokKodu && i.SayimPartiKodu == Depoviewmodl.SingleDepoSayimHareket.SayimPartiKodu && i.SayimLotNo == Depoviewmodl.SingleDepoSayimHareket.SayimLotNo);
+                        DepoSayimHareket existingRow = Depoviewmodl.DepoSayimHarekets.First(i => i.SayimStokKodu == Depoviewmodl.SingleDepoSayimHareket.SayimStokKodu && i.SayimPartiKodu == Depoviewmodl.SingleDepoSayimHareket.SayimPartiKodu && i.SayimLotNo == Depoviewmodl.SingleDepoSayimHareket.SayimLotNo);
                         // Tab index 2 decides the mode. On that tab the existing row is
                         // overwritten; on any other tab the new amount is added to it.
                         if (Depoviewmodl.TabSelectedIndex != 2)
@@ -192,9 +192,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // Amounts are summed only when the units agree, because SayimMiktar1
                             // already holds a base-unit amount tied to that row's unit. A
                             // different unit gets its own row.
-                            if (SelectedBirim.BirimBntr == m.SayimBirimPntr)//stoga ayny satira 2 faklly birim kodunu gondermez
+                            if (SelectedBirim.BirimBntr == existingRow.SayimBirimPntr)//stoga ayny satira 2 faklly birim kodunu gondermez
                             {
-                                m.SayimMiktar1 += Depoviewmodl.SingleDepoSayimHareket.SayimMiktar1;
+                                existingRow.SayimMiktar1 += Depoviewmodl.SingleDepoSayimHareket.SayimMiktar1;
                             }
                             else
                             {
@@ -205,9 +205,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                         {
                             // Replace mode overwrites both the amount and the unit of the matched
                             // row, so the row keeps only the latest entry.
-                            m.SayimMiktar1 = Depoviewmodl.SingleDepoSayimHareket.SayimMiktar1;
-                            m.SayimBirimPntr = SelectedBirim.BirimBntr;
-                            m.SayimBrimAdi = SelectedBirim.BirimAdi;
+                            existingRow.SayimMiktar1 = Depoviewmodl.SingleDepoSayimHareket.SayimMiktar1;
+                            existingRow.SayimBirimPntr = SelectedBirim.BirimBntr;
+                            existingRow.SayimBrimAdi = SelectedBirim.BirimAdi;
                         }
                     }
                     // The added or merged object is still referenced from the list. A fresh

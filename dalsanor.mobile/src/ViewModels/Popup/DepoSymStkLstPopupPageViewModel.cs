@@ -272,8 +272,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // The barcode is matched exactly. The item list is then filtered by
                             // the stock code stored on that barcode row, with a case-insensitive
                             // contains match. An unknown barcode lists nothing.
-                            var res = barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
-                            MyStokList = res == null ? new ObservableCollection<Stoklar>() : stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()));
+                            var barkod = barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
+                            MyStokList = barkod == null ? new ObservableCollection<Stoklar>() : stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(barkod.BarkodStokKodu.ToUpper()));
                         }
                         else
                         {
@@ -320,9 +320,9 @@ namespace dalsanor.mobile.ViewModels.Popup
             // parameter.
             var e = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
             SingleStok = e.ItemData as Stoklar;
-            // Items with detail tracking 1 or 2 go to batch and lot selection. All other items
+            // Items with parti or lot tracking go to batch and lot selection. All other items
             // fill in a count line directly.
-            if (SingleStok.StokDetayTakip == 1 || SingleStok.StokDetayTakip == 2)
+            if (SingleStok.StokDetayTakip == (int)Models.Enums.StokDetayTakipTipi.PartiTakibi || SingleStok.StokDetayTakip == (int)Models.Enums.StokDetayTakipTipi.LotTakibi)
             {
                 await NavigationService.NavigateToPopupAsync<PartiLotListPopupPageViewModel>(this);
             }
@@ -383,8 +383,8 @@ namespace dalsanor.mobile.ViewModels.Popup
            await Task.Delay(100);
            // Reads the page at the current skip. skip is advanced only after a non-empty page, so
            // an empty or null result leaves the offset unchanged.
-           var get = stkServices.GetItemsSkipTakeAsync(null, skip, take);
-           if (get == null || get.Count == 0)
+           var nextPage = stkServices.GetItemsSkipTakeAsync(null, skip, take);
+           if (nextPage == null || nextPage.Count == 0)
            {
                listview.IsBusy = false;
                this.IsEnable = true;
@@ -394,13 +394,12 @@ namespace dalsanor.mobile.ViewModels.Popup
            // With take at 1000, the offsets go 0, 1000, 2000 and so on. The page just read is
            // added to the offset before the next read.
            skip += take;
-           var temp = MyStokList.ToList();
-           temp.AddRange(get);
-           var count = MyStokList.Count;
+           var combinedList = MyStokList.ToList();
+           combinedList.AddRange(nextPage);
            // A new collection is assigned instead of adding to the old one, so that the MyStokList
            // setter raises PropertyChanged and the list view rebinds to the longer list.
-           MyStokList = temp.ToObservableCollection();
-           if (get.Count > 0)
+           MyStokList = combinedList.ToObservableCollection();
+           if (nextPage.Count > 0)
            {
                Device.BeginInvokeOnMainThread(() =>
                {
@@ -454,12 +453,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             // defaults.
             if (Plugin.Settings.CrossSettings.Current.Contains("language"))
             {
-                ObservableCollection<MobilLanguage> templangs = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
+                ObservableCollection<MobilLanguage> languages = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
 
                 // Each page's texts are looked up by page name. A missing entry falls back to a
                 // default language object.
-                var pageLang = templangs.FirstOrDefault(i => i.MobilLangPage == "DepoSymStkLstPopupPageLanguage");
-                var pageModelLang = templangs.FirstOrDefault(i => i.MobilLangPage == "DepoSymStkLstPopupPageViewModelLanguage");
+                var pageLang = languages.FirstOrDefault(i => i.MobilLangPage == "DepoSymStkLstPopupPageLanguage");
+                var pageModelLang = languages.FirstOrDefault(i => i.MobilLangPage == "DepoSymStkLstPopupPageViewModelLanguage");
                 LangView = pageLang == null ? new DepoSymStkLstPopupPageLanguage() : JsonConvert.DeserializeObject<DepoSymStkLstPopupPageLanguage>(pageLang.MobilLangDetail);
                 LangModel = pageModelLang == null ? new DepoSymStkLstPopupPageViewModelLanguage() : JsonConvert.DeserializeObject<DepoSymStkLstPopupPageViewModelLanguage>(pageModelLang.MobilLangDetail);
             }
@@ -475,10 +474,10 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 if (navigationData is StokYonetimi.Evrak.DepoSayimPageViewModel)
                 {
-                    var temp = navigationData as StokYonetimi.Evrak.DepoSayimPageViewModel;
-                    if (temp != null)
+                    var depoSayimModel = navigationData as StokYonetimi.Evrak.DepoSayimPageViewModel;
+                    if (depoSayimModel != null)
                     {
-                        Depoviewmodl = temp;
+                        Depoviewmodl = depoSayimModel;
                         // The filter and search type are taken over from the count page. A search
                         // runs straight away only when a filter text was passed in.
                         AramaFiltre = Depoviewmodl.AramaFiltre;

@@ -186,20 +186,20 @@ namespace dalsanor.mobile.ViewModels.Popup
         /// </summary>
         public ICommand SwitchIsIskontoCommand => new Command((object o) =>
         {
-            var button = o as Xamarin.Forms.Switch;
-            if (button == null)
+            var switchObject = o as Xamarin.Forms.Switch;
+            if (switchObject == null)
                 return;
 
-            IsIskonto = button.IsToggled;
+            IsIskonto = switchObject.IsToggled;
         });
 
         public ICommand SwitchIsIsHizmetCommand => new Command((object o) =>
         {
-            var button = o as Xamarin.Forms.Switch;
-            if (button == null)
+            var switchObject = o as Xamarin.Forms.Switch;
+            if (switchObject == null)
                 return;
 
-            IsMasraf = button.IsToggled;
+            IsMasraf = switchObject.IsToggled;
         });
         private bool isHizmetList { get; set; }
         public bool IsHizmetList
@@ -268,7 +268,7 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                       if (!double.TryParse(entry.Text, out _))
                           return;
-                      var sonuc = System.Convert.ToDouble(entry.Text.ToString());
+                      var girilenFiyat = System.Convert.ToDouble(entry.Text.ToString());
                       // Only the unit price goes through this tax split. The quantity and total
                       // handlers store what was typed as it stands.
                       if (IsVergiAyir)
@@ -277,11 +277,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                           // taken out. Example: 118 typed with HizmetKdvOrani 18 gives 118 / 1.18
                           // = 100 as the stored unit price.
                           var vergiOran = (1 + (System.Convert.ToDouble(SingleHizmet.HizmetKdvOrani) / 100));
-                          MyStokHizMasIsk.BirimFiyat = sonuc / vergiOran;
+                          MyStokHizMasIsk.BirimFiyat = girilenFiyat / vergiOran;
                       }
                       else
                       {
-                          MyStokHizMasIsk.BirimFiyat = sonuc;
+                          MyStokHizMasIsk.BirimFiyat = girilenFiyat;
                       }
 
                       // Tutar always follows the stored, tax-free unit price, so with IsVergiAyir
@@ -686,8 +686,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                           addSthRow.SthNormalIade = FtrModel.MySthOzet.SthNormalIade;
                           addSthRow.SthGirisDepoNo = FtrModel.MySthOzet.SthGirisDepoNo;
                           addSthRow.SthCikisDepoNo = FtrModel.MySthOzet.SthCikisDepoNo;
-                          // SthSatirTipi 1 is set on both new and edited lines here.
-                          addSthRow.SthSatirTipi = 1;
+                          // SthSatirTipi Hizmet is set on both new and edited lines here.
+                          addSthRow.SthSatirTipi = (byte)StokHareketSatirTipi.Hizmet;
                           FtrModel.MySthDetay.Add(addSthRow);
 
                       }
@@ -750,7 +750,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                           seciliStok.SthNormalIade = FtrModel.MySthOzet.SthNormalIade;
                           seciliStok.SthGirisDepoNo = FtrModel.MySthOzet.SthGirisDepoNo;
                           seciliStok.SthCikisDepoNo = FtrModel.MySthOzet.SthCikisDepoNo;
-                          seciliStok.SthSatirTipi = 1;
+                          seciliStok.SthSatirTipi = (byte)StokHareketSatirTipi.Hizmet;
                       }
                       // Header totals are rebuilt from all lines, not adjusted by a difference, so
                       // they stay consistent after either an add or an edit.
@@ -877,7 +877,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                           addSthRow.SthNormalIade = AlisFtrModel.MySthOzet.SthNormalIade;
                           addSthRow.SthGirisDepoNo = AlisFtrModel.MySthOzet.SthGirisDepoNo;
                           addSthRow.SthCikisDepoNo = AlisFtrModel.MySthOzet.SthCikisDepoNo;
-                          addSthRow.SthSatirTipi = 1;
+                          addSthRow.SthSatirTipi = (byte)StokHareketSatirTipi.Hizmet;
                           AlisFtrModel.MySthDetay.Add(addSthRow);
 
                       }
@@ -938,7 +938,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                           seciliStok.SthNormalIade = AlisFtrModel.MySthOzet.SthNormalIade;
                           seciliStok.SthGirisDepoNo = AlisFtrModel.MySthOzet.SthGirisDepoNo;
                           seciliStok.SthCikisDepoNo = AlisFtrModel.MySthOzet.SthCikisDepoNo;
-                          seciliStok.SthSatirTipi = 1;
+                          seciliStok.SthSatirTipi = (byte)StokHareketSatirTipi.Hizmet;
                       }
                       if (IsHizmetList)
                       {
@@ -1213,9 +1213,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                 string langStr = settingsService.GetValueOrDefault("language", null);
                 // The stored value is a JSON list of per-page language entries. The entries for
                 // this page and this view model are picked by page name.
-                ObservableCollection<MobilLanguage> langModel = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langStr);
-                var mdlLang = langModel.FirstOrDefault(i => i.MobilLangPage == "HizmetEklePopupPageLanguage");
-                var mdlVmLang = langModel.FirstOrDefault(i => i.MobilLangPage == "HizmetEklePopupPageViewModelLanguage");
+                ObservableCollection<MobilLanguage> languages = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(langStr);
+                var mdlLang = languages.FirstOrDefault(i => i.MobilLangPage == "HizmetEklePopupPageLanguage");
+                var mdlVmLang = languages.FirstOrDefault(i => i.MobilLangPage == "HizmetEklePopupPageViewModelLanguage");
                 // A missing entry falls back to a new default object, so LangView and LangModel
                 // are never left null.
                 if (mdlLang != null)

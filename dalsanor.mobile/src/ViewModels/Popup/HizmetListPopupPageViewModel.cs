@@ -40,16 +40,16 @@ namespace dalsanor.mobile.ViewModels.Popup
         /// </summary>
         public System.Windows.Input.ICommand ListViewSelectedItemCommand => new Command(async o =>
         {
-            var item = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
+            var tap = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
 
-            if (item == null || item.ItemData == null)
+            if (tap == null || tap.ItemData == null)
             {
                 base.IsBusy = false;
                 base.IsEnable = true;
                 return;
             }
 
-            var model = item.ItemData as HizmetHesaplari;
+            var hizmet = tap.ItemData as HizmetHesaplari;
 
             switch (this.Sayfa)
             {
@@ -61,7 +61,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     base.IsEnable = false;
                     // The selected service is stored before navigation because this view model
                     // itself is passed to the add popup, which reads SingleSelectHizmet from it.
-                    this.SingleSelectHizmet = model;
+                    this.SingleSelectHizmet = hizmet;
 
                     await this.NavigationService.NavigateToPopupAsync<HizmetEklePopupPageViewModel>(this);
 
@@ -74,7 +74,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     base.IsBusy = true;
                     base.IsEnable = false;
-                    this.SingleSelectHizmet = model;
+                    this.SingleSelectHizmet = hizmet;
 
                     await this.NavigationService.NavigateToPopupAsync<HizmetEklePopupPageViewModel>(this);
 
@@ -245,9 +245,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                 // Only the two invoice view models set Sayfa; any other navigation data leaves the
                 // default value, and tapping an item then falls through to a case that does
                 // nothing.
-                if (navigationData is FaturaPageViewModel xFatura)
+                if (navigationData is FaturaPageViewModel fatura)
                 {
-                    this.FaturaModel = xFatura;
+                    this.FaturaModel = fatura;
                     Sayfa = KayitSecimSayfalarEnum.SatisFaturasi;
                 }
             }
@@ -256,9 +256,9 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 // Both checks run on the same argument, but a value matches at most one of the two
                 // types, so only one branch applies.
-                if (navigationData is AlisFaturaPageViewModel xFatura)
+                if (navigationData is AlisFaturaPageViewModel alisFatura)
                 {
-                    this.AlisFaturaModel = xFatura;
+                    this.AlisFaturaModel = alisFatura;
                     Sayfa = KayitSecimSayfalarEnum.AlisFaturasi;
                 }
             }
@@ -272,18 +272,14 @@ namespace dalsanor.mobile.ViewModels.Popup
             // case-insensitive on either HizmetKodu or HizmetIsmi, so "ab" finds both "AB01" and a
             // name containing "Abc". A row whose HizmetKodu or HizmetIsmi is null would throw
             // inside the filter.
-            var db = string.IsNullOrEmpty(AramaFiltre) ?
+            var hizmetler = string.IsNullOrEmpty(AramaFiltre) ?
             await _hizmetservices.GetItemsAsync(null) :
                    await _hizmetservices.GetItemsAsync(i => i.HizmetKodu.ToUpper().Contains(AramaFiltre.ToUpper())
                    || i.HizmetIsmi.ToUpper().Contains(AramaFiltre.ToUpper()));
 
-            // The cast with "as" gives null when the repository returns any other IList type, and
-            // the OrderBy below then throws.
-            var x = db as List<HizmetHesaplari>;
-
             // Assigning a new collection instead of clearing the old one raises the change notice,
             // so the bound list view rebinds to the sorted result.
-            MyHizmetHesaplari = x.OrderBy(i => i.HizmetKodu).ToObservableCollection();
+            MyHizmetHesaplari = hizmetler.OrderBy(i => i.HizmetKodu).ToObservableCollection();
         }
 
         private void LoadLanguage()

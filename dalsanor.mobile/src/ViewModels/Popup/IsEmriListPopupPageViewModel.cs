@@ -116,7 +116,7 @@ namespace dalsanor.mobile.ViewModels.Popup
              IsEnable = false;
              IsBusy = true;
              var args = o as ItemTappedEventArgs;
-             var single = args.ItemData as IsEmirleri;
+             var isEmri = args.ItemData as IsEmirleri;
               switch (Sayfa)
               {
                     case KayitSecimSayfalarEnum.AlinanSiparis : 
@@ -129,7 +129,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         // Only plan rows for this work order and the same production/consumption
                         // kind as the document, with a remaining quantity above zero, can become
                         // lines; rows already fully used are left out here.
-                        var kalanPlanSatirlari = await urtmlzplnservice.GetItemsAsync(i => i.UrtMlzPlntIsEmriKodu == single.IsEmriKodu &&
+                        var kalanPlanSatirlari = await urtmlzplnservice.GetItemsAsync(i => i.UrtMlzPlntIsEmriKodu == isEmri.IsEmriKodu &&
                         i.UrtMlzPlnUrtetimTuketim == KombineUretimModel.MyUretimHar.UretimEvrakCinsi && 
                         i.UrtMlzPlnKalanMiktar > 0);
                         if (kalanPlanSatirlari.Count > 0)
@@ -145,9 +145,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 // material lines.
                                 if (secim == LangModel.DialogMalzemePlaniMevcutBagimsizDavran)
                                 {
-                                    KombineUretimModel.MyIsEmri = single;
-                                    KombineUretimModel.MyUretimHar.UretimIsEmriKodu = single.IsEmriKodu;
-                                    KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = single.IsEmriIsmi; 
+                                    KombineUretimModel.MyIsEmri = isEmri;
+                                    KombineUretimModel.MyUretimHar.UretimIsEmriKodu = isEmri.IsEmriKodu;
+                                    KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = isEmri.IsEmriIsmi; 
                                     IsBusy = false;
                                     IsEnable = true;
                                 }
@@ -201,9 +201,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                            iLine++;
                                     }                                   
                                    
-                                    KombineUretimModel.MyIsEmri = single;
-                                    KombineUretimModel.MyUretimHar.UretimIsEmriKodu = single.IsEmriKodu;
-                                    KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = single.IsEmriIsmi;
+                                    KombineUretimModel.MyIsEmri = isEmri;
+                                    KombineUretimModel.MyUretimHar.UretimIsEmriKodu = isEmri.IsEmriKodu;
+                                    KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = isEmri.IsEmriIsmi;
                                 }
                                
                             }
@@ -222,7 +222,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // quantity filter, tells apart a plan that has been fully used from a
                             // work order that has no plan.
                             var tumPlanSatirlari = await urtmlzplnservice.GetItemsAsync(i =>
-                                i.UrtMlzPlntIsEmriKodu == single.IsEmriKodu &&
+                                i.UrtMlzPlntIsEmriKodu == isEmri.IsEmriKodu &&
                                 i.UrtMlzPlnUrtetimTuketim == KombineUretimModel.MyUretimHar.UretimEvrakCinsi);
                             IsEnable = true;
                             IsBusy = false;
@@ -239,17 +239,17 @@ namespace dalsanor.mobile.ViewModels.Popup
                                    await NavigationService.NavigatePopPupPopAsync();
                                    return;       
                                }
-                                KombineUretimModel.MyIsEmri = single;
-                                KombineUretimModel.MyUretimHar.UretimIsEmriKodu = single.IsEmriKodu;
-                                KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = single.IsEmriIsmi;
+                                KombineUretimModel.MyIsEmri = isEmri;
+                                KombineUretimModel.MyUretimHar.UretimIsEmriKodu = isEmri.IsEmriKodu;
+                                KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = isEmri.IsEmriIsmi;
                             }
                             else
                             {
                                 // With no material plan at all, the work order is linked with no
                                 // prompt.
-                                KombineUretimModel.MyIsEmri = single;
-                                KombineUretimModel.MyUretimHar.UretimIsEmriKodu = single.IsEmriKodu;
-                                KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = single.IsEmriIsmi;                               
+                                KombineUretimModel.MyIsEmri = isEmri;
+                                KombineUretimModel.MyUretimHar.UretimIsEmriKodu = isEmri.IsEmriKodu;
+                                KombineUretimModel.MyUretimHar.UretimIsEmriIsmi = isEmri.IsEmriIsmi;                               
                             }
                         }
                         // Every KombineUretim path that gets this far closes the popup after

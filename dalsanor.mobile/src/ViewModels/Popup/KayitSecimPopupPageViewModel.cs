@@ -281,37 +281,37 @@ namespace dalsanor.mobile.ViewModels.Popup
                        // The command parameter is expected to be the Syncfusion
                        // ItemTappedEventArgs. Anything else, or a tap with no item, resets the
                        // busy flags and returns without closing the popup.
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
                        // Uses "as", so an item that is not a KayitSecimBase gives null here.
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   SipModel.MySiparis.SiparisSrmMerkeziKodu = secims.KayitKodu;
-                                   SipModel.MySiparis.SiparisSrmMerkezIsmi = secims.KayitIsmi;
+                                   SipModel.MySiparis.SiparisSrmMerkeziKodu = secim.KayitKodu;
+                                   SipModel.MySiparis.SiparisSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.TeslimTuru:
                                {
-                                   SipModel.MySiparis.SiparisTeslimTuruKodu = secims.KayitKodu;
-                                   SipModel.MySiparis.SiparisTeslimTuruIsmi = secims.KayitIsmi;
+                                   SipModel.MySiparis.SiparisTeslimTuruKodu = secim.KayitKodu;
+                                   SipModel.MySiparis.SiparisTeslimTuruIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   SipModel.MySiparis.SiparisProjeKodu = secims.KayitKodu;
-                                   SipModel.MySiparis.SiparisProjeIsmi = secims.KayitIsmi;
+                                   SipModel.MySiparis.SiparisProjeKodu = secim.KayitKodu;
+                                   SipModel.MySiparis.SiparisProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
@@ -331,36 +331,36 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   VerilenSipModel.MySiparis.SiparisSrmMerkeziKodu = secims.KayitKodu;
-                                   VerilenSipModel.MySiparis.SiparisSrmMerkezIsmi = secims.KayitIsmi;
+                                   VerilenSipModel.MySiparis.SiparisSrmMerkeziKodu = secim.KayitKodu;
+                                   VerilenSipModel.MySiparis.SiparisSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.TeslimTuru:
                                {
-                                   VerilenSipModel.MySiparis.SiparisTeslimTuruKodu = secims.KayitKodu;
-                                   VerilenSipModel.MySiparis.SiparisTeslimTuruIsmi = secims.KayitIsmi;
+                                   VerilenSipModel.MySiparis.SiparisTeslimTuruKodu = secim.KayitKodu;
+                                   VerilenSipModel.MySiparis.SiparisTeslimTuruIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   VerilenSipModel.MySiparis.SiparisProjeKodu = secims.KayitKodu;
-                                   VerilenSipModel.MySiparis.SiparisProjeIsmi = secims.KayitIsmi;
+                                   VerilenSipModel.MySiparis.SiparisProjeKodu = secim.KayitKodu;
+                                   VerilenSipModel.MySiparis.SiparisProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
@@ -378,36 +378,36 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   TeklifModel.MyTeklifOzet.TeklifSrmMerkeziKodu = secims.KayitKodu;
-                                   TeklifModel.MyTeklifOzet.TeklifSrmMerkezIsmi = secims.KayitIsmi;
+                                   TeklifModel.MyTeklifOzet.TeklifSrmMerkeziKodu = secim.KayitKodu;
+                                   TeklifModel.MyTeklifOzet.TeklifSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.TeslimTuru:
                                {
-                                   TeklifModel.MyTeklifOzet.TeklifTeslimTuruKodu = secims.KayitKodu;
-                                   TeklifModel.MyTeklifOzet.TeklifTeslimTuruIsmi = secims.KayitIsmi;
+                                   TeklifModel.MyTeklifOzet.TeklifTeslimTuruKodu = secim.KayitKodu;
+                                   TeklifModel.MyTeklifOzet.TeklifTeslimTuruIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   TeklifModel.MyTeklifOzet.TeklifProjeKodu = secims.KayitKodu;
-                                   TeklifModel.MyTeklifOzet.TeklifProjeIsmi = secims.KayitIsmi;
+                                   TeklifModel.MyTeklifOzet.TeklifProjeKodu = secim.KayitKodu;
+                                   TeklifModel.MyTeklifOzet.TeklifProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
@@ -424,28 +424,28 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   FtrModel.MySthOzet.SthSrmMerkeziKodu = secims.KayitKodu;
-                                   FtrModel.MySthOzet.SthSrmMerkezIsmi = secims.KayitIsmi;
+                                   FtrModel.MySthOzet.SthSrmMerkeziKodu = secim.KayitKodu;
+                                   FtrModel.MySthOzet.SthSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   FtrModel.MySthOzet.SthProjeKodu = secims.KayitKodu;
-                                   FtrModel.MySthOzet.SthProjeIsmi = secims.KayitIsmi;
+                                   FtrModel.MySthOzet.SthProjeKodu = secim.KayitKodu;
+                                   FtrModel.MySthOzet.SthProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
@@ -455,8 +455,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                            // the caller has to set the matching kind.
                            case KayitSecimTuruEnum.IhracatDosyalari:
                                {
-                                   FtrModel.MySthOzet.SthIthalatIhracatKodu = secims.KayitKodu;
-                                   FtrModel.MySthOzet.SthIthalatIhracatIsmi = secims.KayitIsmi;
+                                   FtrModel.MySthOzet.SthIthalatIhracatKodu = secim.KayitKodu;
+                                   FtrModel.MySthOzet.SthIthalatIhracatIsmi = secim.KayitIsmi;
                                    break;
                                }
                            default:
@@ -471,36 +471,36 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   IrsModel.MySthOzet.SthSrmMerkeziKodu = secims.KayitKodu;
-                                   IrsModel.MySthOzet.SthSrmMerkezIsmi = secims.KayitIsmi;
+                                   IrsModel.MySthOzet.SthSrmMerkeziKodu = secim.KayitKodu;
+                                   IrsModel.MySthOzet.SthSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   IrsModel.MySthOzet.SthProjeKodu = secims.KayitKodu;
-                                   IrsModel.MySthOzet.SthProjeIsmi = secims.KayitIsmi;
+                                   IrsModel.MySthOzet.SthProjeKodu = secim.KayitKodu;
+                                   IrsModel.MySthOzet.SthProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.IhracatDosyalari:
                                {
-                                   IrsModel.MySthOzet.SthIthalatIhracatKodu = secims.KayitKodu;
-                                   IrsModel.MySthOzet.SthIthalatIhracatIsmi = secims.KayitIsmi;
+                                   IrsModel.MySthOzet.SthIthalatIhracatKodu = secim.KayitKodu;
+                                   IrsModel.MySthOzet.SthIthalatIhracatIsmi = secim.KayitIsmi;
                                    break;
                                }
                            default:
@@ -515,36 +515,36 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   AlisIrsModel.MySthOzet.SthSrmMerkeziKodu = secims.KayitKodu;
-                                   AlisIrsModel.MySthOzet.SthSrmMerkezIsmi = secims.KayitIsmi;
+                                   AlisIrsModel.MySthOzet.SthSrmMerkeziKodu = secim.KayitKodu;
+                                   AlisIrsModel.MySthOzet.SthSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   AlisIrsModel.MySthOzet.SthProjeKodu = secims.KayitKodu;
-                                   AlisIrsModel.MySthOzet.SthProjeIsmi = secims.KayitIsmi;
+                                   AlisIrsModel.MySthOzet.SthProjeKodu = secim.KayitKodu;
+                                   AlisIrsModel.MySthOzet.SthProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.IthalatDosyalari:
                                {
-                                   AlisIrsModel.MySthOzet.SthIthalatIhracatKodu = secims.KayitKodu;
-                                   AlisIrsModel.MySthOzet.SthIthalatIhracatIsmi = secims.KayitIsmi;
+                                   AlisIrsModel.MySthOzet.SthIthalatIhracatKodu = secim.KayitKodu;
+                                   AlisIrsModel.MySthOzet.SthIthalatIhracatIsmi = secim.KayitIsmi;
                                    break;
                                }
                            default:
@@ -559,28 +559,28 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   TahModel.MyEvrakOzet.CariHarSrmMerkezKodu = secims.KayitKodu;
-                                   TahModel.MyEvrakOzet.CariHarSrmMerkezIsmi = secims.KayitIsmi;
+                                   TahModel.MyEvrakOzet.CariHarSrmMerkezKodu = secim.KayitKodu;
+                                   TahModel.MyEvrakOzet.CariHarSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   TahModel.MyEvrakOzet.CariHarProjeKodu = secims.KayitKodu;
-                                   TahModel.MyEvrakOzet.CariHarProjeIsmi = secims.KayitIsmi;
+                                   TahModel.MyEvrakOzet.CariHarProjeKodu = secim.KayitKodu;
+                                   TahModel.MyEvrakOzet.CariHarProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
@@ -591,10 +591,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                            // before.
                            case KayitSecimTuruEnum.Kasalar:
                                {
-                                   Kasalar ktmp = secims.KayitData as Kasalar;
-                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariKodu = secims.KayitKodu;
-                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = secims.KayitIsmi;
-                                   TahModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = ktmp.KasaDovizIsmi;
+                                   Kasalar kasa = secim.KayitData as Kasalar;
+                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariKodu = secim.KayitKodu;
+                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = secim.KayitIsmi;
+                                   TahModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = kasa.KasaDovizIsmi;
                                    TahModel.MyCariDetayOne.CariHarDetayKasaBankaDovizKuru = 1;
                                    break;
                                }
@@ -602,10 +602,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                            // entity.
                            case KayitSecimTuruEnum.Bankalar:
                                {
-                                   Bankalar ktmp = secims.KayitData as Bankalar;
-                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariKodu = secims.KayitKodu;
-                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = secims.KayitIsmi;
-                                   TahModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = ktmp.BankaDovizIsmi;
+                                   Bankalar banka = secim.KayitData as Bankalar;
+                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariKodu = secim.KayitKodu;
+                                   TahModel.MyCariDetayOne.CariHarDetayKarsiCariIsmi = secim.KayitIsmi;
+                                   TahModel.MyCariDetayOne.CariHarDetayKasaBankaDovizIsmi = banka.BankaDovizIsmi;
                                    TahModel.MyCariDetayOne.CariHarDetayKasaBankaDovizKuru = 1;
                                    break;
                                }
@@ -621,36 +621,36 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.SorumlulukMerkezi:
                                {
-                                   AlisFtrModel.MySthOzet.SthSrmMerkeziKodu = secims.KayitKodu;
-                                   AlisFtrModel.MySthOzet.SthSrmMerkezIsmi = secims.KayitIsmi;
+                                   AlisFtrModel.MySthOzet.SthSrmMerkeziKodu = secim.KayitKodu;
+                                   AlisFtrModel.MySthOzet.SthSrmMerkezIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.Projeler:
                                {
-                                   AlisFtrModel.MySthOzet.SthProjeKodu = secims.KayitKodu;
-                                   AlisFtrModel.MySthOzet.SthProjeIsmi = secims.KayitIsmi;
+                                   AlisFtrModel.MySthOzet.SthProjeKodu = secim.KayitKodu;
+                                   AlisFtrModel.MySthOzet.SthProjeIsmi = secim.KayitIsmi;
                                    IsBusy = false;
                                    IsEnable = true;
                                    break;
                                }
                            case KayitSecimTuruEnum.IthalatDosyalari:
                                {
-                                   AlisFtrModel.MySthOzet.SthIthalatIhracatKodu = secims.KayitKodu;
-                                   AlisFtrModel.MySthOzet.SthIthalatIhracatIsmi = secims.KayitIsmi;
+                                   AlisFtrModel.MySthOzet.SthIthalatIhracatKodu = secim.KayitKodu;
+                                   AlisFtrModel.MySthOzet.SthIthalatIhracatIsmi = secim.KayitIsmi;
                                    break;
                                }
                            default:
@@ -665,20 +665,20 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        // Production and inter-warehouse transfer accept only staff. Any other kind
                        // closes the popup without writing anything.
                        if (KayitSecimTurus == KayitSecimTuruEnum.CariPersoneller)
                        {
-                           UretimModel.MyUretimHar.UretimPersonelKodu = secims.KayitKodu;
-                           UretimModel.MyUretimHar.UretimPersonelAdiSoyadi = secims.KayitIsmi;
+                           UretimModel.MyUretimHar.UretimPersonelKodu = secim.KayitKodu;
+                           UretimModel.MyUretimHar.UretimPersonelAdiSoyadi = secim.KayitIsmi;
                        }
                        IsBusy = false;
                        IsEnable = true;
@@ -689,18 +689,18 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        if (KayitSecimTurus == KayitSecimTuruEnum.CariPersoneller)
                        {
-                           DepoSevkModel.DepoSevkOzet.DepoSevkOzetPersonelKodu = secims.KayitKodu;
-                           DepoSevkModel.DepoSevkOzet.DepoSevkOzetPersonelIsmi = secims.KayitIsmi;
+                           DepoSevkModel.DepoSevkOzet.DepoSevkOzetPersonelKodu = secim.KayitKodu;
+                           DepoSevkModel.DepoSevkOzet.DepoSevkOzetPersonelIsmi = secim.KayitIsmi;
                        }
                        IsBusy = false;
                        IsEnable = true;
@@ -711,14 +711,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        switch (KayitSecimTurus)
                        {
                            case KayitSecimTuruEnum.AnaGrup:
@@ -729,11 +729,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                                    // tapped group "A10", only SonKod becomes "A10".
                                    if (Rprdepomikmodel.IlkSonKod == 0)
                                    {
-                                       Rprdepomikmodel.IlkKod = secims.KayitKodu;
+                                       Rprdepomikmodel.IlkKod = secim.KayitKodu;
                                    }
                                    else
                                    {
-                                       Rprdepomikmodel.SonKod = secims.KayitKodu;
+                                       Rprdepomikmodel.SonKod = secim.KayitKodu;
                                    }
                                    break;
                                }
@@ -741,11 +741,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                                {
                                    if (Rprdepomikmodel.IlkSonKod == 0)
                                    {
-                                       Rprdepomikmodel.IlkKod = secims.KayitKodu;
+                                       Rprdepomikmodel.IlkKod = secim.KayitKodu;
                                    }
                                    else
                                    {
-                                       Rprdepomikmodel.SonKod = secims.KayitKodu;
+                                       Rprdepomikmodel.SonKod = secim.KayitKodu;
                                    }
                                    break;
                                }
@@ -764,18 +764,18 @@ namespace dalsanor.mobile.ViewModels.Popup
                    {
                        IsBusy = true;
                        IsEnable = false;
-                       ItemTappedEventArgs sc = o as ItemTappedEventArgs;
-                       if (sc == null || sc.ItemData == null)
+                       ItemTappedEventArgs tap = o as ItemTappedEventArgs;
+                       if (tap == null || tap.ItemData == null)
                        {
                            IsBusy = false;
                            IsEnable = true;
                            return;
                        }
-                       KayitSecimBase secims = sc.ItemData as KayitSecimBase;
+                       KayitSecimBase secim = tap.ItemData as KayitSecimBase;
                        // Only the code is copied, and it is copied whatever KayitSecimTurus is.
                        // The caller has to open the popup on the delivery type list for the value
                        // to fit.
-                       TekToSipModel.MyTeklifToSiparis.TeslimTuruKodu = secims.KayitKodu;
+                       TekToSipModel.MyTeklifToSiparis.TeslimTuruKodu = secim.KayitKodu;
                        IsBusy = false;
                        IsEnable = true;
                        await NavigationService.NavigatePopPupPopAsync();
@@ -1211,18 +1211,18 @@ namespace dalsanor.mobile.ViewModels.Popup
                     }
                 case KayitSecimTuruEnum.Marka:
                     {
-                        List<StokMarkalar> grp;
+                        List<StokMarkalar> mrk;
                         if (string.IsNullOrEmpty(AramaFiltre))
                         {
-                            grp = await _markaservices.GetItemsAsync();
+                            mrk = await _markaservices.GetItemsAsync();
                         }
                         else
                         {
-                            grp = await _markaservices.GetItemsAsync(i => i.MarkaKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.MarkaIsmi.ToUpper().Contains(AramaFiltre.ToUpper()));
+                            mrk = await _markaservices.GetItemsAsync(i => i.MarkaKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.MarkaIsmi.ToUpper().Contains(AramaFiltre.ToUpper()));
                         }
-                        if (grp != null)
+                        if (mrk != null)
                         {
-                            MyKayitSecim = grp.Select(i => new KayitSecimBase() { kayitGuid = i.MarkaGuid, KayitKodu = i.MarkaKodu, KayitIsmi = i.MarkaIsmi, KayitData = i }).OrderBy(i=>i.KayitKodu).ToObservableCollection();
+                            MyKayitSecim = mrk.Select(i => new KayitSecimBase() { kayitGuid = i.MarkaGuid, KayitKodu = i.MarkaKodu, KayitIsmi = i.MarkaIsmi, KayitData = i }).OrderBy(i=>i.KayitKodu).ToObservableCollection();
                         }
                         else
                         {
@@ -1259,9 +1259,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (navigationData != null)
             {
-                // "x as T is T y" is the same as a plain type pattern. A failed "as" gives null,
-                // and "is" is false on null.
-                if (navigationData as AlinanSiparisPageViewModel is AlinanSiparisPageViewModel sipModel)
+                if (navigationData is AlinanSiparisPageViewModel sipModel)
                 {
                     // sayfa, the caller model and the load are kept together in one main-thread
                     // callback. A tap can only be matched to its caller after this callback has
@@ -1273,7 +1271,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as VerilenSiparisPageViewModel is VerilenSiparisPageViewModel vsipModel)
+                else if (navigationData is VerilenSiparisPageViewModel vsipModel)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1282,7 +1280,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as KombineTeklifPageViewModel is KombineTeklifPageViewModel tekModel)
+                else if (navigationData is KombineTeklifPageViewModel tekModel)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1291,7 +1289,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as TahsilatTediyePageViewModel is TahsilatTediyePageViewModel tah)
+                else if (navigationData is TahsilatTediyePageViewModel tah)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1300,7 +1298,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as SevkiyatPageViewModel is SevkiyatPageViewModel irs)
+                else if (navigationData is SevkiyatPageViewModel irs)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1313,7 +1311,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as FaturaPageViewModel is FaturaPageViewModel ftr)
+                else if (navigationData is FaturaPageViewModel ftr)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1323,7 +1321,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as MalKabulPageViewModel is MalKabulPageViewModel airs)
+                else if (navigationData is MalKabulPageViewModel airs)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1333,7 +1331,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as AlisFaturaPageViewModel is AlisFaturaPageViewModel afat)
+                else if (navigationData is AlisFaturaPageViewModel afat)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1343,7 +1341,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as KombineUretimPageViewModel is KombineUretimPageViewModel urt)
+                else if (navigationData is KombineUretimPageViewModel urt)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1352,7 +1350,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as DepolarArasiSevkPageViewModel is DepolarArasiSevkPageViewModel deposevk)
+                else if (navigationData is DepolarArasiSevkPageViewModel deposevk)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1361,7 +1359,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as RprDepoMiktarPivotPageViewModel is RprDepoMiktarPivotPageViewModel rprdepomiktar)
+                else if (navigationData is RprDepoMiktarPivotPageViewModel rprdepomiktar)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -1370,7 +1368,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         await GetLoadKayitSecim();
                     });
                 }
-                else if (navigationData as TeklifToSiparisPopupPageViewModel is TeklifToSiparisPopupPageViewModel tektosip)
+                else if (navigationData is TeklifToSiparisPopupPageViewModel tektosip)
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {

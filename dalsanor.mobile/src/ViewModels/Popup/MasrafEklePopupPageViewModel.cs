@@ -100,12 +100,12 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumMiktar = "";
                                 MyStokHizMasIsk.Miktar = 0;
                                 MyStokHizMasIsk.Tutar = 0;
@@ -113,7 +113,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             else
                             {
                                 double miktar;
-                                if (!double.TryParse(switchObject.Text, out miktar)) { return; }
+                                if (!double.TryParse(entry.Text, out miktar)) { return; }
                                 MyStokHizMasIsk.Miktar = miktar;
                                 MyStokHizMasIsk.Tutar = MyStokHizMasIsk.Miktar * MyStokHizMasIsk.BirimFiyat;
 
@@ -139,19 +139,19 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumBirimFiyat = "";
                                 MyStokHizMasIsk.BirimFiyat = 0;
                                 MyStokHizMasIsk.Tutar = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var userBirimfiyat)) { return; }
+                                if (!double.TryParse(entry.Text, out var userBirimfiyat)) { return; }
                                 // The tax rate comes from SingleMasraf, not from the line.
                                 // Example: 120 typed with MasrafKdvOrani 20 gives 120 / 1.20 = 100
                                 // as the stored net unit price.
@@ -182,18 +182,18 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumTutar = "";
                                 MyStokHizMasIsk.Tutar = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var tutar)) { return; }
+                                if (!double.TryParse(entry.Text, out var tutar)) { return; }
                                 // IsBusy stays set only for the time of this synchronous
                                 // recalculation.
                                 IsBusy = true;
@@ -231,24 +231,24 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumIsk1Yuzde = "";
                                 MyStokHizMasIsk.Iskonto1Yuzde = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
-                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
+                                if (!double.TryParse(entry.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(entry.Text) && yuzde > 100)
                                 {
                                     // The alert is not awaited, so the field is cleared while the
                                     // dialog is still showing.
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
-                                    switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                    entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk1Yuzde = "";
                                     MyStokHizMasIsk.Iskonto1Yuzde = 0;
                                     return;
@@ -275,22 +275,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumIsk2Yuzde = "";
                                 MyStokHizMasIsk.Iskonto2Yuzde = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
-                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
+                                if (!double.TryParse(entry.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(entry.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
-                                    switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                    entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk2Yuzde = "";
                                     MyStokHizMasIsk.Iskonto2Yuzde = 0;
                                     return;
@@ -312,22 +312,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumIsk3Yuzde = "";
                                 MyStokHizMasIsk.Iskonto3Yuzde = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
-                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
+                                if (!double.TryParse(entry.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(entry.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
-                                    switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                    entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk3Yuzde = "";
                                     MyStokHizMasIsk.Iskonto3Yuzde = 0;
                                     return;
@@ -349,22 +349,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumIsk4Yuzde = "";
                                 MyStokHizMasIsk.Iskonto4Yuzde = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
-                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
+                                if (!double.TryParse(entry.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(entry.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
-                                    switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                    entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk4Yuzde = "";
                                     MyStokHizMasIsk.Iskonto4Yuzde = 0;
                                     return;
@@ -386,22 +386,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumIsk5Yuzde = "";
                                 MyStokHizMasIsk.Iskonto5Yuzde = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
-                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
+                                if (!double.TryParse(entry.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(entry.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
-                                    switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                    entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk5Yuzde = "";
                                     MyStokHizMasIsk.Iskonto5Yuzde = 0;
                                     return;
@@ -423,22 +423,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var switchObject = o as Entry;
-                        if (switchObject != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(switchObject.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                entry.Text = "";//sayıdan başlamasının kontrolü
                                 NumIsk6Yuzde = "";
                                 MyStokHizMasIsk.Iskonto6Yuzde = 0;
                             }
                             else
                             {
-                                if (!double.TryParse(switchObject.Text, out var yuzde)) { return; }
-                                if (!string.IsNullOrEmpty(switchObject.Text) && yuzde > 100)
+                                if (!double.TryParse(entry.Text, out var yuzde)) { return; }
+                                if (!string.IsNullOrEmpty(entry.Text) && yuzde > 100)
                                 {
                                     dialogService.ShowAlertAsync(LangModel.IskDegeriBuyukMsj, LangModel.IskDegeriBuyukTitle, LangModel.IskDegeriBuyukBtn);
-                                    switchObject.Text = "";//sayıdan başlamasının kontrolü
+                                    entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk6Yuzde = "";
                                     MyStokHizMasIsk.Iskonto6Yuzde = 0;
                                     return;
@@ -541,7 +541,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         // The next line number is the current highest + 1,
                                         // starting at 1 on an empty list. Gaps left by deleted
                                         // lines are not reused.
-                                        var index = MasrafModel.FaturaModel.MySthDetay.Count() == 0 ? 0 : MasrafModel.FaturaModel.MySthDetay.Max(i => i.SthSatirNo);
+                                        var lastStokSatirNo = MasrafModel.FaturaModel.MySthDetay.Count() == 0 ? 0 : MasrafModel.FaturaModel.MySthDetay.Max(i => i.SthSatirNo);
                                         StokHareketleriDetay newDetail = new StokHareketleriDetay();
                                         newDetail.SthStokKodu = MyStokHizMasIsk.Kod;
                                         newDetail.SthStokIsmi = MyStokHizMasIsk.Isim;
@@ -581,7 +581,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         // The number is taken from MasrafModel.FaturaModel while
                                         // the line is added to FtrModel. InitializeAsync assigns
                                         // the same instance to both on this path.
-                                        newDetail.SthSatirNo = index + 1;
+                                        newDetail.SthSatirNo = lastStokSatirNo + 1;
                                         newDetail.SthBirimKatsayi = MyStokHizMasIsk.BirimKatSayi;
                                         newDetail.SthNetAgirlik = 0;
                                         // A fresh Guid identifies the line, and editing later
@@ -601,9 +601,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         newDetail.SthNormalIade = FtrModel.MySthOzet.SthNormalIade;
                                         newDetail.SthGirisDepoNo = FtrModel.MySthOzet.SthGirisDepoNo;
                                         newDetail.SthCikisDepoNo = FtrModel.MySthOzet.SthCikisDepoNo;
-                                        // Line type 2 is written on both the add path and the edit
-                                        // path for every line made by this popup.
-                                        newDetail.SthSatirTipi = 2;
+                                        // Line type Masraf is written on both the add path and the
+                                        // edit path for every line made by this popup.
+                                        newDetail.SthSatirTipi = (byte)StokHareketSatirTipi.Masraf;
                                         FtrModel.MySthDetay.Add(newDetail);
 
 
@@ -659,7 +659,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         editDetail.SthNormalIade = FtrModel.MySthOzet.SthNormalIade;
                                         editDetail.SthGirisDepoNo = FtrModel.MySthOzet.SthGirisDepoNo;
                                         editDetail.SthCikisDepoNo = FtrModel.MySthOzet.SthCikisDepoNo;
-                                        editDetail.SthSatirTipi = 2;
+                                        editDetail.SthSatirTipi = (byte)StokHareketSatirTipi.Masraf;
 
                                         #endregion
                                     }
@@ -743,7 +743,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         // starting at 1 on an empty list;
                                         // MasrafModel.AlisFaturaModel and AlisFtrModel refer to
                                         // the same instance on this path.
-                                        var index = MasrafModel.AlisFaturaModel.MySthDetay.Count() == 0 ? 0 : MasrafModel.AlisFaturaModel.MySthDetay.Max(i => i.SthSatirNo);
+                                        var lastStokSatirNo = MasrafModel.AlisFaturaModel.MySthDetay.Count() == 0 ? 0 : MasrafModel.AlisFaturaModel.MySthDetay.Max(i => i.SthSatirNo);
                                         StokHareketleriDetay newDetail = new StokHareketleriDetay();
                                         newDetail.SthStokKodu = MyStokHizMasIsk.Kod;
                                         newDetail.SthStokIsmi = MyStokHizMasIsk.Isim;
@@ -778,7 +778,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         newDetail.SthStokKdvYuzde = MyStokHizMasIsk.VergiYuzde; ;
                                         newDetail.SthStokKdvTutar = MyStokHizMasIsk.VergiTutar; ;
                                         newDetail.SthYekunToplam = MyStokHizMasIsk.Yekun;
-                                        newDetail.SthSatirNo = index + 1;
+                                        newDetail.SthSatirNo = lastStokSatirNo + 1;
                                         newDetail.SthBirimKatsayi = MyStokHizMasIsk.BirimKatSayi;
                                         newDetail.SthNetAgirlik = 0;
                                         newDetail.SthDetayGuid = System.Guid.NewGuid();
@@ -796,7 +796,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         newDetail.SthNormalIade = AlisFtrModel.MySthOzet.SthNormalIade;
                                         newDetail.SthGirisDepoNo = AlisFtrModel.MySthOzet.SthGirisDepoNo;
                                         newDetail.SthCikisDepoNo = AlisFtrModel.MySthOzet.SthCikisDepoNo;
-                                        newDetail.SthSatirTipi = 2;
+                                        newDetail.SthSatirTipi = (byte)StokHareketSatirTipi.Masraf;
                                         AlisFtrModel.MySthDetay.Add(newDetail);
                                         #endregion
                                     }
@@ -850,7 +850,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         editDetail.SthNormalIade = AlisFtrModel.MySthOzet.SthNormalIade;
                                         editDetail.SthGirisDepoNo = AlisFtrModel.MySthOzet.SthGirisDepoNo;
                                         editDetail.SthCikisDepoNo = AlisFtrModel.MySthOzet.SthCikisDepoNo;
-                                        editDetail.SthSatirTipi = 2;
+                                        editDetail.SthSatirTipi = (byte)StokHareketSatirTipi.Masraf;
                                         #endregion
                                     }
                                     // The totals are rebuilt from all lines so that an edited line

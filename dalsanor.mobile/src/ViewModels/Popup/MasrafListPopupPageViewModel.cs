@@ -52,15 +52,15 @@ new Command(async () =>
 
         public ICommand ListViewSelectedItemCommand => new Command<object>(async (o) =>
         {
-			Syncfusion.ListView.XForms.ItemTappedEventArgs selected = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
+			Syncfusion.ListView.XForms.ItemTappedEventArgs tap = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
 			// A tap with no item data only clears the busy state and makes no selection.
-			if (selected == null || selected.ItemData == null)
+			if (tap == null || tap.ItemData == null)
 			{
 				IsBusy = false;
 				IsEnable = true;
 				return;
 			}
-			MasrafHesaplari mas = selected.ItemData as MasrafHesaplari;
+			MasrafHesaplari masraf = tap.ItemData as MasrafHesaplari;
             // Only the two invoice pages open the add popup. If Sayfa was never set by
             // InitializeAsync, a tap does nothing.
             if (Sayfa==KayitSecimSayfalarEnum.AlisFaturasi)
@@ -69,7 +69,7 @@ new Command(async () =>
                 base.IsEnable = false;
 
 
-                SingleSelectMasraf = mas;
+                SingleSelectMasraf = masraf;
 
                 // This view model is passed on, so the add popup reads SingleSelectMasraf and the
                 // invoice models from it.
@@ -83,7 +83,7 @@ new Command(async () =>
                 base.IsBusy = true;
                 base.IsEnable = false;
 
-                SingleSelectMasraf = mas;
+                SingleSelectMasraf = masraf;
                 await NavigationService.NavigateToPopupAsync<MasrafEklePopupPageViewModel>(this);
 
                 IsBusy = false;
@@ -185,10 +185,10 @@ new Command(async () =>
             }
             if (navigationData != null)
             {
-                AlisFaturaPageViewModel faturaModel = navigationData as AlisFaturaPageViewModel;
-                if (faturaModel != null)
+                AlisFaturaPageViewModel alisFaturaModel = navigationData as AlisFaturaPageViewModel;
+                if (alisFaturaModel != null)
                 {
-                    AlisFaturaModel = faturaModel;
+                    AlisFaturaModel = alisFaturaModel;
                     Sayfa = KayitSecimSayfalarEnum.AlisFaturasi;
                 }
             }
@@ -197,25 +197,24 @@ new Command(async () =>
         }
         public async Task LoadMasrafHesaplari()
         {
-            List<MasrafHesaplari> db;
+            List<MasrafHesaplari> masraflar;
 
             // An empty or null filter loads every expense account unfiltered.
             if (string.IsNullOrEmpty(AramaFiltre)){
-                db= await _masrafservices.GetItemsAsync();
+                masraflar= await _masrafservices.GetItemsAsync();
                 
             }
             else
             {
                 // Case-insensitive match on code or name. A row with a null MasrafKodu or
                 // MasrafIsmi throws here.
-                db = await _masrafservices.GetItemsAsync(i => i.MasrafKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.MasrafIsmi.ToUpper().Contains(AramaFiltre.ToUpper()));
+                masraflar = await _masrafservices.GetItemsAsync(i => i.MasrafKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.MasrafIsmi.ToUpper().Contains(AramaFiltre.ToUpper()));
 
             }
 
-            List<MasrafHesaplari> list = db;
             // Results are always sorted by MasrafKodu and replace the whole collection. The setter
             // raises a change, so the list view rebinds.
-            MyMasrafHesaplari = list.OrderBy(i => i.MasrafKodu).ToObservableCollection();
+            MyMasrafHesaplari = masraflar.OrderBy(i => i.MasrafKodu).ToObservableCollection();
             
         }
 

@@ -232,10 +232,10 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (navigationData != null)
             {
-                StokEtiketBasimPageViewModel ıtem = navigationData as StokEtiketBasimPageViewModel;
-                if (ıtem != null)
+                StokEtiketBasimPageViewModel etiketBasimModel = navigationData as StokEtiketBasimPageViewModel;
+                if (etiketBasimModel != null)
                 {
-                    StkEtiketModel = ıtem;
+                    StkEtiketModel = etiketBasimModel;
                     if (StkEtiketModel.SingleBarkodEtiketDetay != null && StkEtiketModel.SingleBarkodEtiketDetay.StkEtiketDtyGuid != Guid.Empty)
                     {
                         // Pre-fills the box with the line's current quantity, formatted with two
@@ -248,10 +248,10 @@ namespace dalsanor.mobile.ViewModels.Popup
 
 			if (navigationData != null)
 			{
-				StokListPopupPageViewModel ıtem = navigationData as StokListPopupPageViewModel;
-				if (ıtem != null)
+				StokListPopupPageViewModel stokListModel = navigationData as StokListPopupPageViewModel;
+				if (stokListModel != null)
 				{
-					StokListModel = ıtem;
+					StokListModel = stokListModel;
 					// Stoketiketmodel is used without a null check here, unlike in BtnEkleCommand.
 					if (StokListModel.Stoketiketmodel.SingleBarkodEtiketDetay != null && StokListModel.Stoketiketmodel.SingleBarkodEtiketDetay.StkEtiketDtyGuid != Guid.Empty)
 					{

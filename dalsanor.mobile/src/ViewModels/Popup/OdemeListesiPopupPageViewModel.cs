@@ -315,39 +315,39 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (navigationData != null)
             {
-                if (navigationData is AlinanSiparisPageViewModel vm1)
+                if (navigationData is AlinanSiparisPageViewModel alinanSiparis)
                 {
-                    AlinanSiparisModel = vm1;
+                    AlinanSiparisModel = alinanSiparis;
                     Sayfa = KayitSecimSayfalarEnum.AlinanSiparis;
                 }
-                else if (navigationData is VerilenSiparisPageViewModel vm2)
+                else if (navigationData is VerilenSiparisPageViewModel verilenSiparis)
                 {
-                    VerilenSiparisModel = vm2;
+                    VerilenSiparisModel = verilenSiparis;
                     Sayfa = KayitSecimSayfalarEnum.VerilenSiparis;
                 }
-                else if (navigationData is FaturaPageViewModel vm3)
+                else if (navigationData is FaturaPageViewModel fatura)
                 {
-                    FaturaModel = vm3;
+                    FaturaModel = fatura;
                     Sayfa = KayitSecimSayfalarEnum.SatisFaturasi;
                 }
-                else if (navigationData is AlisFaturaPageViewModel vm4)
+                else if (navigationData is AlisFaturaPageViewModel alisFatura)
                 {
-                    AlisFaturaModel = vm4;
+                    AlisFaturaModel = alisFatura;
                     Sayfa = KayitSecimSayfalarEnum.AlisFaturasi;
                 }
-                else if (navigationData is SevkiyatPageViewModel vm5)
+                else if (navigationData is SevkiyatPageViewModel irsaliye)
                 {
-                    IrsaliyeModel = vm5;
+                    IrsaliyeModel = irsaliye;
                     Sayfa = KayitSecimSayfalarEnum.SatisIrsaliye;
                 }
-                else if (navigationData is MalKabulPageViewModel vm6)
+                else if (navigationData is MalKabulPageViewModel alisIrsaliye)
                 {
-                    AlisIrsaliyeModel = vm6;
+                    AlisIrsaliyeModel = alisIrsaliye;
                     Sayfa = KayitSecimSayfalarEnum.AlisIrsaliye;
                 }
-                else if (navigationData is KombineTeklifPageViewModel vm7)
+                else if (navigationData is KombineTeklifPageViewModel teklif)
                 {
-                    TeklifModel = vm7;
+                    TeklifModel = teklif;
                     Sayfa = KayitSecimSayfalarEnum.KombineTeklif;
                 }
             }
@@ -379,14 +379,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             // An empty or null filter loads every plan. Otherwise a row matches when its code or
             // name contains the filter, ignoring case, because both sides are upper-cased. For
             // example, "pes" matches a plan named "PESIN".
-            var db = string.IsNullOrEmpty(AramaFiltre) ? await _odemeplaniservices.GetItemsAsync() : await _odemeplaniservices.GetItemsAsync(i => i.OdemePlaniKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.OdemePlaniAdi.ToUpper().Contains(AramaFiltre.ToUpper()));
-
-            List<OdemePlani> myList = db; 
+            var odemePlanlari = string.IsNullOrEmpty(AramaFiltre) ? await _odemeplaniservices.GetItemsAsync() : await _odemeplaniservices.GetItemsAsync(i => i.OdemePlaniKodu.ToUpper().Contains(AramaFiltre.ToUpper()) || i.OdemePlaniAdi.ToUpper().Contains(AramaFiltre.ToUpper()));
 
             // The list is always sorted by plan number, whatever order the store returns.
             // Assigning a new collection raises the change notice, so the list view rebinds to the
             // new result.
-            MyOdemePlaniList = myList.OrderBy(i => i.OdemePlaniNo).ToObservableCollection(); //Linq 
+            MyOdemePlaniList = odemePlanlari.OrderBy(i => i.OdemePlaniNo).ToObservableCollection(); //Linq 
         }
     }
 }

@@ -170,7 +170,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (args.RowData != null)
                     {
-                        if (args.RowData is PartiLot res)
+                        if (args.RowData is PartiLot partiLot)
                         {
                             // Every branch checks the "already used" setting first, so a duplicate
                             // lot is refused before any quantity check. A lot counts as used only
@@ -186,7 +186,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 // Purchase invoices and purchase waybills have no quantity check,
                                 // so a lot with zero or negative quantity can be chosen there.
                                 case KayitSecimSayfalarEnum.AlisFaturasi:
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.AlisFtrModel.MySthDetay.Count(i => i.SthPartiKodu == res.PartiKodu && i.SthLotNo == res.PartiLotNo && i.SthStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.AlisFtrModel.MySthDetay.Count(i => i.SthPartiKodu == partiLot.PartiKodu && i.SthLotNo == partiLot.PartiLotNo && i.SthStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
@@ -195,13 +195,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         // The target popup receives StkListModel as its navigation
                                         // data, so the chosen lot is also set on that model before
                                         // navigating.
-                                        SingleSelectPartiLot = res;
-                                        StkListModel.SingleSelectPartiLot = res;
+                                        SingleSelectPartiLot = partiLot;
+                                        StkListModel.SingleSelectPartiLot = partiLot;
                                         await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(StkListModel);
                                     }
                                     break;
                                 case KayitSecimSayfalarEnum.SatisFaturasi:
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.FtrModel.MySthDetay.Count(i => i.SthPartiKodu == res.PartiKodu && i.SthLotNo == res.PartiLotNo && i.SthStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.FtrModel.MySthDetay.Count(i => i.SthPartiKodu == partiLot.PartiKodu && i.SthLotNo == partiLot.PartiLotNo && i.SthStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
@@ -209,27 +209,27 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     {
                                         // The quantity check runs only when the setting is on. It
                                         // blocks zero and negative quantities alike.
-                                        if (Myparams.KullaniciParams.SatistaStokMiktariKontrol && res.PartiMiktar <= 0)
+                                        if (Myparams.KullaniciParams.SatistaStokMiktariKontrol && partiLot.PartiMiktar <= 0)
                                         {
                                             await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotMiktarSifirCaption, LangModel.MsgPartiLotMiktarSifirTitle, LangModel.MsgPartiLotMiktarSifirBtn);
                                         }
                                         else
                                         {
-                                            SingleSelectPartiLot = res;
-                                            StkListModel.SingleSelectPartiLot = res;
+                                            SingleSelectPartiLot = partiLot;
+                                            StkListModel.SingleSelectPartiLot = partiLot;
                                             await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(StkListModel);
                                         }
                                     }
                                     break;
                                 case KayitSecimSayfalarEnum.KombineUretim:
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.MyKombineUretimModel.MyUretimStokDetay.Count(i => i.UrtHarPartiKodu == res.PartiKodu && i.UrtLotNo == res.PartiLotNo && i.UrtHarStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.MyKombineUretimModel.MyUretimStokDetay.Count(i => i.UrtHarPartiKodu == partiLot.PartiKodu && i.UrtLotNo == partiLot.PartiLotNo && i.UrtHarStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
                                     else
                                     {
-                                        SingleSelectPartiLot = res;
-                                        StkListModel.SingleSelectPartiLot = res;
+                                        SingleSelectPartiLot = partiLot;
+                                        StkListModel.SingleSelectPartiLot = partiLot;
                                         // Combined production opens
                                         // UrtHarStokEklePopupPageViewModel instead of the
                                         // stock-add popup and checks its own detail rows for
@@ -238,40 +238,40 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     }
                                     break;
                                 case KayitSecimSayfalarEnum.SatisIrsaliye:
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.IrsModel.MySthDetay.Count(i => i.SthPartiKodu == res.PartiKodu && i.SthLotNo == res.PartiLotNo && i.SthStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.IrsModel.MySthDetay.Count(i => i.SthPartiKodu == partiLot.PartiKodu && i.SthLotNo == partiLot.PartiLotNo && i.SthStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
                                     else
                                     {
-                                        if (Myparams.KullaniciParams.SatistaStokMiktariKontrol && res.PartiMiktar <= 0)
+                                        if (Myparams.KullaniciParams.SatistaStokMiktariKontrol && partiLot.PartiMiktar <= 0)
                                         {
                                             await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotMiktarSifirCaption, LangModel.MsgPartiLotMiktarSifirTitle, LangModel.MsgPartiLotMiktarSifirBtn);
                                         }
                                         else
                                         {
-                                            SingleSelectPartiLot = res;
-                                            StkListModel.SingleSelectPartiLot = res;
+                                            SingleSelectPartiLot = partiLot;
+                                            StkListModel.SingleSelectPartiLot = partiLot;
                                             await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(StkListModel);
                                         }
                                     }
                                     break;
                                 case KayitSecimSayfalarEnum.AlisIrsaliye:
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.AlisIrsModel.MySthDetay.Count(i => i.SthPartiKodu == res.PartiKodu && i.SthLotNo == res.PartiLotNo && i.SthStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.AlisIrsModel.MySthDetay.Count(i => i.SthPartiKodu == partiLot.PartiKodu && i.SthLotNo == partiLot.PartiLotNo && i.SthStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
                                     else
                                     {
-                                        SingleSelectPartiLot = res;
-                                        StkListModel.SingleSelectPartiLot = res;
+                                        SingleSelectPartiLot = partiLot;
+                                        StkListModel.SingleSelectPartiLot = partiLot;
                                         await NavigationService.NavigateToPopupAsync<StokEklePopupPageViewModel>(StkListModel);
                                     }
                                     break;
                                 case KayitSecimSayfalarEnum.DepoSayim:
                                     // The count branch reads DepoSymStkListModel, which only the
                                     // DepoSymStkLstPopupPageViewModel navigation data sets.
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && DepoSymStkListModel.Depoviewmodl.DepoSayimHarekets.Count(i => i.SayimPartiKodu == res.PartiKodu && i.SayimLotNo == res.PartiLotNo && i.SayimStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && DepoSymStkListModel.Depoviewmodl.DepoSayimHarekets.Count(i => i.SayimPartiKodu == partiLot.PartiKodu && i.SayimLotNo == partiLot.PartiLotNo && i.SayimStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
@@ -304,7 +304,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         DepoSymStkListModel.Depoviewmodl.SingleDepoSayimHareket.SayimBrimAdi = DepoSymStkListModel.SingleStok.StokBirim1Ad;
                                         // The barcode is the one defined for this exact stock,
                                         // parti and lot combination.
-                                        var barkod = await _barkodservice.GetItemAsync(i => i.BarkodStokKodu == res.PartiStokKodu && i.BarkodPartiKodu == res.PartiKodu && i.BarkodPartLotNo == res.PartiLotNo);
+                                        var barkod = await _barkodservice.GetItemAsync(i => i.BarkodStokKodu == partiLot.PartiStokKodu && i.BarkodPartiKodu == partiLot.PartiKodu && i.BarkodPartLotNo == partiLot.PartiLotNo);
                                         // A barcode is used only if the record exists, has a
                                         // non-empty Guid and a non-empty code. Otherwise the field
                                         // becomes an empty string, never null.
@@ -317,14 +317,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                                             DepoSymStkListModel.Depoviewmodl.SingleDepoSayimHareket.SayimBarkodKodu = "";
                                         }
 
-                                        DepoSymStkListModel.Depoviewmodl.SingleDepoSayimHareket.SayimPartiKodu = res.PartiKodu;
-                                        DepoSymStkListModel.Depoviewmodl.SingleDepoSayimHareket.SayimLotNo = res.PartiLotNo;
+                                        DepoSymStkListModel.Depoviewmodl.SingleDepoSayimHareket.SayimPartiKodu = partiLot.PartiKodu;
+                                        DepoSymStkListModel.Depoviewmodl.SingleDepoSayimHareket.SayimLotNo = partiLot.PartiLotNo;
 
                                         await NavigationService.NavigateToPopupAsync<DepoSymStkEklePopupPageViewModel>(DepoSymStkListModel);
                                     }
                                     break;
                                 case KayitSecimSayfalarEnum.DepolarArasiSevk:
-                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.DepoSevkModel.DepoSevkHarekets.Count(i => i.DepoSevkHarParti == res.PartiKodu && i.DepoSevkHarLotNo == res.PartiLotNo && i.DepoSevkHarStokKodu == res.PartiStokKodu) > 0)
+                                    if (Myparams.KullaniciParams.PartiLotKullanilmissaBirdahaKullanma && StkListModel.DepoSevkModel.DepoSevkHarekets.Count(i => i.DepoSevkHarParti == partiLot.PartiKodu && i.DepoSevkHarLotNo == partiLot.PartiLotNo && i.DepoSevkHarStokKodu == partiLot.PartiStokKodu) > 0)
                                     {
                                         await _dialogService.ShowAlertAsync(LangModel.MsgPartiLotListedeMevcutCaption, LangModel.MsgPartiLotListedeMevcutTitle, LangModel.MsgPartiLotListedeMevcutBtn);
                                     }
@@ -346,11 +346,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                                         StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarHedefDepo = StkListModel.DepoSevkModel.SelectedHedefDepo.DepoNo;
                                         StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarStokKodu = StkListModel.SingleStok.StokKodu;
                                         StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarStokIsmi = StkListModel.SingleStok.StokIsmi;
-                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarParti = res.PartiKodu;
-                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarLotNo = res.PartiLotNo;
+                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarParti = partiLot.PartiKodu;
+                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarLotNo = partiLot.PartiLotNo;
                                         // The quantity is prefilled with the lot's full recorded
                                         // quantity.
-                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarMiktar = res.PartiMiktar;
+                                        StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarMiktar = partiLot.PartiMiktar;
                                         // Unit pointer 1 goes with StokBirim1Ad, as in the count
                                         // row.
                                         StkListModel.DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarBirimPntr = 1;
@@ -454,11 +454,11 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (Plugin.Settings.CrossSettings.Current.Contains("language"))
             {
-                var _langs = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingService.GetValueOrDefault("language"));
+                var languages = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingService.GetValueOrDefault("language"));
                 // Entries are matched by the language class name, so renaming either class breaks
                 // the lookup silently and brings back the defaults.
-                var selectedLanguage = _langs.FirstOrDefault(i => i.MobilLangPage == nameof(PartiLotListPopupPageLanguage));
-                var selectedLanguageModel = _langs.FirstOrDefault(i => i.MobilLangPage == nameof(PartiLotListPopupPageViewModelLanguage));
+                var selectedLanguage = languages.FirstOrDefault(i => i.MobilLangPage == nameof(PartiLotListPopupPageLanguage));
+                var selectedLanguageModel = languages.FirstOrDefault(i => i.MobilLangPage == nameof(PartiLotListPopupPageViewModelLanguage));
                 LangView = selectedLanguage != null ? JsonConvert.DeserializeObject<PartiLotListPopupPageLanguage>(selectedLanguage.MobilLangDetail) : new PartiLotListPopupPageLanguage();
                 LangModel = selectedLanguageModel != null ? JsonConvert.DeserializeObject<PartiLotListPopupPageViewModelLanguage>(selectedLanguageModel.MobilLangDetail) : new PartiLotListPopupPageViewModelLanguage();
             }
