@@ -62,8 +62,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             
                             if (args.RowData != null)
                             {
-                                var item = args.RowData;
-                                if (item is StokHareketleriOzet model)
+                                if (args.RowData is StokHareketleriOzet model)
                                 {
                                     // The summary is assigned first because the lookups below read
                                     // the warehouse and currency from FtrModel.MySthOzet.
@@ -118,9 +117,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     // selecteditem is null and IndexOf gives -1.
                                     var selecteditem = FtrModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == FtrModel.MySthOzet.SthDovizCinsi);
 
-                                    int index = FtrModel.MyCariDovizList.IndexOf(selecteditem);
-
-                                    FtrModel.CaridovizSelectedIndex = index;
+                                    FtrModel.CaridovizSelectedIndex = FtrModel.MyCariDovizList.IndexOf(selecteditem);
                                     // Header controls stay editable only while the invoice has no
                                     // lines; a single line locks them.
                                     FtrModel.ControlIsEnabled = FtrModel.MySthDetay.Count <= 0;
@@ -226,8 +223,8 @@ namespace dalsanor.mobile.ViewModels.Popup
 
         private async Task LoadFatura()
         {
-            // Only records whose SthEvrakCinsi is 3 are listed.
-            var fatura = await _stokharozetservcie.GetItemsAsync(i=>i.SthEvrakCinsi==3);
+            // Only purchase invoices (EvrakCinsi.ALISFATURA) are listed.
+            var fatura = await _stokharozetservcie.GetItemsAsync(i=>i.SthEvrakCinsi==(int)EvrakCinsi.ALISFATURA);
             if (fatura==null)
             {
                 MyStokHareketOzet = new ObservableCollection<StokHareketleriOzet>();  

@@ -105,8 +105,7 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                             if (args.RowData != null)
                             {
-                                var item = args.RowData;
-                                if (item is DepolarArasiStokSevkOzet model)
+                                if (args.RowData is DepolarArasiStokSevkOzet model)
                                 {
                                     // The warehouses are fetched from the store, then matched by
                                     // DepoNo in the page's own lists. If either is missing from

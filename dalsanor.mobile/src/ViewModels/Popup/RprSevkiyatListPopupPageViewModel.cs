@@ -49,8 +49,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (args.RowData != null)
                     {
-                        object person = args.RowData;
-                        StokHareketleriOzet selectedItem = person as StokHareketleriOzet;
+                        StokHareketleriOzet selectedItem = args.RowData as StokHareketleriOzet;
                         if (selectedItem != null)
                         {
                             // Must be set first, because the depot and currency lookups below read
@@ -101,8 +100,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // currencies, FirstOrDefault yields null and IndexOf returns -1, so
                             // the picker has no selection.
                             Dovizler myMusteriDoviz = IrsModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == IrsModel.MySthOzet.SthDovizCinsi);
-                            int dovindex = IrsModel.MyCariDovizList.IndexOf(myMusteriDoviz);
-                            IrsModel.CaridovizSelectedIndex = dovindex;
+                            IrsModel.CaridovizSelectedIndex = IrsModel.MyCariDovizList.IndexOf(myMusteriDoviz);
                             // A document that already has lines locks the page's controls; an
                             // empty line list leaves them editable.
                             IrsModel.ControlIsEnabled = IrsModel.MySthDetay.Count > 0 ? false : true;
@@ -181,10 +179,10 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (navigationData != null)
             {
-                SevkiyatPageViewModel siparisMode = navigationData as SevkiyatPageViewModel;
-                if (siparisMode != null)
+                SevkiyatPageViewModel sevkiyatModel = navigationData as SevkiyatPageViewModel;
+                if (sevkiyatModel != null)
                 {
-                    IrsModel = siparisMode;
+                    IrsModel = sevkiyatModel;
                 }
             }
             return base.InitializeAsync(navigationData);

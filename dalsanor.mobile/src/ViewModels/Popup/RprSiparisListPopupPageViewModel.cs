@@ -106,10 +106,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // MySiparis.SiparisDovizCinsi.
                             AlinanSipModel.MySiparis = selectedSiparis;
                             //tepsi len
-                            var tepsitable = await tepsiHarServices.GetItemAsync(i => i.TepsiHarSiparisSeri == selectedSiparis.SiparisEvrakSeri && i.TepsiHarSiparisSira == selectedSiparis.SiparisEvrakSira);
-                            if (tepsitable != null && tepsitable.Id > 0)
+                            var tepsiHareket = await tepsiHarServices.GetItemAsync(i => i.TepsiHarSiparisSeri == selectedSiparis.SiparisEvrakSeri && i.TepsiHarSiparisSira == selectedSiparis.SiparisEvrakSira);
+                            if (tepsiHareket != null && tepsiHareket.Id > 0)
                             {
-                                AlinanSipModel.MyTepsiHareket = tepsitable;
+                                AlinanSipModel.MyTepsiHareket = tepsiHareket;
                             }
                             else
                             {
@@ -121,8 +121,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // currencies, FirstOrDefault yields null and IndexOf returns -1,
                             // leaving the picker without a selection.
                             Dovizler myMusteriDoviz = AlinanSipModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == AlinanSipModel.MySiparis.SiparisDovizCinsi);
-                            int dovindex = AlinanSipModel.MyCariDovizList.IndexOf(myMusteriDoviz);
-                            AlinanSipModel.CaridovizSelectedIndex = dovindex;
+                            AlinanSipModel.CaridovizSelectedIndex = AlinanSipModel.MyCariDovizList.IndexOf(myMusteriDoviz);
                             // An order with lines locks the page's controls; an empty line list
                             // leaves them editable.
                             AlinanSipModel.ControlIsEnabled = AlinanSipModel.MySipStokDetay.Count > 0 ? false : true;

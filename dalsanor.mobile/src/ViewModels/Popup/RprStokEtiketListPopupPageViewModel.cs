@@ -125,13 +125,13 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (navigationData != null)
             {
-                if (navigationData is StokYonetimi.Evrak.StokEtiketBasimPageViewModel tahmod)
+                if (navigationData is StokYonetimi.Evrak.StokEtiketBasimPageViewModel etiketModel)
                 {
                     // The busy flags are cleared right after the main-thread work is queued, not
                     // when the load completes, so they do not cover the fetch itself.
                     IsBusy = true;
                     IsEnable = false;
-                    StkEtiketModel = tahmod;
+                    StkEtiketModel = etiketModel;
 
                     // The list assignment runs on the UI thread because the grid is bound to
                     // MyStokEtiketOzet and raises change notification.
@@ -216,9 +216,9 @@ namespace dalsanor.mobile.ViewModels.Popup
             if (CrossSettings.Current.Contains("language"))
             {
                 var lang = JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
-                var tt = lang.FirstOrDefault(i => i.MobilLangPage == nameof(RprStokEtiketListPopupPageLanguage));
-                if (tt != null)
-                    LangView = JsonConvert.DeserializeObject<RprStokEtiketListPopupPageLanguage>(tt.MobilLangDetail);
+                var page = lang.FirstOrDefault(i => i.MobilLangPage == nameof(RprStokEtiketListPopupPageLanguage));
+                if (page != null)
+                    LangView = JsonConvert.DeserializeObject<RprStokEtiketListPopupPageLanguage>(page.MobilLangDetail);
                 else
                     LangView = new RprStokEtiketListPopupPageLanguage();
             }

@@ -146,8 +146,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                             var selectedDoviz = MyTahModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == item.CariHarDovizCinsi);
                             if (selectedDoviz != null)
                             {
-                                var cariIndexSelectedDoviz = MyTahModel.MyCariDovizList.IndexOf(selectedDoviz);
-                                MyTahModel.CaridovizSelectedIndex = cariIndexSelectedDoviz;
+                                MyTahModel.CaridovizSelectedIndex = MyTahModel.MyCariDovizList.IndexOf(selectedDoviz);
                             }
 
 
@@ -193,8 +192,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         /// </summary>
         public async Task LoadTahsilatTediye(byte evrakTipi)
         {
-            var liste = await cariharozetservice.GetItemsAsync(i => i.MikroyaGonderildi == false && i.CariHarEvrakTipi == evrakTipi);
-            MyCariHarOzet = liste;
+            MyCariHarOzet = await cariharozetservice.GetItemsAsync(i => i.MikroyaGonderildi == false && i.CariHarEvrakTipi == evrakTipi);
         }
         /// <summary>
         /// Reads the "language" setting, a JSON list of per-page texts keyed by page class name,
@@ -205,9 +203,9 @@ namespace dalsanor.mobile.ViewModels.Popup
             if (CrossSettings.Current.Contains("language"))
             {
                 var lang = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                var tt = lang.FirstOrDefault(i => i.MobilLangPage == nameof(RprTahsilatListPopupPageLanguage));
-                if (tt != null)
-                    LangView = Newtonsoft.Json.JsonConvert.DeserializeObject<RprTahsilatListPopupPageLanguage>(tt.MobilLangDetail);
+                var page = lang.FirstOrDefault(i => i.MobilLangPage == nameof(RprTahsilatListPopupPageLanguage));
+                if (page != null)
+                    LangView = Newtonsoft.Json.JsonConvert.DeserializeObject<RprTahsilatListPopupPageLanguage>(page.MobilLangDetail);
                 else
                     LangView = new RprTahsilatListPopupPageLanguage();
             }

@@ -74,14 +74,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                         object item = arg.RowData;
                         if (item is TeklifOzet)
                         {
-                            TeklifOzet query = item as TeklifOzet;
+                            TeklifOzet teklif = item as TeklifOzet;
                             // The quote lines are stored as a JSON string on the summary record
                             // and rebuilt into an observable collection for the editing screen.
-                            TeklifModel.MyTeklifDetay = JsonConvert.DeserializeObject<ObservableCollection<TeklifStokDetaylari>>(query.TeklifStokDetay);
+                            TeklifModel.MyTeklifDetay = JsonConvert.DeserializeObject<ObservableCollection<TeklifStokDetaylari>>(teklif.TeklifStokDetay);
                             // The customer is reloaded from the local store by code so its
                             // currency fields reflect the current customer record, not what was
                             // saved with the quote.
-                            TeklifModel.MyCariHesap = await cariservices.GetItemAsync(i => i.CariHesapKodu == query.TeklifCariKodu); //Cari Bilgileri Tekrar Yükleniyor...
+                            TeklifModel.MyCariHesap = await cariservices.GetItemAsync(i => i.CariHesapKodu == teklif.TeklifCariKodu); //Cari Bilgileri Tekrar Yükleniyor...
                             // The currency list is rebuilt from the customer's up to three
                             // currency slots; only slots with a non-blank name are added, so a
                             // customer with names in slots 0 and 2 yields a two-item list.
@@ -100,13 +100,12 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 TeklifModel.MyCariDovizList.Add(new Dovizler { DovizNo = TeklifModel.MyCariHesap.CariDovizCinsi2, DovizIsmi = TeklifModel.MyCariHesap.CariDovizIsmi2 });
                             }
                             
-                            TeklifModel.MyTeklifOzet = query;
+                            TeklifModel.MyTeklifOzet = teklif;
                             // If the quote's currency is not among the customer's currencies,
                             // FirstOrDefault returns null and IndexOf gives -1, leaving no
                             // currency selected.
                             var chosedoviz = TeklifModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == TeklifModel.MyTeklifOzet.TeklifDovizCinsi);
-                            var chostIndex = TeklifModel.MyCariDovizList.IndexOf(chosedoviz);
-                            TeklifModel.CaridovizSelectedIndex = chostIndex;
+                            TeklifModel.CaridovizSelectedIndex = TeklifModel.MyCariDovizList.IndexOf(chosedoviz);
                             // Header controls stay editable only while the quote has no lines;
                             // with one or more lines they are locked.
                             TeklifModel.ControlIsEnabled = TeklifModel.MyTeklifDetay.Count <= 0 ? true : false;
@@ -244,11 +243,11 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 if (navigationData is KombineTeklifPageViewModel)
                 {
-                    KombineTeklifPageViewModel query = navigationData as KombineTeklifPageViewModel;
-                    TeklifModel = query;
+                    KombineTeklifPageViewModel teklifPageModel = navigationData as KombineTeklifPageViewModel;
+                    TeklifModel = teklifPageModel;
                     // The list load is started without awaiting, so the popup opens before the
                     // quotes arrive and the list fills in when the query completes.
-                    TeklifListele(query.MyTeklifOzet.TeklifCariKodu);
+                    TeklifListele(teklifPageModel.MyTeklifOzet.TeklifCariKodu);
                     
                 }
             }

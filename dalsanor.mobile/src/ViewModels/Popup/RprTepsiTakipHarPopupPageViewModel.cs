@@ -72,15 +72,15 @@ namespace dalsanor.mobile.ViewModels.Popup
                 object item = arg.ItemData;
                 if (item is TepsiHareketleri)
                 {
-                    TepsiHareketleri query = item as TepsiHareketleri;
-                    if (query.TepsiHarSiparisSira > 0)
+                    TepsiHareketleri tepsiHareket = item as TepsiHareketleri;
+                    if (tepsiHareket.TepsiHarSiparisSira > 0)
                     {
                         IsEnable = true;
                         IsBusy = false;
                         await dialogservice.ShowAlertAsync("Siparişe Bağlı Tepsi Hareketi Üzerinde Düzeltme Yapamazsınız", "Bilgi", "Tamam");
                         return;
                     }
-                    MyTepsiModel.MyTepsiHar = query;
+                    MyTepsiModel.MyTepsiHar = tepsiHareket;
                 }
             }
 
@@ -111,8 +111,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         public async Task GetTepsiHarList()
         {
             // Only movements with the sent flag false are listed.
-            var tepsihar = await tepsiHarServices.GetItemsAsync(i => i.MikroyaGonderildi == false);
-            MyTepsiHarList = tepsihar;
+            MyTepsiHarList = await tepsiHarServices.GetItemsAsync(i => i.MikroyaGonderildi == false);
         }
 
 
@@ -122,8 +121,8 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 if (navigationData is TepsiTakipPopupPageViewModel)
                 {
-                    TepsiTakipPopupPageViewModel query = navigationData as TepsiTakipPopupPageViewModel;
-                    MyTepsiModel = query;
+                    TepsiTakipPopupPageViewModel tepsiModel = navigationData as TepsiTakipPopupPageViewModel;
+                    MyTepsiModel = tepsiModel;
                 }
             }
 

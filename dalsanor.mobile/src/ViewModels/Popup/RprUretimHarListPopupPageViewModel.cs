@@ -103,8 +103,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             // Depends on UrtModel and its current record being set, so it must run only after
             // InitializeAsync has assigned UrtModel.
-            var urt = await urtharservice.GetItemsAsync(i => i.MikroyaGonderildi == false && i.UretimEvrakCinsi == UrtModel.MyUretimHar.UretimEvrakCinsi);
-            MyUretimHar = urt;
+            MyUretimHar = await urtharservice.GetItemsAsync(i => i.MikroyaGonderildi == false && i.UretimEvrakCinsi == UrtModel.MyUretimHar.UretimEvrakCinsi);
         }
 
         /// <summary>
@@ -126,14 +125,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                         object item = arg.RowData;
                         if (item is UretimHareketleri)
                         {
-                            UretimHareketleri query = item as UretimHareketleri;
-                            UrtModel.MyUretimHar = query;
+                            UretimHareketleri uretimHar = item as UretimHareketleri;
+                            UrtModel.MyUretimHar = uretimHar;
                             // Stock lines are stored as a JSON string on the record and rebuilt
                             // into an observable collection.
-                            UrtModel.MyUretimStokDetay = JsonConvert.DeserializeObject<ObservableCollection<UretimStokDetaylari>>(query.UretimStokDetay);
+                            UrtModel.MyUretimStokDetay = JsonConvert.DeserializeObject<ObservableCollection<UretimStokDetaylari>>(uretimHar.UretimStokDetay);
                             // The work order is looked up again by its code so the editing screen
                             // holds the locally stored record.
-                            UrtModel.MyIsEmri = await isemriservice.GetItemAsync(i => i.IsEmriKodu == query.UretimIsEmriKodu);
+                            UrtModel.MyIsEmri = await isemriservice.GetItemAsync(i => i.IsEmriKodu == uretimHar.UretimIsEmriKodu);
                             // Controls are always locked for a record loaded from this list,
                             // unlike quotes, which stay editable when they have no lines.
                             UrtModel.ControlIsEnabled = false;
@@ -167,8 +166,8 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 if (navigationData is KombineUretimPageViewModel)
                 {
-                    KombineUretimPageViewModel query = navigationData as KombineUretimPageViewModel;
-                    UrtModel = query;
+                    KombineUretimPageViewModel uretimModel = navigationData as KombineUretimPageViewModel;
+                    UrtModel = uretimModel;
 
                     // Started without awaiting, so the popup opens before the records arrive and
                     // the list fills in later.

@@ -65,12 +65,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             IsBusy = true;
             if (o!=null)
             {
-                GridTappedEventArgs obj = o as GridTappedEventArgs;//Get all details by using this object of eventargs.
-                if (obj != null)
+                GridTappedEventArgs args = o as GridTappedEventArgs;//Get all details by using this object of eventargs.
+                if (args != null)
                 {
-                    if (obj.RowData != null)
+                    if (args.RowData != null)
                     {
-                        var data = obj.RowData as VerilenSiparisler;
+                        var data = args.RowData as VerilenSiparisler;
                         if (data!=null)
                         {
                             // The line details are stored on the order as a JSON string; they are
@@ -97,11 +97,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 VerilenSipModel.MyCariDovizList.Add(new Dovizler() { DovizNo = VerilenSipModel.MyCariHesap.CariDovizCinsi2, DovizIsmi = VerilenSipModel.MyCariHesap.CariDovizIsmi2 });
                             VerilenSipModel.MySiparis = data;
                             // If the order's currency is not among the supplier's listed
-                            // currencies, d is null and IndexOf returns -1, which leaves the
-                            // currency picker with no selection.
-                            var d = VerilenSipModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == VerilenSipModel.MySiparis.SiparisDovizCinsi);
-                            var idx = VerilenSipModel.MyCariDovizList.IndexOf(d);
-                            VerilenSipModel.CaridovizSelectedIndex = idx;
+                            // currencies, secilenDoviz is null and IndexOf returns -1, which leaves
+                            // the currency picker with no selection.
+                            var secilenDoviz = VerilenSipModel.MyCariDovizList.FirstOrDefault(i => i.DovizNo == VerilenSipModel.MySiparis.SiparisDovizCinsi);
+                            VerilenSipModel.CaridovizSelectedIndex = VerilenSipModel.MyCariDovizList.IndexOf(secilenDoviz);
                             // Header fields stay editable only while the order has no lines; an
                             // order with two lines gives Count 2 and locks them.
                             VerilenSipModel.ControlIsEnabled = VerilenSipModel.MySipStokDetay.Count <= 0;

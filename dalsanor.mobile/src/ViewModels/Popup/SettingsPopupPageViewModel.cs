@@ -173,9 +173,9 @@ namespace dalsanor.mobile.ViewModels.Popup
             if (!string.IsNullOrEmpty(url))
             {
                 var hostport = url.Substring(7);
-                var i = hostport.LastIndexOf(':');
-                ServisUrl = i < 0 ? hostport : hostport.Substring(0, i);
-                ServisPort = i < 0 ? "" : hostport.Substring(i + 1);
+                var colonIndex = hostport.LastIndexOf(':');
+                ServisUrl = colonIndex < 0 ? hostport : hostport.Substring(0, colonIndex);
+                ServisPort = colonIndex < 0 ? "" : hostport.Substring(colonIndex + 1);
                 if (int.TryParse(ServisPort, out int port) && await _connectivityService.IsRemoteReachable(ServisUrl, port, 3000))
                 {
                     await LoadServiceListsAsync();

@@ -114,11 +114,11 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                 // The remote host is probed with a 1000 ms limit. A slow server is treated the
                 // same as no connection and ends in the no-internet alert in the else branch.
-                bool connectionX = await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000);
+                bool remoteReachable = await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000);
                 // Repeats the quantity and document-number checks next to the connection checks,
                 // so any failure in this combined condition shows the no-internet message.
                 if (MySipToIrsOrFat != null && MySipToIrsOrFat.Miktar > 0 && MySipToIrsOrFat.Miktar <= MySipToIrsOrFat.SipKalanMiktar && MySipToIrsOrFat.EvrakSira > 0
-                        && connectionX
+                        && remoteReachable
                         && _connectivityService.IsConnected)
                 {
                     // The logged-in user is read from local storage. If it is missing, the method
@@ -131,11 +131,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                         IsBusy = false;
                         return;
                     }
-                    var MyPrm = JsonConvert.DeserializeObject<MobilKullanicilarBase>(user);
+                    var mobilKullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(user);
                     // The database name is the stored "selectedDB" value prefixed with
                     // "MikroDB_V16_". GetLoadParams builds the same name to read the params file.
                     string sDb = _settingsService.GetValueOrDefault("selectedDB");
-                    BaseResponse<bool> myrrr = new BaseResponse<bool>();
+                    BaseResponse<bool> response = new BaseResponse<bool>();
 
                     // The line and document cases of each kind call the same service method with
                     // the same model. The enum value travels inside MySipToIrsOrFat, and the
@@ -143,8 +143,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                     switch (MySipToIrsOrFat.SiparisToIrsaliyeOrFaturaEnums)
                     {
                         case SiparisToIrsaliyeOrFaturaEnum.SeciliSatirIcinIrsaliyeOlustur:
-                            myrrr = await _sthservices.SaveAlinanSiparisToIrsaliyeAsync(PriorityType.Medium, MyPrm.KullaniciFirmaID, MyPrm.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
-                            if (myrrr.Result)
+                            response = await _sthservices.SaveAlinanSiparisToIrsaliyeAsync(PriorityType.Medium, mobilKullanici.KullaniciFirmaID, mobilKullanici.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
+                            if (response.Result)
                             {
                                 IsBusy = false;
                                 IsEnable = true;
@@ -161,9 +161,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 // A failed result without an exception is reported as no internet,
                                 // so a false Result with a null MyException reads to the user as a
                                 // connection problem.
-                                if (myrrr.MyException != null)
+                                if (response.MyException != null)
                                 {
-                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + myrrr.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
+                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + response.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
                                 }
                                 else
                                 {
@@ -174,8 +174,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             break;
 
                         case SiparisToIrsaliyeOrFaturaEnum.SeciliEvrakIcinIrsaliyeOlustur:
-                            myrrr = await _sthservices.SaveAlinanSiparisToIrsaliyeAsync(PriorityType.Medium, MyPrm.KullaniciFirmaID, MyPrm.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
-                            if (myrrr.Result)
+                            response = await _sthservices.SaveAlinanSiparisToIrsaliyeAsync(PriorityType.Medium, mobilKullanici.KullaniciFirmaID, mobilKullanici.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
+                            if (response.Result)
                             {
                                 IsBusy = false;
                                 IsEnable = true;
@@ -187,9 +187,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             {
                                 IsBusy = false;
                                 IsEnable = true;
-                                if (myrrr.MyException != null)
+                                if (response.MyException != null)
                                 {
-                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + myrrr.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
+                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + response.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
                                 }
                                 else
                                 {
@@ -199,8 +199,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             break;
 
                         case SiparisToIrsaliyeOrFaturaEnum.SeciliSatirIcinFaturaOlustur:
-                            myrrr = await _sthservices.SaveAlinanSiparisToFaturaAsync( PriorityType.Medium, MyPrm.KullaniciFirmaID, MyPrm.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
-                            if (myrrr.Result)
+                            response = await _sthservices.SaveAlinanSiparisToFaturaAsync( PriorityType.Medium, mobilKullanici.KullaniciFirmaID, mobilKullanici.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
+                            if (response.Result)
                             {
                                 IsBusy = false;
                                 IsEnable = true;
@@ -212,9 +212,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             {
                                 IsBusy = false;
                                 IsEnable = true;
-                                if (myrrr.MyException != null)
+                                if (response.MyException != null)
                                 {
-                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + myrrr.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
+                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + response.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
                                 }
                                 else
                                 {
@@ -224,8 +224,8 @@ namespace dalsanor.mobile.ViewModels.Popup
                             break;
 
                         case SiparisToIrsaliyeOrFaturaEnum.SeciliEvrakIcinFaturaOlustur:
-                            myrrr = await _sthservices.SaveAlinanSiparisToFaturaAsync(PriorityType.Medium, MyPrm.KullaniciFirmaID, MyPrm.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
-                            if (myrrr.Result)
+                            response = await _sthservices.SaveAlinanSiparisToFaturaAsync(PriorityType.Medium, mobilKullanici.KullaniciFirmaID, mobilKullanici.KullaniciEposta, "MikroDB_V16_" + sDb, MySipToIrsOrFat);
+                            if (response.Result)
                             {
                                 IsBusy = false;
                                 IsEnable = true;
@@ -237,9 +237,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                             {
                                 IsBusy = false;
                                 IsEnable = true;
-                                if (myrrr.MyException != null)
+                                if (response.MyException != null)
                                 {
-                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + myrrr.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
+                                    await _dialogService.ShowAlertAsync(LangModel.MsgHataOlustuMessage + " : " + response.MyException.Message, LangModel.MsgHataOlustuTitle, LangModel.MsgHataOlustuBtn);
                                 }
                                 else
                                 {

@@ -54,10 +54,10 @@ namespace dalsanor.mobile.ViewModels.Popup
 
         public async Task GetLoadParams()
         {
-            var loadedDataset = settingsService.GetValueOrDefault("selectedDB", null);
+            var selectedDb = settingsService.GetValueOrDefault("selectedDB", null);
             // The param file name ends with the selected database key, so each database keeps its
             // own saved parameters.
-            var jsonData = await localFileService.ReadFileAsString("MikroDB_V16_" + loadedDataset, "param");
+            var jsonData = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDb, "param");
             // When the file is missing or empty, Myparams keeps its previous value, which is null
             // on first load.
             if (!string.IsNullOrEmpty(jsonData))
@@ -114,13 +114,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                 var data = settingsService.GetValueOrDefault("language", null);
                 var langData = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(data);
 
-                var langdata1 = langData.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageLanguage");
-                var langdata2 = langData.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageViewModelLanguage");
+                var langPage = langData.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageLanguage");
+                var langViewModel = langData.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageViewModelLanguage");
 
                 // A page with no translation entry gets a default instance, so the bindings still
                 // have an object to read.
-                LangView = langdata1 != null ? JsonConvert.DeserializeObject<StokEklePopupPageLanguage>(langdata1.MobilLangDetail) : new StokEklePopupPageLanguage();
-                LangModel = langdata2 != null ? JsonConvert.DeserializeObject<StokEklePopupPageViewModelLanguage>(langdata2.MobilLangDetail) : new StokEklePopupPageViewModelLanguage();
+                LangView = langPage != null ? JsonConvert.DeserializeObject<StokEklePopupPageLanguage>(langPage.MobilLangDetail) : new StokEklePopupPageLanguage();
+                LangModel = langViewModel != null ? JsonConvert.DeserializeObject<StokEklePopupPageViewModelLanguage>(langViewModel.MobilLangDetail) : new StokEklePopupPageViewModelLanguage();
             }
         }
 
@@ -128,8 +128,7 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             // This matches the price list whose SfiyatNo equals the user's selected sales price in
             // the saved parameters. It needs Myparams to be loaded first.
-            var satisFiyatTanimi = await _satisFiyatServices.GetItemAsync(i => i.SfiyatNo == Myparams.KullaniciParams.SeciliSatisFiyati);
-            SelectedSatisFiyatListeTanimi = satisFiyatTanimi;
+            SelectedSatisFiyatListeTanimi = await _satisFiyatServices.GetItemAsync(i => i.SfiyatNo == Myparams.KullaniciParams.SeciliSatisFiyati);
         }
     }
 }

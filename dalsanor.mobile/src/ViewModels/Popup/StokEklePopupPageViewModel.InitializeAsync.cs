@@ -691,14 +691,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                     });
                 }
 
-                // The local IrsModel hides the property with the same name. Writes to the property
-                // use this., and the lambda below reads the captured local variable.
-                var IrsModel = navigationData as dalsanor.mobile.ViewModels.StokYonetimi.Evrak.SevkiyatPageViewModel;
-                if (IrsModel != null)
+                // The dispatch note's view model is stored in the IrsModel property, and the lambda
+                // below reads the captured local variable sevkiyatModel.
+                var sevkiyatModel = navigationData as dalsanor.mobile.ViewModels.StokYonetimi.Evrak.SevkiyatPageViewModel;
+                if (sevkiyatModel != null)
                 {
                     Sayfa = KayitSecimSayfalarEnum.SatisIrsaliye;
                     IsStokList = false;
-                    this.IrsModel = IrsModel;
+                    this.IrsModel = sevkiyatModel;
                     // For dispatch notes, SingleStok comes from the page's own stock. The lookup
                     // below only builds the unit list and does not replace SingleStok.
                     SingleStok = this.IrsModel.SingleStok;
@@ -742,7 +742,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // local-variable capture applies as on the other paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == IrsModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == sevkiyatModel.SingleSelectSthDetay.SthStokKodu);
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
@@ -799,19 +799,19 @@ namespace dalsanor.mobile.ViewModels.Popup
                         BirimFiyatDuzeltme = true;
                         // The stored unit pointer minus one gives the picker index, under the same
                         // rule about filled unit slots.
-                        PickerSelectedIndex = IrsModel.SingleSelectSthDetay.SthBirimPntr - 1;
+                        PickerSelectedIndex = sevkiyatModel.SingleSelectSthDetay.SthBirimPntr - 1;
                         BirimFiyatDuzeltme = false;
                         IskontoMasrafHesapla();
                     });
                 }
-                // The local FtrModel hides the property with the same name; property writes use
-                // this., and the lambda reads the local variable.
-                var FtrModel = navigationData as dalsanor.mobile.ViewModels.SatisYonetimi.Evrak.FaturaPageViewModel;
-                if (FtrModel != null)
+                // The sales invoice's view model is stored in the FtrModel property, and the lambda
+                // reads the local variable faturaModel.
+                var faturaModel = navigationData as dalsanor.mobile.ViewModels.SatisYonetimi.Evrak.FaturaPageViewModel;
+                if (faturaModel != null)
                 {
                     Sayfa = KayitSecimSayfalarEnum.SatisFaturasi;
                     IsStokList = false;
-                    this.FtrModel = FtrModel;
+                    this.FtrModel = faturaModel;
                     // The sales invoice takes SingleStok from the page, not from the lookup below.
                     SingleStok = this.FtrModel.SingleStok;
 
@@ -852,7 +852,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // feeds the unit list.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == FtrModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == faturaModel.SingleSelectSthDetay.SthStokKodu);
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
@@ -909,7 +909,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         BirimFiyatDuzeltme = true;
                         // The stored unit pointer minus one gives the picker index, under the same
                         // rule about filled unit slots.
-                        PickerSelectedIndex = FtrModel.SingleSelectSthDetay.SthBirimPntr - 1;
+                        PickerSelectedIndex = faturaModel.SingleSelectSthDetay.SthBirimPntr - 1;
                         BirimFiyatDuzeltme = false;
                         IskontoMasrafHesapla();
                     });
@@ -1025,14 +1025,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                         IskontoMasrafHesapla();
                     });
                 }
-                // The local AlisFtrModel hides the property with the same name. The lambda below
-                // reads the captured local variable.
-                var AlisFtrModel = navigationData as dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak.AlisFaturaPageViewModel;
-                if (AlisFtrModel != null)
+                // The purchase invoice's view model is stored in the AlisFtrModel property. The
+                // lambda below reads the captured local variable alisFaturaModel.
+                var alisFaturaModel = navigationData as dalsanor.mobile.ViewModels.SatinalmaYonetimi.Evrak.AlisFaturaPageViewModel;
+                if (alisFaturaModel != null)
                 {
                     Sayfa = KayitSecimSayfalarEnum.AlisFaturasi;
                     IsStokList = false;
-                    this.AlisFtrModel = AlisFtrModel;
+                    this.AlisFtrModel = alisFaturaModel;
                     // SingleStok comes from the purchase invoice page, and the lookup below only
                     // rebuilds the unit list.
                     SingleStok = this.AlisFtrModel.SingleStok;
@@ -1074,7 +1074,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // as on the other edit paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == AlisFtrModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == alisFaturaModel.SingleSelectSthDetay.SthStokKodu);
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
@@ -1130,7 +1130,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         BirimFiyatDuzeltme = true;
                         // The stored unit pointer minus one gives the picker index, under the same
                         // rule about filled unit slots.
-                        PickerSelectedIndex = AlisFtrModel.SingleSelectSthDetay.SthBirimPntr - 1;
+                        PickerSelectedIndex = alisFaturaModel.SingleSelectSthDetay.SthBirimPntr - 1;
                         BirimFiyatDuzeltme = false;
                         IskontoMasrafHesapla();
                     });

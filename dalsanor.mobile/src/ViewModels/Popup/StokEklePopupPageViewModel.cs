@@ -550,12 +550,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command((o) =>
                 {
-                    Switch _sender = o as Switch;
+                    Switch sender = o as Switch;
 
-                    if (_sender == null)
+                    if (sender == null)
                         return;
 
-                    IsIskonto = _sender.IsToggled;
+                    IsIskonto = sender.IsToggled;
                 });
             }
         }
@@ -566,12 +566,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command((o) =>
                 {
-                    Switch _sender = o as Switch;
+                    Switch sender = o as Switch;
 
-                    if (_sender == null)
+                    if (sender == null)
                         return;
 
-                    IsMasraf = _sender.IsToggled;
+                    IsMasraf = sender.IsToggled;
                 });
             }
         }
@@ -582,10 +582,10 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command(async (o) =>
                 {
-                    Picker _sender = o as Picker;
-                    if(_sender.SelectedIndex >=0)
+                    Picker sender = o as Picker;
+                    if(sender.SelectedIndex >=0)
                     {
-                        SelectedBirim = _sender.SelectedItem as Birimler;
+                        SelectedBirim = sender.SelectedItem as Birimler;
                         MyStokHizMasIsk.BirimAd = SelectedBirim.BirimAdi;
                         MyStokHizMasIsk.Birimpntr = SelectedBirim.BirimBntr;
                         MyStokHizMasIsk.NetMiktar = SelectedBirim.BirimNetAgirlik.Value;

@@ -530,11 +530,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                     SingleStok = new Stoklar();
                     // obj is expected to be the list's tap arguments; ItemData holds the tapped
                     // Stoklar.
-                    ItemTappedEventArgs item = obj as ItemTappedEventArgs;
+                    ItemTappedEventArgs args = obj as ItemTappedEventArgs;
 
                     // SingleStok must be set before any navigation, because each popup receives
                     // this view model and reads the chosen item from it.
-                    SingleStok = item.ItemData as Stoklar;
+                    SingleStok = args.ItemData as Stoklar;
 
                     switch (Sayfa)
                     {
@@ -795,7 +795,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         var sfListView = obj as SfListView;
                         sfListView.IsBusy = true;
                         await Task.Delay(100);
-                        List<Stoklar> myStok = new List<Stoklar>();
+                        List<Stoklar> nextPage = new List<Stoklar>();
 
                         // Sales and purchase screens page through the customer-price store with
                         // the calling document's customer terms and selected warehouse.
@@ -804,7 +804,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         switch (Sayfa)
                         {
                             case KayitSecimSayfalarEnum.AlinanSiparis:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                MyAlinanSipModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)MyAlinanSipModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)MyAlinanSipModel.MyCariHesap.CariSatisFiyatNo,
@@ -812,7 +812,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.KombineTeklif:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                TeklifModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)TeklifModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)TeklifModel.MyCariHesap.CariSatisFiyatNo,
@@ -820,7 +820,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.VerilenSiparis:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                MyVerilenSipModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)MyVerilenSipModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)MyVerilenSipModel.MyCariHesap.CariSatisFiyatNo,
@@ -828,7 +828,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.AlisFaturasi:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                AlisFtrModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)AlisFtrModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)AlisFtrModel.MyCariHesap.CariSatisFiyatNo,
@@ -836,7 +836,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.AlisIrsaliye:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                AlisIrsModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)AlisIrsModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)AlisIrsModel.MyCariHesap.CariSatisFiyatNo,
@@ -844,7 +844,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.SatisIrsaliye:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                IrsModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)IrsModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)IrsModel.MyCariHesap.CariSatisFiyatNo,
@@ -852,7 +852,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.SatisFaturasi:
-                                myStok = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
+                                nextPage = await stkcustomservices.GetItemsSkipTakeAsync(null, skip, take,
                                                                FtrModel.MyCariHesap.CariSatisIskontoKodu,
                                                                (int)FtrModel.MyCariHesap.CariHesapOdemePlaniNo,
                                                                (int)FtrModel.MyCariHesap.CariSatisFiyatNo,
@@ -860,28 +860,28 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.KombineUretim:
-                                myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+                                nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
 
                                 break;
 
                             case KayitSecimSayfalarEnum.StokEtiketBasim:
-                                myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+                                nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
 
                                 break;
 
                             case KayitSecimSayfalarEnum.DepolarArasiSevk:
-                                myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+                                nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
 
                                 break;
 
                             case KayitSecimSayfalarEnum.RprDepoMiktarPivotPage:
-                                myStok = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
+                                nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
 
                                 break;
                         }
 
                         // add the new items to source
-                        if (myStok == null || myStok.Count == 0)
+                        if (nextPage == null || nextPage.Count == 0)
                         {
                             sfListView.IsBusy = false;
                             IsEnable = true;
@@ -898,13 +898,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                         // MyStokList as a whole.
                         List<Stoklar> items = MyStokList.ToList();
 
-                        items.AddRange(myStok);
-
-                        int count = MyStokList.Count;
+                        items.AddRange(nextPage);
 
                         MyStokList = items.ToObservableCollection();
 
-                        if (myStok.Count > 0)
+                        if (nextPage.Count > 0)
                         {
                             Device.BeginInvokeOnMainThread(() =>
                             {
@@ -951,10 +949,10 @@ namespace dalsanor.mobile.ViewModels.Popup
             // default also stays when no database is selected or the file is empty.
             Device.BeginInvokeOnMainThread(async () =>
             {
-                var val = settingsService.GetValueOrDefault("selectedDB", "");
-                if (!string.IsNullOrWhiteSpace(val))
+                var selectedDb = settingsService.GetValueOrDefault("selectedDB", "");
+                if (!string.IsNullOrWhiteSpace(selectedDb))
                 {
-                    var result = await localFileService.ReadFileAsString("MikroDB_V16_" + val, "param");
+                    var result = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDb, "param");
 
                     if (!string.IsNullOrWhiteSpace(result))
                     {
@@ -1092,15 +1090,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                             // then lists every item whose code contains that barcode's stock code,
                             // so code "AB1" also brings "AB10".
                             var barkod = await barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
-                            StokBarkodTanimlari res = barkod;
 
-                            if (res == null)
+                            if (barkod == null)
                             {
                                 MyStokList = new ObservableCollection<Stoklar>();
                             }
                             else
                             {
-                                MyStokList = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()));
+                                MyStokList = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(barkod.BarkodStokKodu.ToUpper()));
                             }
                         }
                         else
@@ -1307,15 +1304,14 @@ namespace dalsanor.mobile.ViewModels.Popup
                         if (!string.IsNullOrWhiteSpace(AramaFiltre))
                         {
                             var barkod = await barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
-                            StokBarkodTanimlari res = barkod;
 
-                            if (res == null)
+                            if (barkod == null)
                             {
                                 MyStokList = new ObservableCollection<Stoklar>();
                             }
                             else
                             {
-                                MyStokList = await stkcustomservices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(res.BarkodStokKodu.ToUpper()),
+                                MyStokList = await stkcustomservices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(barkod.BarkodStokKodu.ToUpper()),
                                                                                    cariIskontoKodu,
                                                                                    cariOdemePlani,
                                                                                    cariSatisFiyati,

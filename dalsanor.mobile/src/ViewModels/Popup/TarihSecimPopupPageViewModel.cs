@@ -191,8 +191,8 @@ namespace dalsanor.mobile.ViewModels.Popup
         /// </summary>
         public async Task GetLoadParams()
         {
-            var _selectedDb = settingsService.GetValueOrDefault<string>("selectedDB", null);
-            string paramString = await localFileService.ReadFileAsString("MikroDB_V16_" + _selectedDb, "param");
+            var selectedDb = settingsService.GetValueOrDefault<string>("selectedDB", null);
+            string paramString = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDb, "param");
             if (!string.IsNullOrEmpty(paramString))
             {
                 Myparams = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilParams>(paramString);
@@ -207,13 +207,13 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (Plugin.Settings.CrossSettings.Current.Contains("language"))
             {
-                var _langList = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault<string>("language", null));
+                var langList = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault<string>("language", null));
 
-                var _langView = _langList.FirstOrDefault(i => i.MobilLangPage == "TarihSecimPopupPageLanguage");
-                var _langModel = _langList.FirstOrDefault(i => i.MobilLangPage == "TarihSecimPopupPageViewModelLanguage");
+                var pageLang = langList.FirstOrDefault(i => i.MobilLangPage == "TarihSecimPopupPageLanguage");
+                var viewModelLang = langList.FirstOrDefault(i => i.MobilLangPage == "TarihSecimPopupPageViewModelLanguage");
 
-                LangView = _langView != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TarihSecimPopupPageLanguage>(_langView.MobilLangDetail) : new TarihSecimPopupPageLanguage();
-                LangModel = _langModel != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TarihSecimPopupPageViewModelLanguage>(_langModel.MobilLangDetail) : new TarihSecimPopupPageViewModelLanguage();
+                LangView = pageLang != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TarihSecimPopupPageLanguage>(pageLang.MobilLangDetail) : new TarihSecimPopupPageLanguage();
+                LangModel = viewModelLang != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TarihSecimPopupPageViewModelLanguage>(viewModelLang.MobilLangDetail) : new TarihSecimPopupPageViewModelLanguage();
             }
         }
         #endregion

@@ -88,11 +88,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                             }
                             MobilKullanicilarBase mobileUser = JsonConvert.DeserializeObject<MobilKullanicilarBase>(mobileUserString);
 
-                            var _selectedDb = _settingsService.GetValueOrDefault<string>("selectedDB", null);
+                            var selectedDb = _settingsService.GetValueOrDefault<string>("selectedDB", null);
 
                             // MyTeklifToSiparis is sent as it stands. Its DepoNo changes only when
                             // the picker command runs with a valid selection.
-                            BaseResponse<bool> resdata = await _teklifservice.TeklifToSiparisAsync(PriorityType.Normal, mobileUser.KullaniciFirma.FirmaID, mobileUser.KullaniciEposta, "MikroDB_V16_" + _selectedDb, MyTeklifToSiparis);
+                            BaseResponse<bool> resdata = await _teklifservice.TeklifToSiparisAsync(PriorityType.Normal, mobileUser.KullaniciFirma.FirmaID, mobileUser.KullaniciEposta, "MikroDB_V16_" + selectedDb, MyTeklifToSiparis);
                             await Task.Delay(100);
 
                             // Success requires both a true result and the Ok message text. Any
@@ -160,11 +160,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                 return new Command((o) =>
                 {
                     IsBusy = true;
-                    Picker msg = o as Picker;
+                    Picker picker = o as Picker;
 
-                    if (msg.SelectedIndex >= 0)
+                    if (picker.SelectedIndex >= 0)
                     {
-                        SelectedDepo = msg.SelectedItem as Depolar;
+                        SelectedDepo = picker.SelectedItem as Depolar;
                         MyTeklifToSiparis.DepoNo = SelectedDepo.DepoNo;
                     }
                     else
@@ -350,8 +350,8 @@ namespace dalsanor.mobile.ViewModels.Popup
         #region Methods
         public async Task GetLoadParams()
         {
-            var _selectedDb = _settingsService.GetValueOrDefault<string>("selectedDB", null);
-            string paramString = await _localFileService.ReadFileAsString("MikroDB_V16_" + _selectedDb, "param");
+            var selectedDb = _settingsService.GetValueOrDefault<string>("selectedDB", null);
+            string paramString = await _localFileService.ReadFileAsString("MikroDB_V16_" + selectedDb, "param");
             if (!string.IsNullOrEmpty(paramString))
             {
                 Myparams = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilParams>(paramString);
@@ -361,13 +361,13 @@ namespace dalsanor.mobile.ViewModels.Popup
         {
             if (CrossSettings.Current.Contains("language"))
             {
-                var _langList = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault<string>("language", null));
+                var langList = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault<string>("language", null));
 
-                var _langView = _langList.FirstOrDefault(i => i.MobilLangPage == "TeklifToSiparisPopupPageLanguage");
-                var _langModel = _langList.FirstOrDefault(i => i.MobilLangPage == "TeklifToSiparisPopupPageViewModelLanguage");
+                var pageLang = langList.FirstOrDefault(i => i.MobilLangPage == "TeklifToSiparisPopupPageLanguage");
+                var viewModelLang = langList.FirstOrDefault(i => i.MobilLangPage == "TeklifToSiparisPopupPageViewModelLanguage");
 
-                LangView = _langView != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TeklifToSiparisPopupPageLanguage>(_langView.MobilLangDetail) : new TeklifToSiparisPopupPageLanguage();
-                LangModel = _langModel != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TeklifToSiparisPopupPageViewModelLanguage>(_langModel.MobilLangDetail) : new TeklifToSiparisPopupPageViewModelLanguage();
+                LangView = pageLang != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TeklifToSiparisPopupPageLanguage>(pageLang.MobilLangDetail) : new TeklifToSiparisPopupPageLanguage();
+                LangModel = viewModelLang != null ? Newtonsoft.Json.JsonConvert.DeserializeObject<TeklifToSiparisPopupPageViewModelLanguage>(viewModelLang.MobilLangDetail) : new TeklifToSiparisPopupPageViewModelLanguage();
             }
         }
 

@@ -166,11 +166,11 @@ namespace dalsanor.mobile.ViewModels.Popup
                         MyTepsiHar.TepsiHarSiparisSira = 0;
                         MyTepsiHar.MikroyaGonderildi = false;
 
-                        var rttepsiitem = await tepsiharservices.AddItemAsync(MyTepsiHar);
+                        var kaydedildi = await tepsiharservices.AddItemAsync(MyTepsiHar);
 
                         // On success the form is reset to a new record, so the next save creates a
                         // new entry. On failure the entered values stay in place.
-                        if (rttepsiitem)
+                        if (kaydedildi)
                         {
                             await dialogservice.ShowAlertAsync("Kayıt İşlemi Başarılı", "Bilgi", "Tamam");
                             MyTepsiHar = new TepsiHareketleri();

@@ -327,12 +327,12 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command((o) =>
                 {
-                    var s = o as Picker;
+                    var picker = o as Picker;
                     // A negative index means the selection was cleared. That case is ignored, and
                     // the previous unit is kept.
-                    if (s.SelectedIndex >= 0)
+                    if (picker.SelectedIndex >= 0)
                     {
-                        SelectedBirim = s.SelectedItem as Birimler;
+                        SelectedBirim = picker.SelectedItem as Birimler;
                         SingleStok.UrtHarBirimAd = SelectedBirim.BirimAdi;
                         // The unit pointer stored on the line is the 1-based BirimBntr, not the
                         // picker index.
@@ -347,14 +347,14 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command(async (o) =>
                 {
-                    var s = o as Picker;
+                    var picker = o as Picker;
                     // A cleared selection leaves the line's warehouse unchanged.
-                    if (s.SelectedIndex < 0)
+                    if (picker.SelectedIndex < 0)
                         return;
 
-                    if (s.SelectedItem != null)
+                    if (picker.SelectedItem != null)
                     {
-                        var sdepo = s.SelectedItem as Depolar;
+                        var sdepo = picker.SelectedItem as Depolar;
                         if (sdepo != null)
                         {
                             SingleStok.UrtHarDepoNo = sdepo.DepoNo;
@@ -370,14 +370,14 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 return new Command(async (o) =>
                 {
-                    var s = o as Picker;
+                    var picker = o as Picker;
                     // A cleared selection leaves the line's work centre unchanged.
-                    if (s.SelectedIndex < 0)
+                    if (picker.SelectedIndex < 0)
                         return;
 
-                    if (s.SelectedItem != null)
+                    if (picker.SelectedItem != null)
                     {
-                        var simer = s.SelectedItem as IsMerkezleri;
+                        var simer = picker.SelectedItem as IsMerkezleri;
                         if (simer != null)
                         {
                             SingleStok.UrtHarIsMerkeziKodu = simer.IsMerkezKodu;
@@ -395,24 +395,24 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var s = o as Entry;
+                        var entry = o as Entry;
 
-                        if (s != null)
+                        if (entry != null)
                         {
                             // Emptying the field zeroes both the quantity and the total, while the
                             // unit price is kept.
-                            if (string.IsNullOrEmpty(s.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                s.Text = "";
+                                entry.Text = "";
                                 NumMiktar = "";
                                 SingleStok.UrtHarMiktar = 0;
                                 SingleStok.UrtHarTutar = 0;
                                 return;
                             }
-                            if (!double.TryParse(s.Text, out _))
+                            if (!double.TryParse(entry.Text, out _))
                                 return;
                             IsBusy = true;
-                            SingleStok.UrtHarMiktar = Convert.ToDouble(s.Text);
+                            SingleStok.UrtHarMiktar = Convert.ToDouble(entry.Text);
                             // The total follows quantity times price. For example, 4 times 2.5
                             // gives 10.
                             SingleStok.UrtHarTutar = SingleStok.UrtHarBirimFiyat * SingleStok.UrtHarMiktar;
@@ -434,22 +434,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var s = o as Entry;
-                        if (s != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
                             // Emptying the price zeroes the price and the total, while the
                             // quantity is kept.
-                            if (string.IsNullOrEmpty(s.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
-                                s.Text = "";
+                                entry.Text = "";
                                 NumBirimFiyat = "";
                                 SingleStok.UrtHarBirimFiyat = 0;
                                 SingleStok.UrtHarTutar = 0;
                                 return;
                             }
-                            if (!double.TryParse(s.Text, out _))
+                            if (!double.TryParse(entry.Text, out _))
                                 return;
-                            SingleStok.UrtHarBirimFiyat = Convert.ToDouble(s.Text);
+                            SingleStok.UrtHarBirimFiyat = Convert.ToDouble(entry.Text);
                             SingleStok.UrtHarTutar = SingleStok.UrtHarBirimFiyat * SingleStok.UrtHarMiktar;
 
                             NumTutar = SingleStok.UrtHarTutar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -469,22 +469,22 @@ namespace dalsanor.mobile.ViewModels.Popup
                 {
                     if (o != null)
                     {
-                        var s = o as Entry;
-                        if (s != null)
+                        var entry = o as Entry;
+                        if (entry != null)
                         {
-                            if (string.IsNullOrEmpty(s.Text))
+                            if (string.IsNullOrEmpty(entry.Text))
                             {
                                 // Emptying the total zeroes both the total and the unit price.
-                                s.Text = "";
+                                entry.Text = "";
                                 NumTutar = "";
                                 SingleStok.UrtHarTutar = 0;
                                 SingleStok.UrtHarBirimFiyat = 0;
                                 return;
                             }
-                            if (!double.TryParse(s.Text, out _))
+                            if (!double.TryParse(entry.Text, out _))
                                 return;
                             IsBusy = true;
-                            SingleStok.UrtHarTutar = Convert.ToDouble(s.Text);
+                            SingleStok.UrtHarTutar = Convert.ToDouble(entry.Text);
                             // The unit price is derived only when the quantity is positive, which
                             // avoids division by zero. For example, a total of 120 with quantity 8
                             // gives 15. Otherwise the old price stays.
@@ -607,44 +607,44 @@ namespace dalsanor.mobile.ViewModels.Popup
                             {
                                 // This is the merge path. It finds the first line with the same
                                 // four-part key that the count above used, so a match exists here.
-                                var exsitstk = MyStokModel.MyKombineUretimModel.MyUretimStokDetay.FirstOrDefault(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyStokModel.SingleSelectPartiLot.PartiKodu && i.UrtLotNo == MyStokModel.SingleSelectPartiLot.PartiLotNo);
-                                exsitstk.UrtHarPartiKodu = string.IsNullOrEmpty(MyStokModel.SingleSelectPartiLot.PartiKodu) ? "" : MyStokModel.SingleSelectPartiLot.PartiKodu;
-                                exsitstk.UrtLotNo = string.IsNullOrEmpty(MyStokModel.SingleSelectPartiLot.PartiKodu) ? 0 : MyStokModel.SingleSelectPartiLot.PartiLotNo;
-                                exsitstk.UrtHarIsMerkeziKodu = MyStokModel.MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziKodu;
-                                exsitstk.UrtHarIsMerkeziIsmi = MyStokModel.MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
-                                exsitstk.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
-                                exsitstk.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
+                                var mevcutSatir = MyStokModel.MyKombineUretimModel.MyUretimStokDetay.FirstOrDefault(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyStokModel.SingleSelectPartiLot.PartiKodu && i.UrtLotNo == MyStokModel.SingleSelectPartiLot.PartiLotNo);
+                                mevcutSatir.UrtHarPartiKodu = string.IsNullOrEmpty(MyStokModel.SingleSelectPartiLot.PartiKodu) ? "" : MyStokModel.SingleSelectPartiLot.PartiKodu;
+                                mevcutSatir.UrtLotNo = string.IsNullOrEmpty(MyStokModel.SingleSelectPartiLot.PartiKodu) ? 0 : MyStokModel.SingleSelectPartiLot.PartiLotNo;
+                                mevcutSatir.UrtHarIsMerkeziKodu = MyStokModel.MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziKodu;
+                                mevcutSatir.UrtHarIsMerkeziIsmi = MyStokModel.MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
+                                mevcutSatir.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
+                                mevcutSatir.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
                                 // The merge adds to the existing quantity, converted by the unit
                                 // factor. For example, an existing 10, plus 2 entered in a unit
                                 // with factor 5, gives 20.
-                                exsitstk.UrtHarMiktar += SingleStok.UrtHarMiktar * SelectedBirim.BirimKatsayisi.Value;
-                                exsitstk.UrtHarBirimAd = SelectedBirim.BirimAdi;
-                                exsitstk.UrtHarBirimPntr = SelectedBirim.BirimBntr;
+                                mevcutSatir.UrtHarMiktar += SingleStok.UrtHarMiktar * SelectedBirim.BirimKatsayisi.Value;
+                                mevcutSatir.UrtHarBirimAd = SelectedBirim.BirimAdi;
+                                mevcutSatir.UrtHarBirimPntr = SelectedBirim.BirimBntr;
                                 // The unit price entered now replaces the old one for the whole
                                 // merged quantity.
-                                exsitstk.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
+                                mevcutSatir.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
                                 // The total is taken over the merged quantity, not added to the
                                 // old total. Continuing the example, price 3 times 20 gives 60.
-                                exsitstk.UrtHarTutar = SingleStok.UrtHarBirimFiyat * exsitstk.UrtHarMiktar;
+                                mevcutSatir.UrtHarTutar = SingleStok.UrtHarBirimFiyat * mevcutSatir.UrtHarMiktar;
                             }
                         }
                     }
                     else if (MyKombineUretimModel.IsBarkodImage)
                     {
                         var lastsatirno = MyKombineUretimModel.MyUretimStokDetay.Count == 0 ? 0 : MyKombineUretimModel.MyUretimStokDetay.Max(i => i.UrtHarSatirNo) + 1;
-                        int exstcout = 0;
+                        int mevcutSatirSayisi = 0;
                         // The parti/lot only joins the duplicate key when one is selected, meaning
                         // not null and with a non-empty Guid. Otherwise lines are matched on stock
                         // code and unit alone.
                         if (MyKombineUretimModel.SinglePartiLot != null && MyKombineUretimModel.SinglePartiLot.PartiGuid != Guid.Empty)
                         {
-                            exstcout = MyKombineUretimModel.MyUretimStokDetay.Count(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
+                            mevcutSatirSayisi = MyKombineUretimModel.MyUretimStokDetay.Count(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
                         }
                         else
                         {
-                            exstcout = MyKombineUretimModel.MyUretimStokDetay.Count(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr);
+                            mevcutSatirSayisi = MyKombineUretimModel.MyUretimStokDetay.Count(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr);
                         }
-                        if (exstcout == 0)
+                        if (mevcutSatirSayisi == 0)
                         {
                             MyKombineUretimModel.MyUretimStokDetay.Add(new UretimStokDetaylari
                             {
@@ -705,33 +705,33 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 // The merge target is searched on stock code and unit plus parti
                                 // and lot, or on stock code and unit alone, the same keys as the
                                 // duplicate count.
-                                var exsitstk = new UretimStokDetaylari();
+                                var mevcutSatir = new UretimStokDetaylari();
                                 if (MyKombineUretimModel.SinglePartiLot != null && MyKombineUretimModel.SinglePartiLot.PartiGuid != Guid.Empty)
                                 {
-                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
-                                    exsitstk.UrtHarPartiKodu = MyKombineUretimModel.SinglePartiLot.PartiKodu;
-                                    exsitstk.UrtLotNo = MyKombineUretimModel.SinglePartiLot.PartiLotNo;
+                                    mevcutSatir = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
+                                    mevcutSatir.UrtHarPartiKodu = MyKombineUretimModel.SinglePartiLot.PartiKodu;
+                                    mevcutSatir.UrtLotNo = MyKombineUretimModel.SinglePartiLot.PartiLotNo;
                                 }
                                 else
                                 {
-                                    exsitstk = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr);
+                                    mevcutSatir = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarStokKodu == SingleStok.UrtHarStokKodu && i.UrtHarBirimPntr == SelectedBirim.BirimBntr);
                                     // With no parti/lot selected, the merged line's parti code and
                                     // lot number are cleared.
-                                    exsitstk.UrtHarPartiKodu = "";
-                                    exsitstk.UrtLotNo = 0;
+                                    mevcutSatir.UrtHarPartiKodu = "";
+                                    mevcutSatir.UrtLotNo = 0;
                                 }
-                                exsitstk.UrtHarIsMerkeziKodu = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziKodu;
-                                exsitstk.UrtHarIsMerkeziIsmi = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
-                                exsitstk.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
-                                exsitstk.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
+                                mevcutSatir.UrtHarIsMerkeziKodu = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziKodu;
+                                mevcutSatir.UrtHarIsMerkeziIsmi = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
+                                mevcutSatir.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
+                                mevcutSatir.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
                                 // Merging accumulates the converted quantity and recomputes the
                                 // total as the new price times the merged quantity, as in the
                                 // stock-list branch.
-                                exsitstk.UrtHarMiktar += SingleStok.UrtHarMiktar * SelectedBirim.BirimKatsayisi.Value;
-                                exsitstk.UrtHarBirimAd = SelectedBirim.BirimAdi;
-                                exsitstk.UrtHarBirimPntr = SelectedBirim.BirimBntr;
-                                exsitstk.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
-                                exsitstk.UrtHarTutar = SingleStok.UrtHarBirimFiyat * exsitstk.UrtHarMiktar;
+                                mevcutSatir.UrtHarMiktar += SingleStok.UrtHarMiktar * SelectedBirim.BirimKatsayisi.Value;
+                                mevcutSatir.UrtHarBirimAd = SelectedBirim.BirimAdi;
+                                mevcutSatir.UrtHarBirimPntr = SelectedBirim.BirimBntr;
+                                mevcutSatir.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
+                                mevcutSatir.UrtHarTutar = SingleStok.UrtHarBirimFiyat * mevcutSatir.UrtHarMiktar;
                             }
                         }
                     }
@@ -739,35 +739,35 @@ namespace dalsanor.mobile.ViewModels.Popup
                     {
                         // Edit mode. The line being edited is found by its Guid, which was copied
                         // in from SingleUrtStkDetay when the popup opened.
-                        var planfirestok = new UretimStokDetaylari();
+                        var duzenlenenSatir = new UretimStokDetaylari();
                         if (MyKombineUretimModel.SinglePartiLot != null && MyKombineUretimModel.SinglePartiLot.PartiGuid != Guid.Empty)
                         {
                             // With a parti/lot selected, the line must also carry the same parti
                             // code and lot number. First throws when no line matches.
-                            planfirestok = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarGuid == SingleStok.UrtHarGuid && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
-                            planfirestok.UrtHarPartiKodu = MyKombineUretimModel.SinglePartiLot.PartiKodu;
-                            planfirestok.UrtLotNo = MyKombineUretimModel.SinglePartiLot.PartiLotNo;
+                            duzenlenenSatir = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarGuid == SingleStok.UrtHarGuid && i.UrtHarPartiKodu == MyKombineUretimModel.SinglePartiLot.PartiKodu && i.UrtLotNo == MyKombineUretimModel.SinglePartiLot.PartiLotNo);
+                            duzenlenenSatir.UrtHarPartiKodu = MyKombineUretimModel.SinglePartiLot.PartiKodu;
+                            duzenlenenSatir.UrtLotNo = MyKombineUretimModel.SinglePartiLot.PartiLotNo;
                         }
                         else
                         {
-                            planfirestok = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarGuid == SingleStok.UrtHarGuid);
-                            planfirestok.UrtHarPartiKodu = "";
-                            planfirestok.UrtLotNo = 0;
+                            duzenlenenSatir = MyKombineUretimModel.MyUretimStokDetay.First(i => i.UrtHarGuid == SingleStok.UrtHarGuid);
+                            duzenlenenSatir.UrtHarPartiKodu = "";
+                            duzenlenenSatir.UrtLotNo = 0;
                         }
 
-                        planfirestok.UrtHarIsMerkeziKodu = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziKodu;
-                        planfirestok.UrtHarIsMerkeziIsmi = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
-                        planfirestok.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
-                        planfirestok.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
+                        duzenlenenSatir.UrtHarIsMerkeziKodu = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziKodu;
+                        duzenlenenSatir.UrtHarIsMerkeziIsmi = MyKombineUretimModel.MyUretimHar.UretimEvrakCinsi == 0 ? "" : SingleStok.UrtHarIsMerkeziIsmi;
+                        duzenlenenSatir.UrtHarDepoNo = SingleStok.UrtHarDepoNo;
+                        duzenlenenSatir.UrtHarDepoIsmi = SingleStok.UrtHarDepoIsmi;
                         // In edit mode the quantity replaces the old one instead of being added.
                         // It was shown already converted, so it is saved as entered.
-                        planfirestok.UrtHarMiktar = SingleStok.UrtHarMiktar;
-                        planfirestok.UrtHarBirimAd = SelectedBirim.BirimAdi;
-                        planfirestok.UrtHarBirimPntr = SelectedBirim.BirimBntr;
-                        planfirestok.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
+                        duzenlenenSatir.UrtHarMiktar = SingleStok.UrtHarMiktar;
+                        duzenlenenSatir.UrtHarBirimAd = SelectedBirim.BirimAdi;
+                        duzenlenenSatir.UrtHarBirimPntr = SelectedBirim.BirimBntr;
+                        duzenlenenSatir.UrtHarBirimFiyat = SingleStok.UrtHarBirimFiyat;
                         // The total comes from the recomputed value above, which is price times
                         // the entered quantity.
-                        planfirestok.UrtHarTutar = SingleStok.UrtHarTutar;
+                        duzenlenenSatir.UrtHarTutar = SingleStok.UrtHarTutar;
                     }
 
                     IsBusy = false;
@@ -948,24 +948,24 @@ namespace dalsanor.mobile.ViewModels.Popup
                             NumMiktar = SingleStok.UrtHarMiktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                             NumTutar = SingleStok.UrtHarTutar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                             NumBirimFiyat = SingleStok.UrtHarBirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
-                            var stkk = await stkServices.GetItemAsync(i => i.StokKodu == SingleStok.UrtHarStokKodu);
+                            var stok = await stkServices.GetItemAsync(i => i.StokKodu == SingleStok.UrtHarStokKodu);
 
                             var stkBirimlist = new ObservableCollection<Birimler>();
-                            if (!string.IsNullOrWhiteSpace(stkk.StokBirim1Ad))
+                            if (!string.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                             {
-                                stkBirimlist.Add(new Birimler { BirimAdi = stkk.StokBirim1Ad, BirimKatsayisi = stkk.StokBirim1KatSayi, BirimBntr = 1, BirimNetAgirlik = stkk.StokBirim1Agirlik });
+                                stkBirimlist.Add(new Birimler { BirimAdi = stok.StokBirim1Ad, BirimKatsayisi = stok.StokBirim1KatSayi, BirimBntr = 1, BirimNetAgirlik = stok.StokBirim1Agirlik });
                             }
-                            if (!string.IsNullOrWhiteSpace(stkk.StokBirim2Ad))
+                            if (!string.IsNullOrWhiteSpace(stok.StokBirim2Ad))
                             {
-                                stkBirimlist.Add(new Birimler { BirimAdi = stkk.StokBirim2Ad, BirimKatsayisi = stkk.StokBirim2KatSayi, BirimBntr = 2, BirimNetAgirlik = stkk.StokBirim2Agirlik });
+                                stkBirimlist.Add(new Birimler { BirimAdi = stok.StokBirim2Ad, BirimKatsayisi = stok.StokBirim2KatSayi, BirimBntr = 2, BirimNetAgirlik = stok.StokBirim2Agirlik });
                             }
-                            if (!string.IsNullOrWhiteSpace(stkk.StokBirim3Ad))
+                            if (!string.IsNullOrWhiteSpace(stok.StokBirim3Ad))
                             {
-                                stkBirimlist.Add(new Birimler { BirimAdi = stkk.StokBirim3Ad, BirimKatsayisi = stkk.StokBirim3KatSayi, BirimBntr = 3, BirimNetAgirlik = stkk.StokBirim3Agirlik });
+                                stkBirimlist.Add(new Birimler { BirimAdi = stok.StokBirim3Ad, BirimKatsayisi = stok.StokBirim3KatSayi, BirimBntr = 3, BirimNetAgirlik = stok.StokBirim3Agirlik });
                             }
-                            if (!string.IsNullOrWhiteSpace(stkk.StokBirim4Ad))
+                            if (!string.IsNullOrWhiteSpace(stok.StokBirim4Ad))
                             {
-                                stkBirimlist.Add(new Birimler { BirimAdi = stkk.StokBirim4Ad, BirimKatsayisi = stkk.StokBirim4KatSayi, BirimBntr = 4, BirimNetAgirlik = stkk.StokBirim4Agirlik });
+                                stkBirimlist.Add(new Birimler { BirimAdi = stok.StokBirim4Ad, BirimKatsayisi = stok.StokBirim4KatSayi, BirimBntr = 4, BirimNetAgirlik = stok.StokBirim4Agirlik });
                             }
                             MyBirimler = stkBirimlist;
                             // This maps pointer 1 to 4 onto a picker index. It lines up only when
@@ -976,13 +976,13 @@ namespace dalsanor.mobile.ViewModels.Popup
                             {
                                 // The line's work centre and warehouse are selected in the
                                 // pickers. A code not in the loaded list leaves the picker unselected.
-                                var ismerkfirestk = MyIsMerkezi.FirstOrDefault(i => i.IsMerkezKodu == urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu);
-                                IsMerkeziSelectedIndex = MyIsMerkezi.IndexOf(ismerkfirestk);
+                                var secilenIsMerkezi = MyIsMerkezi.FirstOrDefault(i => i.IsMerkezKodu == urtmodel.SingleUrtStkDetay.UrtHarIsMerkeziKodu);
+                                IsMerkeziSelectedIndex = MyIsMerkezi.IndexOf(secilenIsMerkezi);
                             }
                             if (urtmodel.SingleUrtStkDetay.UrtHarDepoNo > 0)
                             {
-                                var depofirestk = MyDepolar.FirstOrDefault(i => i.DepoNo == urtmodel.SingleUrtStkDetay.UrtHarDepoNo);
-                                DepoSelectedIndex = MyDepolar.IndexOf(depofirestk);
+                                var secilenDepo = MyDepolar.FirstOrDefault(i => i.DepoNo == urtmodel.SingleUrtStkDetay.UrtHarDepoNo);
+                                DepoSelectedIndex = MyDepolar.IndexOf(secilenDepo);
                             }
                         });
                     }

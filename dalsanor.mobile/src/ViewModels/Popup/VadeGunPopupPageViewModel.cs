@@ -119,8 +119,8 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 if (o is Entry)
                 {
-                    var val = o as Entry;
-                    NumGun = val.Text;
+                    var entry = o as Entry;
+                    NumGun = entry.Text;
                 }
             }
         });

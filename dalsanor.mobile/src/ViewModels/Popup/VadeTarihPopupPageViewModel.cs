@@ -270,11 +270,11 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                 // Buradaki Dil tipi, MobilLanguage tipindedir. 
 
-                var v = seciliDil.FirstOrDefault(i => i.MobilLangPage == "VadeTarihPopupPageLanguage");
+                var sayfaDili = seciliDil.FirstOrDefault(i => i.MobilLangPage == "VadeTarihPopupPageLanguage");
 
-                if (v != null)
+                if (sayfaDili != null)
                 {
-                    LangView = Newtonsoft.Json.JsonConvert.DeserializeObject<VadeTarihPopupPageLanguage>(v.MobilLangDetail);
+                    LangView = Newtonsoft.Json.JsonConvert.DeserializeObject<VadeTarihPopupPageLanguage>(sayfaDili.MobilLangDetail);
                 }
                 else
                 {

@@ -182,29 +182,29 @@ namespace dalsanor.mobile.ViewModels.Popup
             IsEnable = false;
 
 
-            var model = await yerelbankaservice.GetItemsAsync();
+            var bankaKodlari = await yerelbankaservice.GetItemsAsync();
 
             // When the store returns nothing, the previous list is kept rather than cleared.
-            if (model != null && model.Count > 0)
+            if (bankaKodlari != null && bankaKodlari.Count > 0)
             {
                 if (!string.IsNullOrEmpty(AramaFiltreBankaIsmi))
                 {
-                    model = model.Where(i => i.BankaYerelBankaAdi.ToUpper().Contains(AramaFiltreBankaIsmi.Trim().ToUpper())).ToList();
+                    bankaKodlari = bankaKodlari.Where(i => i.BankaYerelBankaAdi.ToUpper().Contains(AramaFiltreBankaIsmi.Trim().ToUpper())).ToList();
                 }
 
                 if (!string.IsNullOrEmpty(AramaFiltreBankaSube))
                 {
-                    model = model.Where(i => i.BankaYerelSubeAdi.ToUpper().Contains(AramaFiltreBankaSube.Trim().ToUpper())).ToList();
+                    bankaKodlari = bankaKodlari.Where(i => i.BankaYerelSubeAdi.ToUpper().Contains(AramaFiltreBankaSube.Trim().ToUpper())).ToList();
                 }
 
                 if (!string.IsNullOrEmpty(AramaFiltreBankaIl))
                 {
-                    model = model.Where(i => i.BankaYerelIlAdi.ToUpper().Contains(AramaFiltreBankaIl.Trim().ToUpper())).ToList();
+                    bankaKodlari = bankaKodlari.Where(i => i.BankaYerelIlAdi.ToUpper().Contains(AramaFiltreBankaIl.Trim().ToUpper())).ToList();
                 }
 
                 // Assigning a new collection raises PropertyChanged so the bound list view shows
                 // the filtered result.
-                MyYerelBankaKodlari = model.ToObservableCollection();
+                MyYerelBankaKodlari = bankaKodlari.ToObservableCollection();
             }
 
             IsBusy = false;
@@ -224,11 +224,11 @@ namespace dalsanor.mobile.ViewModels.Popup
 
                 // Buradaki Dil tipi, MobilLanguage tipindedir. 
 
-                var v = seciliDil.FirstOrDefault(i => i.MobilLangPage == "YerelBankaKodlariPopupPageLanguage");
+                var sayfaDili = seciliDil.FirstOrDefault(i => i.MobilLangPage == "YerelBankaKodlariPopupPageLanguage");
 
-                if (v != null)
+                if (sayfaDili != null)
                 {
-                    LangView = Newtonsoft.Json.JsonConvert.DeserializeObject<YerelBankaKodlariPopupPageLanguage>(v.MobilLangDetail);
+                    LangView = Newtonsoft.Json.JsonConvert.DeserializeObject<YerelBankaKodlariPopupPageLanguage>(sayfaDili.MobilLangDetail);
                 }
                 else
                 {
@@ -246,10 +246,10 @@ namespace dalsanor.mobile.ViewModels.Popup
             {
                 if (navigationData is CekSenetDetayPopupPageViewModel)
                 {
-                    var v = navigationData as CekSenetDetayPopupPageViewModel;
-                    if (v != null)
+                    var cekSenetModel = navigationData as CekSenetDetayPopupPageViewModel;
+                    if (cekSenetModel != null)
                     {
-                        CekSenetDetayModel = v;
+                        CekSenetDetayModel = cekSenetModel;
                     }
                 }
             }
