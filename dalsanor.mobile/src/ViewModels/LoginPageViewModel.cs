@@ -321,14 +321,14 @@ namespace dalsanor.mobile.ViewModels
                                         return;
                                     }
 
-                                    var allresLngg = await mobilerpservices.GetMobilLanguageAsync(PriorityType.BackgroundWorker);
-                                    if (allresLngg.Result && allresLngg.Data != null)
+                                    var langResponse = await mobilerpservices.GetMobilLanguageAsync(PriorityType.BackgroundWorker);
+                                    if (langResponse.Result && langResponse.Data != null)
                                     {
                                         if (CrossSettings.Current.Contains("languageall"))
                                         {
                                             CrossSettings.Current.Remove("languageall");
                                         }
-                                        var strjs = Newtonsoft.Json.JsonConvert.SerializeObject(allresLngg.Data);
+                                        var strjs = Newtonsoft.Json.JsonConvert.SerializeObject(langResponse.Data);
                                         CrossSettings.Current.AddOrUpdateValue("languageall", strjs);
                                     }
                                     string mobuser = Newtonsoft.Json.JsonConvert.SerializeObject(res.Data);

@@ -369,8 +369,8 @@ namespace dalsanor.mobile.ViewModels
             int hata = 0;
             hata += await Gonder(await stokHareketStore.GetItemsAsync(i => !i.SthMikroyaGonderildi),
                 async d => Ok(d.SthEvrakCinsi == 0 ? await stokHareketServices.PostMikroIrsaliyeSaveAsync(Oncelik, s, db, kul, sif, e, d)
-                    : d.SthEvrakCinsi == 1 ? await stokHareketServices.PostMikroFaturaSaveAsync(Oncelik, s, db, kul, sif, e, d)
-                    : d.SthEvrakCinsi == 2 ? await stokHareketServices.PostMikroAlisIrsaliyeSaveAsync(Oncelik, s, db, kul, sif, e, d)
+                    : d.SthEvrakCinsi == (int)EvrakCinsi.FATURA ? await stokHareketServices.PostMikroFaturaSaveAsync(Oncelik, s, db, kul, sif, e, d)
+                    : d.SthEvrakCinsi == (int)EvrakCinsi.MALKABUL ? await stokHareketServices.PostMikroAlisIrsaliyeSaveAsync(Oncelik, s, db, kul, sif, e, d)
                     : await stokHareketServices.PostMikroAlisFaturaSaveAsync(Oncelik, s, db, kul, sif, e, d)),
                 d => { d.SthMikroyaGonderildi = true; return stokHareketStore.UpdateItemAsync(d); });
             hata += await Gonder(await depoSevkStore.GetItemsAsync(i => !i.MikroyaGonderildi),

@@ -377,8 +377,7 @@ namespace dalsanor.mobile.ViewModels
                 string paramsJson = CrossSettings.Current.GetValueOrDefault("myparam", null);
                 if (!string.IsNullOrEmpty(paramsJson))
                 {
-                    MobilParams myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
-                    Myparams = myparams;
+                    Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
                 }
                 else
                 {

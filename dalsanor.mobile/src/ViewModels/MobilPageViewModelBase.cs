@@ -124,8 +124,8 @@ namespace dalsanor.mobile.ViewModels
         {
             if (!settingsService.Contains("language"))
                 return current;
-            var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-            var page = l?.FirstOrDefault(i => i.MobilLangPage == typeof(T).Name);
+            var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
+            var page = langList?.FirstOrDefault(i => i.MobilLangPage == typeof(T).Name);
             return page == null ? new T() : JsonConvert.DeserializeObject<T>(page.MobilLangDetail);
         }
         #endregion

@@ -100,12 +100,12 @@ namespace dalsanor.mobile.ViewModels
             {
                 IsBusy = true;
                 IsEnable = false;
-                if (o is SfPdfViewer data)
+                if (o is SfPdfViewer viewer)
                 {
                     // The shared file is taken from the viewer's current document rather than the
                     // downloaded stream, and is named after the last segment of Url; for
                     // "a/b/report.pdf" that is "report.pdf".
-                    MemoryStream stream = data.SaveDocument() as MemoryStream;
+                    MemoryStream stream = viewer.SaveDocument() as MemoryStream;
                     var path = await DependencyService.Get<ISave>().Save(stream, Url.Split('/').Last());
                     await Share.RequestAsync(new ShareFileRequest
                     {

@@ -49,8 +49,8 @@ namespace dalsanor.mobile.ViewModels.Magaza
         {
             if (o != null)
             {
-                var _current = o as DrawerPage;
-                _current.IsDrawerOpened = !_current.IsDrawerOpened;
+                var drawer = o as DrawerPage;
+                drawer.IsDrawerOpened = !drawer.IsDrawerOpened;
             }
         });
 
@@ -84,10 +84,10 @@ namespace dalsanor.mobile.ViewModels.Magaza
             MyMagazaStokList = new ObservableCollection<MagazaStoklar>();
             if (o != null)
             {
-                var _grp = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
-                if (_grp != null)
+                var tapArgs = o as Syncfusion.ListView.XForms.ItemTappedEventArgs;
+                if (tapArgs != null)
                 {
-                    var grp = _grp.ItemData as StokGruplariBase;
+                    var grp = tapArgs.ItemData as StokGruplariBase;
                     if (grp != null)
                     {
                         List<MagazaStoklar> list = new List<MagazaStoklar>();
@@ -177,9 +177,9 @@ namespace dalsanor.mobile.ViewModels.Magaza
         
             // The page is appended into a new collection and assigned back, so the list sees one
             // property change instead of one change per item.
-            var cm = MyMagazaStokList.ToList();
-            cm.AddRange(stoklar);
-            MyMagazaStokList = cm.ToObservableCollection();
+            var combined = MyMagazaStokList.ToList();
+            combined.AddRange(stoklar);
+            MyMagazaStokList = combined.ToObservableCollection();
 
             listview.IsBusy = false;
             IsEnable = true;            
@@ -194,17 +194,17 @@ namespace dalsanor.mobile.ViewModels.Magaza
                 {
                     if (!string.IsNullOrWhiteSpace(txt.Text))
                     {                        
-                        List<MagazaStoklar> db = new List<MagazaStoklar>();
+                        List<MagazaStoklar> matches = new List<MagazaStoklar>();
                         if (SelectedGrupBase!=null)
                         {
                             // Matching is case-insensitive by comparing the upper-case forms. With
                             // a brand selected, the search stays inside that brand.
-                            db = await _magazaStokServices.GetItemsAsync(i => i.StokMarkaKodu == SelectedGrupBase.GrupKodu && i.StokIsmi.ToUpper().Contains(txt.Text.ToUpper()));
+                            matches = await _magazaStokServices.GetItemsAsync(i => i.StokMarkaKodu == SelectedGrupBase.GrupKodu && i.StokIsmi.ToUpper().Contains(txt.Text.ToUpper()));
                         } else
                         {
-                            db = await _magazaStokServices.GetItemsAsync(i =>  i.StokIsmi.ToUpper().Contains(txt.Text.ToUpper()));
+                            matches = await _magazaStokServices.GetItemsAsync(i =>  i.StokIsmi.ToUpper().Contains(txt.Text.ToUpper()));
                         }
-                        MyMagazaStokList = new ObservableCollection<MagazaStoklar>(db.ToObservableCollection());
+                        MyMagazaStokList = new ObservableCollection<MagazaStoklar>(matches.ToObservableCollection());
                     }
                     else
                     {
@@ -589,15 +589,15 @@ namespace dalsanor.mobile.ViewModels.Magaza
             // defaults created by LangView and LangModel are used.
             if (CrossSettings.Current.Contains("language"))
             {
-                var ssz = _settingsService.GetValueOrDefault("language", null, null);
-                var lang = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(ssz);
-                var c1 = lang.FirstOrDefault(i => i.MobilLangPage == "MagazaPageLanguage");
-                var c2 = lang.FirstOrDefault(i => i.MobilLangPage == "MagazaPageViewModelLanguage");
+                var langJson = _settingsService.GetValueOrDefault("language", null, null);
+                var lang = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<MobilLanguage>>(langJson);
+                var pageLang = lang.FirstOrDefault(i => i.MobilLangPage == "MagazaPageLanguage");
+                var modelLang = lang.FirstOrDefault(i => i.MobilLangPage == "MagazaPageViewModelLanguage");
 
                 // A page entry that is missing from the stored language list falls back to a
                 // default language object.
-                LangView = c1 != null ? JsonConvert.DeserializeObject<MagazaPageLanguage>(c1.MobilLangDetail) : new MagazaPageLanguage();
-                LangModel = c2 != null ? JsonConvert.DeserializeObject<MagazaPageViewModelLanguage>(c2.MobilLangDetail) : new MagazaPageViewModelLanguage();
+                LangView = pageLang != null ? JsonConvert.DeserializeObject<MagazaPageLanguage>(pageLang.MobilLangDetail) : new MagazaPageLanguage();
+                LangModel = modelLang != null ? JsonConvert.DeserializeObject<MagazaPageViewModelLanguage>(modelLang.MobilLangDetail) : new MagazaPageViewModelLanguage();
             }
         }
 

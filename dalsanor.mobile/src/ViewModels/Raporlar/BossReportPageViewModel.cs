@@ -62,16 +62,16 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                         // request is made.
                         if (await connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                         {
-                            string response = await localFileServices.ReadFileAsString("Emfyazilim", "mobileuser");
+                            string userJson = await localFileServices.ReadFileAsString("Emfyazilim", "mobileuser");
                             // Without a saved mobile user there are no credentials to send, so the
                             // refresh stops silently.
-                            if (string.IsNullOrWhiteSpace(response))
+                            if (string.IsNullOrWhiteSpace(userJson))
                             {
                                 IsBusy = false;
                                 return;
                             }
 
-                            var user = JsonConvert.DeserializeObject<MobilKullanicilarBase>(response);
+                            var user = JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
                             var selectedDB = settingsService.GetValueOrDefault("selectedDB", null);
 
                             // Both dates are sent as day.month.year strings. The database name is
@@ -375,10 +375,10 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             var selectedDB = settingsService.GetValueOrDefault("selectedDB", null);
             // Parameters are stored per company database, in a folder named from the selected
             // database. If the file is missing or empty, the current Myparams is left unchanged.
-            var response = await localFileServices.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
-            if (!string.IsNullOrEmpty(response))
+            var paramsJson = await localFileServices.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(response);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
         }
 
@@ -390,10 +390,10 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             if (CrossSettings.Current.Contains("language"))
             {
                 var language = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                var LangView = language.FirstOrDefault(i => i.MobilLangPage == "BossReportPageLanguage");
-                var LangModel = language.FirstOrDefault(i => i.MobilLangPage == "BossReportPageViewModelLanguage");
-                this.LangView = LangView == null ? new BossReportPageLanguage() : JsonConvert.DeserializeObject<BossReportPageLanguage>(LangView.MobilLangDetail);
-                this.LangModel = LangModel == null ? new BossReportPageViewModelLanguage() : JsonConvert.DeserializeObject<BossReportPageViewModelLanguage>(LangModel.MobilLangDetail);
+                var pageLang = language.FirstOrDefault(i => i.MobilLangPage == "BossReportPageLanguage");
+                var modelLang = language.FirstOrDefault(i => i.MobilLangPage == "BossReportPageViewModelLanguage");
+                this.LangView = pageLang == null ? new BossReportPageLanguage() : JsonConvert.DeserializeObject<BossReportPageLanguage>(pageLang.MobilLangDetail);
+                this.LangModel = modelLang == null ? new BossReportPageViewModelLanguage() : JsonConvert.DeserializeObject<BossReportPageViewModelLanguage>(modelLang.MobilLangDetail);
             }
         }
 

@@ -182,7 +182,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     }
                     var mobiluser = JsonConvert.DeserializeObject<MobilKullanicilarBase>(mobilejson);
 
-                    string dilstr = settingsService.GetValueOrDefault("selectedDB", null, null);
+                    string selectedDB = settingsService.GetValueOrDefault("selectedDB", null, null);
                     // With no account picked from the list screen, the user's default account code
                     // from the loaded parameters is queried instead.
                     var cariSelected = (CariPageModel == null) ? Myparams.KullaniciParams.CariKoduVarsayilan : CariPageModel.SingleSelectCariHesap.CariHesapKodu;
@@ -192,7 +192,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     var cariHarListResponse = await cariharservices.GetCariHesapFoyuBaseListAsync(
                         PriorityType.MustHave,
                         mobiluser.KullaniciFirma.FirmaSqlAdi,
-                        "MikroDB_V16_" + dilstr,
+                        "MikroDB_V16_" + selectedDB,
                         mobiluser.KullaniciFirma.FirmaSqlKullaniciAdi,
                         mobiluser.KullaniciFirma.FirmaSqlSifre,
                         cariSelected,
@@ -209,8 +209,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     {
                         foreach (var item in cariHarListResponse.Data)
                         {
-                            var gdtempchf = GridContentLoadLanguage(item);
-                            MyCariHarFoyu.Add(gdtempchf);
+                            MyCariHarFoyu.Add(GridContentLoadLanguage(item));
                         }
                     }
                     else
@@ -242,8 +241,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         {
             if (o != null)
             {
-                var sndr = o as SfDataGrid;
-                if (sndr != null)
+                var dataGrid = o as SfDataGrid;
+                if (dataGrid != null)
                 {
                     IsBusy = true;
                     IsEnable = false;
@@ -284,7 +283,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     var page = document.Pages.Add();
 
                     //Using export to pdf grid, we can directly export the DataGrid to PDF
-                    pdfexport.ExportToPdfGrid(sndr, sndr.View, new DataGridPdfExportOption()
+                    pdfexport.ExportToPdfGrid(dataGrid, dataGrid.View, new DataGridPdfExportOption()
                     {
                         FitAllColumnsInOnePage = true,
                         ExportAllPages = true,
@@ -421,10 +420,10 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         {
             if (navigationData != null)
             {
-                var xmdl = navigationData as RprCariListPageViewModel;
-                if (xmdl != null)
+                var cariListModel = navigationData as RprCariListPageViewModel;
+                if (cariListModel != null)
                 {
-                    CariPageModel = xmdl;
+                    CariPageModel = cariListModel;
                 }
             }
             MenuRefreshCommand.Execute(null);
@@ -440,8 +439,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         /// </summary>
         public async Task GetLoadParams()
         {
-            string dilstr = settingsService.GetValueOrDefault("selectedDB", null, null);
-            var paramjson = await localFileService.ReadFileAsString("MikroDB_V16_" + dilstr, "param");
+            string selectedDB = settingsService.GetValueOrDefault("selectedDB", null, null);
+            var paramjson = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDB, "param");
             if (!string.IsNullOrEmpty(paramjson))
             {
                 Myparams = JsonConvert.DeserializeObject<MobilParams>(paramjson);
@@ -457,9 +456,9 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             if (CrossSettings.Current.Contains("language"))
             {
                 var txtjson = settingsService.GetValueOrDefault("language", null, null);
-                var jsonconv = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(txtjson);
-                var jsonlang = jsonconv.FirstOrDefault(i => i.MobilLangPage == "CariHareketFoyuPageLanguage");
-                var jsonmdl = jsonconv.FirstOrDefault(i => i.MobilLangPage == "CariHareketFoyuViewModelLanguage");
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(txtjson);
+                var jsonlang = langList.FirstOrDefault(i => i.MobilLangPage == "CariHareketFoyuPageLanguage");
+                var jsonmdl = langList.FirstOrDefault(i => i.MobilLangPage == "CariHareketFoyuViewModelLanguage");
                 this.LangView = (jsonlang != null) ? JsonConvert.DeserializeObject<CariHareketFoyuPageLanguage>(jsonlang.MobilLangDetail) : new CariHareketFoyuPageLanguage();
                 this.LangModel = (jsonmdl != null) ? JsonConvert.DeserializeObject<CariHareketFoyuViewModelLanguage>(jsonmdl.MobilLangDetail) : new CariHareketFoyuViewModelLanguage();
             }

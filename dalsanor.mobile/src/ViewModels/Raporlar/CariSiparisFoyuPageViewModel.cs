@@ -228,16 +228,16 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                        // internet alert and the list is left as it was.
                        if ((await connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, milliseconds: 1000)) && connectivityService.IsConnected)
                        {
-                           var user = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                           var userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                            // Without a stored mobile user there are no SQL credentials to send, so
                            // the refresh stops quietly.
-                           if (string.IsNullOrWhiteSpace(user))
+                           if (string.IsNullOrWhiteSpace(userJson))
                            {
                                IsBusy = false;
                                return;
                            }
-                           var mobilUserParams = JsonConvert.DeserializeObject<MobilKullanicilarBase>(user);
+                           var mobilUser = JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
                            var selecteddb = settingsService.GetValueOrDefault("selectedDB", null);
                            string cariKod = "";
                            // The account code comes from the account chosen on the previous page
@@ -257,11 +257,11 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                            }
                            var cariSiparisFoyu = await siparisservices.GetCariSiparisFoyuListAsync(
                                priorityType: PriorityType.VeyaOlmazsaYerelVT,
-                               server: mobilUserParams.KullaniciFirma.FirmaSqlAdi,
+                               server: mobilUser.KullaniciFirma.FirmaSqlAdi,
                                db: "MikroDB_V16_" + selecteddb,
-                               user: mobilUserParams.KullaniciFirma.FirmaSqlKullaniciAdi,
-                               psw: mobilUserParams.KullaniciFirma.FirmaSqlSifre,
-                               email: mobilUserParams.KullaniciEposta,
+                               user: mobilUser.KullaniciFirma.FirmaSqlKullaniciAdi,
+                               psw: mobilUser.KullaniciFirma.FirmaSqlSifre,
+                               email: mobilUser.KullaniciEposta,
                                cariKodu: cariKod,
                                ilkTarih: IlkTarih.ToString("dd.MM.yyyy"),
                                sonTarih: SonTarih.ToString("dd.MM.yyyy"),
@@ -326,16 +326,16 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                              {
                                  {
                                      PdfFont font = new PdfStandardFont(PdfFontFamily.TimesRoman, 20, PdfFontStyle.Bold);
-                                     PdfFont font1 = new PdfStandardFont(PdfFontFamily.TimesRoman, 11, PdfFontStyle.Bold);
+                                     PdfFont footerFont = new PdfStandardFont(PdfFontFamily.TimesRoman, 11, PdfFontStyle.Bold);
                                      float width = e.PdfPage.GetClientSize().Width;
                                      PdfPageTemplateElement header = new PdfPageTemplateElement(width, 38);
                                      // With no account chosen, the title shows the default account
                                      // code; otherwise it shows the account's long name.
-                                     var carikodu = (MyCariModel == null) ? Myparams.KullaniciParams.CariKoduVarsayilan : MyCariModel.SingleSelectCariHesap.CariHesapUzunIsim;
-                                     header.Graphics.DrawString(carikodu + " Cari Siparis Föyü", font, PdfPens.Black, 70, 3);
+                                     var cariBaslik = (MyCariModel == null) ? Myparams.KullaniciParams.CariKoduVarsayilan : MyCariModel.SingleSelectCariHesap.CariHesapUzunIsim;
+                                     header.Graphics.DrawString(cariBaslik + " Cari Siparis Föyü", font, PdfPens.Black, 70, 3);
                                      e.PdfDocumentTemplate.Top = header;
                                      PdfPageTemplateElement footer = new PdfPageTemplateElement(width, 38);
-                                     footer.Graphics.DrawString("http://www.vendor.example", font1, PdfPens.Black, 70, 3);
+                                     footer.Graphics.DrawString("http://www.vendor.example", footerFont, PdfPens.Black, 70, 3);
                                      e.PdfDocumentTemplate.Bottom = footer;
                                  }
                              });
@@ -348,7 +348,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                                  pdfDocument.PageSettings.Orientation = PdfPageOrientation.Landscape;
                              }
 
-                             PdfPage page1 = pdfDocument.Pages.Add();
+                             PdfPage page = pdfDocument.Pages.Add();
 
                              pdfExport.ExportToPdfGrid(datagrid,datagrid.View, new DataGridPdfExportOption
                              {
@@ -361,7 +361,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                                  ExportHeader = true,
                                  ExportStackedHeaders = true
                              }, pdfDocument)
-                             .Draw(page1, new Syncfusion.Drawing.PointF(5, 5));
+                             .Draw(page, new Syncfusion.Drawing.PointF(5, 5));
 
                              // The document is written to the stream before Close releases it. The
                              // stream is then handed to the platform save service.
@@ -400,8 +400,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                 PdfFont font = new PdfStandardFont(PdfFontFamily.TimesRoman, 20, PdfFontStyle.Bold);
                 float width = e.PdfPage.GetClientSize().Width;
                 PdfPageTemplateElement header = new PdfPageTemplateElement(width, 38);
-                var carikodu = (MyCariModel == null) ? Myparams.KullaniciParams.CariKoduVarsayilan : MyCariModel.SingleSelectCariHesap.CariHesapUzunIsim;
-                header.Graphics.DrawString(carikodu + " Cari Sipariş Föyü", font, PdfPens.Black, 70, 3);
+                var cariBaslik = (MyCariModel == null) ? Myparams.KullaniciParams.CariKoduVarsayilan : MyCariModel.SingleSelectCariHesap.CariHesapUzunIsim;
+                header.Graphics.DrawString(cariBaslik + " Cari Sipariş Föyü", font, PdfPens.Black, 70, 3);
                 e.PdfDocumentTemplate.Top = header;
                 PdfPageTemplateElement footer = new PdfPageTemplateElement(width, 38);
                 footer.Graphics.DrawString("http://www.vendor.example", font, PdfPens.Black, 70, 3);
@@ -492,10 +492,10 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             // data leaves MyCariModel unchanged.
             if (navigationData != null)
             {
-                RprCariListPageViewModel carirpr = navigationData as RprCariListPageViewModel;
-                if (carirpr != null)
+                RprCariListPageViewModel cariListModel = navigationData as RprCariListPageViewModel;
+                if (cariListModel != null)
                 {
-                    this.MyCariModel = carirpr;
+                    this.MyCariModel = cariListModel;
                 }
             }
 
@@ -530,17 +530,17 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             // instead.
             if (CrossSettings.Current.Contains("language"))
             {
-                var getlangmodel = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(this.settingsService.GetValueOrDefault("language", null));
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(this.settingsService.GetValueOrDefault("language", null));
 
                 // Each page's texts are found by the page name and held as a JSON string in
                 // MobilLangDetail. A missing entry falls back to the default object.
-                var bilgi = getlangmodel.FirstOrDefault(i => i.MobilLangPage == "CariSiparisFoyuPageLanguage");
-                var bilgi1 = getlangmodel.FirstOrDefault(i => i.MobilLangPage == "CariSiparisFoyuViewModelLanguage");
+                var pageLang = langList.FirstOrDefault(i => i.MobilLangPage == "CariSiparisFoyuPageLanguage");
+                var modelLang = langList.FirstOrDefault(i => i.MobilLangPage == "CariSiparisFoyuViewModelLanguage");
 
-                if (bilgi != null) { LangView = JsonConvert.DeserializeObject<CariSiparisFoyuPageLanguage>(bilgi.MobilLangDetail); }
+                if (pageLang != null) { LangView = JsonConvert.DeserializeObject<CariSiparisFoyuPageLanguage>(pageLang.MobilLangDetail); }
                 else { LangView = new CariSiparisFoyuPageLanguage(); }
 
-                if (bilgi1 != null) { LangModel = JsonConvert.DeserializeObject<CariSiparisFoyuViewModelLanguage>(bilgi1.MobilLangDetail); }
+                if (modelLang != null) { LangModel = JsonConvert.DeserializeObject<CariSiparisFoyuViewModelLanguage>(modelLang.MobilLangDetail); }
                 else { LangModel = new CariSiparisFoyuViewModelLanguage(); }
             }
         }

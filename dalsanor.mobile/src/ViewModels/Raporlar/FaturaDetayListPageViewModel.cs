@@ -75,33 +75,33 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                         // The signed-in user record holds the company database name, user and
                         // password passed on to the detail query. With no stored record, loading
                         // stops silently.
-                        string read = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                        string userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
-                        if (string.IsNullOrWhiteSpace(read))
+                        if (string.IsNullOrWhiteSpace(userJson))
                         {
                             IsBusy = false;
                             return;
                         }
 
-                        MobilKullanicilarBase child = JsonConvert.DeserializeObject<MobilKullanicilarBase>(read);
+                        MobilKullanicilarBase mobilUser = JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
 
                         // The chosen database suffix builds the "MikroDB_V16_" + suffix database
                         // name, the same name GetLoadParams uses as its folder.
                         string selectedVeri = settingsService.GetValueOrDefault("selectedDB", null);
 
-                        string teklifKayitNo = "";
+                        string faturaKayitNo = "";
 
                         // The invoice list screen takes priority when both source screens are set.
                         if (MyFatListPageModel != null && MyFatListPageModel.SingleFatura != null)
                         {
-                            teklifKayitNo = MyFatListPageModel.SingleFatura.ChaKayitNo.ToString();
+                            faturaKayitNo = MyFatListPageModel.SingleFatura.ChaKayitNo.ToString();
                         }
                         else if (MyFreeFatListPageModel != null)
                         {
-                            teklifKayitNo = MyFreeFatListPageModel.SingleFatura.ChaKayitNo.ToString();
+                            faturaKayitNo = MyFreeFatListPageModel.SingleFatura.ChaKayitNo.ToString();
                         }
 
-                        BaseResponse<List<FaturaDetayListesi>> fatDetayList = await cariharservices.GetFaturaDetayListAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + selectedVeri, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre, teklifKayitNo);
+                        BaseResponse<List<FaturaDetayListesi>> fatDetayList = await cariharservices.GetFaturaDetayListAsync(PriorityType.P2, mobilUser.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + selectedVeri, mobilUser.KullaniciFirma.FirmaSqlKullaniciAdi, mobilUser.KullaniciFirma.FirmaSqlSifre, faturaKayitNo);
                         // The list is replaced before checking the response, so a failed or empty
                         // query shows an empty grid rather than the previous invoice's lines.
                         MyFaturaListesi = new ObservableCollection<FaturaDetayListesi>();

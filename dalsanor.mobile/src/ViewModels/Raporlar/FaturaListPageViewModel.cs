@@ -90,8 +90,8 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                 try
                 {
                     IsBusy = true;
-                    MobilKullanicilarBase child = await GetMobilUser();
-                    BaseResponse<FaturaListesi> res = await cariharservices.UpdateCariHarFaturaOnayAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, MikroDb, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre, row.ChaKayitNo.ToString());
+                    MobilKullanicilarBase mobilUser = await GetMobilUser();
+                    BaseResponse<FaturaListesi> res = await cariharservices.UpdateCariHarFaturaOnayAsync(PriorityType.P2, mobilUser.KullaniciFirma.FirmaSqlAdi, MikroDb, mobilUser.KullaniciFirma.FirmaSqlKullaniciAdi, mobilUser.KullaniciFirma.FirmaSqlSifre, row.ChaKayitNo.ToString());
                     IsBusy = false;
                     if (!res.Result)
                     {
@@ -124,9 +124,9 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         /// <summary>
         /// faturatipi 0 is sales, 1 purchase; harekettipi 0 keeps normal (not return) invoices.
         /// </summary>
-        protected override Task<BaseResponse<List<FaturaListesi>>> FaturalariGetir(MobilKullanicilarBase child, string cariKod)
+        protected override Task<BaseResponse<List<FaturaListesi>>> FaturalariGetir(MobilKullanicilarBase mobilUser, string cariKod)
         {
-            return cariharservices.GetFaturaListesiAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, MikroDb, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre,
+            return cariharservices.GetFaturaListesiAsync(PriorityType.P2, mobilUser.KullaniciFirma.FirmaSqlAdi, MikroDb, mobilUser.KullaniciFirma.FirmaSqlKullaniciAdi, mobilUser.KullaniciFirma.FirmaSqlSifre,
                 cariKod, IlkTarih.ToString("dd.MM.yyyy"), SonTarih.ToString("dd.MM.yyyy"), ChkAlisFaturasi ? 1 : 0, 0);
         }
 

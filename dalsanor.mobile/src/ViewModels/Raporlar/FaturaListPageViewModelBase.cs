@@ -86,15 +86,15 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     await InternetYok();
                     return;
                 }
-                MobilKullanicilarBase child = await GetMobilUser();
-                if (child == null)
+                MobilKullanicilarBase mobilUser = await GetMobilUser();
+                if (mobilUser == null)
                 {
                     IsBusy = false;
                     return;
                 }
                 string cariKod = MyCariModel == null ? Myparams.KullaniciParams.CariKoduVarsayilan : MyCariModel.SingleSelectCariHesap.CariHesapKodu;
 
-                BaseResponse<List<FaturaListesi>> fatList = await FaturalariGetir(child, cariKod);
+                BaseResponse<List<FaturaListesi>> fatList = await FaturalariGetir(mobilUser, cariKod);
                 MyFaturaListesi = new ObservableCollection<FaturaListesi>();
                 if (fatList.Result && fatList.Message == "succses" && fatList.Data != null)
                 {
@@ -181,7 +181,7 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         }
 
         /// <summary>The service's list of the customer's invoices of this report for the date range.</summary>
-        protected abstract Task<BaseResponse<List<FaturaListesi>>> FaturalariGetir(MobilKullanicilarBase child, string cariKod);
+        protected abstract Task<BaseResponse<List<FaturaListesi>>> FaturalariGetir(MobilKullanicilarBase mobilUser, string cariKod);
 
         protected abstract Task InternetYok();
 

@@ -68,9 +68,9 @@ namespace dalsanor.mobile.ViewModels.Raporlar
         /// <summary>
         /// The free-product sales invoices; faturatipi 0 is sales, harekettipi 0 normal.
         /// </summary>
-        protected override Task<BaseResponse<List<FaturaListesi>>> FaturalariGetir(MobilKullanicilarBase child, string cariKod)
+        protected override Task<BaseResponse<List<FaturaListesi>>> FaturalariGetir(MobilKullanicilarBase mobilUser, string cariKod)
         {
-            return cariharservices.GetFreeProductInvoiceListAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, MikroDb, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre,
+            return cariharservices.GetFreeProductInvoiceListAsync(PriorityType.P2, mobilUser.KullaniciFirma.FirmaSqlAdi, MikroDb, mobilUser.KullaniciFirma.FirmaSqlKullaniciAdi, mobilUser.KullaniciFirma.FirmaSqlSifre,
                 cariKod, IlkTarih.ToString("dd.MM.yyyy"), SonTarih.ToString("dd.MM.yyyy"), 0, 0);
         }
 

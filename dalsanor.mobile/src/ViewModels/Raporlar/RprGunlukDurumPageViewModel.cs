@@ -64,13 +64,13 @@ namespace dalsanor.mobile.ViewModels.Raporlar
                     await dialogService.ShowAlertAsync(LangModel.MsgInternetYokMessage, LangModel.MsgInternetYokTitle, LangModel.MsgInternetYokBtn);
                     return;
                 }
-                MobilKullanicilarBase child = await GetMobilUser();
-                if (child == null)
+                MobilKullanicilarBase mobilUser = await GetMobilUser();
+                if (mobilUser == null)
                 {
                     IsBusy = false;
                     return;
                 }
-                var result = await raporlarServices.GetMikroRprGunlukDurumAsync(PriorityType.P2, child.KullaniciFirma.FirmaSqlAdi, MikroDb, child.KullaniciFirma.FirmaSqlKullaniciAdi, child.KullaniciFirma.FirmaSqlSifre, RaporTarih.ToString("dd.MM.yyyy"));
+                var result = await raporlarServices.GetMikroRprGunlukDurumAsync(PriorityType.P2, mobilUser.KullaniciFirma.FirmaSqlAdi, MikroDb, mobilUser.KullaniciFirma.FirmaSqlKullaniciAdi, mobilUser.KullaniciFirma.FirmaSqlSifre, RaporTarih.ToString("dd.MM.yyyy"));
                 IsBusy = false;
                 if (result.Result && result.Data != null)
                 {

@@ -127,13 +127,13 @@ namespace dalsanor.mobile.ViewModels.Raporlar
             string ConnName = settingsService.GetValueOrDefault("selectedDB", null, null);
             // The file name is the fixed prefix joined with the selected connection name. A
             // missing setting leaves only the prefix.
-            var isettings = await localFileService.ReadFileAsString("MikroDB_V16_" + ConnName, "param");
+            var paramsJson = await localFileService.ReadFileAsString("MikroDB_V16_" + ConnName, "param");
 
             // An empty or missing file keeps the current Myparams, which by default is a new
             // instance.
-            if (!string.IsNullOrEmpty(isettings))
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(isettings);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
         }
         #endregion

@@ -85,22 +85,22 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
         {
             if (o != null)
             {
-                var myadr = o as Entry;
-                if (myadr != null)
+                var adresEntry = o as Entry;
+                if (adresEntry != null)
                 {
                     // An empty entry falls back to address 1, the same default that NumAdresNo
                     // gives.
-                    if (string.IsNullOrEmpty(myadr.Text))
+                    if (string.IsNullOrEmpty(adresEntry.Text))
                     {
-                        myadr.Text = "";
-                        NumAdresNo = myadr.Text;
+                        adresEntry.Text = "";
+                        NumAdresNo = adresEntry.Text;
                         MyAdres.AdresNo = 1;
                     }
                     else
                     {
                         // Text that is not an integer is ignored and leaves the address
                         // number as it was.
-                        if (!int.TryParse(myadr.Text, out var adresNo))
+                        if (!int.TryParse(adresEntry.Text, out var adresNo))
                             return;
                         MyAdres.AdresNo = adresNo;
                     }
@@ -109,12 +109,12 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
         });
         public ICommand PickerCariTipiSelectedCommand => new Command(async o =>
         {
-            var mySender = o as Picker;
-            if (mySender == null)
+            var picker = o as Picker;
+            if (picker == null)
                 return;
 
             // Get the selected index
-            int selectedIndex = mySender.SelectedIndex;
+            int selectedIndex = picker.SelectedIndex;
             if (selectedIndex < 0)
                 return;
             // Index 0 is customer and 1 is supplier, in the same order as MyCariTipi. The code is
@@ -508,19 +508,19 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             string MyDB = _settingsService.GetValueOrDefault("selectedDB", null);
             // The parameter file name includes the selected database name. An empty or missing
             // read leaves the default parameters in place.
-            string mydata = await _localFileService.ReadFileAsString($"MikroDB_V16_{MyDB}", "param");
-            if (!string.IsNullOrEmpty(mydata))
+            string paramsJson = await _localFileService.ReadFileAsString($"MikroDB_V16_{MyDB}", "param");
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(mydata);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
         }
         private void LoadCari()
         {
             // These numbers index the three currency lists below, so they must stay within 0..2. A
             // value outside that range throws when the list is indexed.
-            int cef = Convert.ToInt32(MyCariHesap.CariDovizCinsi);
-            int cef1 = Convert.ToInt32(MyCariHesap.CariDovizCinsi1);
-            int cef2 = Convert.ToInt32(MyCariHesap.CariDovizCinsi2);
+            int dovizNo = Convert.ToInt32(MyCariHesap.CariDovizCinsi);
+            int dovizNo1 = Convert.ToInt32(MyCariHesap.CariDovizCinsi1);
+            int dovizNo2 = Convert.ToInt32(MyCariHesap.CariDovizCinsi2);
 
             // The long name joins the two title lines with one space: "A" and "B" give "A B". With
             // no second line it is just "A".
@@ -535,9 +535,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             // Connection type 0 is named as a customer, and any other value is named as a
             // supplier.
             MyCariHesap.CariBaglantiTipiIsmi = (MyCariHesap.CariBaglantiTipi == 0) ? LangModel.CariTipiMusteri : LangModel.CariTipiSatici;
-            MyCariHesap.CariDovizIsmi = MyCariDovizCinsi1[cef];
-            MyCariHesap.CariDovizIsmi1 = MyCariDovizCinsi2[cef1];
-            MyCariHesap.CariDovizIsmi2 = MyCariDovizCinsi3[cef2];
+            MyCariHesap.CariDovizIsmi = MyCariDovizCinsi1[dovizNo];
+            MyCariHesap.CariDovizIsmi1 = MyCariDovizCinsi2[dovizNo1];
+            MyCariHesap.CariDovizIsmi2 = MyCariDovizCinsi3[dovizNo2];
 
             MyCariHesap.CariEfaturaAktif =false;
             // Convert.ToDateTime parses this text with the current culture.
@@ -573,10 +573,10 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
         {
             if (!(await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && _connectivityService.IsConnected))
                 return false;
-            var svalue = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-            if (string.IsNullOrWhiteSpace(svalue))
+            var userJson = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+            if (string.IsNullOrWhiteSpace(userJson))
                 return false;
-            var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(svalue);
+            var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
             var res = await _carihesaplarservices.SaveCariHesaplar(PriorityType.High, kullanici.KullaniciFirma.FirmaSqlAdi, "MikroDB_V16_" + _settingsService.GetValueOrDefault("selectedDB", null),
                 kullanici.KullaniciFirma.FirmaSqlKullaniciAdi, kullanici.KullaniciFirma.FirmaSqlSifre, kullanici.KullaniciEposta,
                 new CariHesapAndAdress { CariHesap = MyCariHesap, CariHesapAdresleri = new List<CariHesapAdresleri> { MyAdres } });

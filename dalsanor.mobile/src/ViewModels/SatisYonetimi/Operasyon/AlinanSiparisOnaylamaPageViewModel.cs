@@ -55,13 +55,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                             // The signed-in user is stored as JSON under this folder and key. An
                             // empty or whitespace value stops the refresh silently and shows no
                             // alert.
-                            var svalue = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-                            if (string.IsNullOrWhiteSpace(svalue))
+                            var userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                            if (string.IsNullOrWhiteSpace(userJson))
                             {
                                 IsBusy = false;
                                 return;
                             }
-                            MobilKullanicilarBase kullanici = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilKullanicilarBase>(svalue);
+                            MobilKullanicilarBase kullanici = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
                             var selectedDB = settingsService.GetValueOrDefault("selectedDB");
                             // The database name is built from the selected database setting, for
                             // example "MikroDB_V16_" followed by that value. The date bounds are
@@ -208,7 +208,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                         {
                             if (e.RowData != null)
                             {
-                                var rowData = e.RowData; if (rowData is AlinanSiparisOnay row)
+                                if (e.RowData is AlinanSiparisOnay row)
                                 {
                                     // The user chooses an action before the stored user is read.
                                     // Cancelling therefore still needs the stored user file, and
@@ -218,13 +218,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                    LangModel.MsjVazgec, LangModel.MsjSiparisSatirOnayla, LangModel.MsjSiparisSatirKapat,
                                    LangModel.MsjSiparisEvrakOnayla, LangModel.MsjSiparisEvrakKapat);
 
-                                    var svalue = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-                                    if (string.IsNullOrWhiteSpace(svalue))
+                                    var userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                                    if (string.IsNullOrWhiteSpace(userJson))
                                     {
                                         IsBusy = false;
                                         return;
                                     }
-                                    MobilKullanicilarBase kullanici = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilKullanicilarBase>(svalue);
+                                    MobilKullanicilarBase kullanici = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
                                     var selectedDB = settingsService.GetValueOrDefault("selectedDB");
                                     // The chosen label is compared by its text, so two options
                                     // with identical localized texts would both match the first
@@ -529,11 +529,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
         {
             var selectedDB = settingsService.GetValueOrDefault("selectedDB");
 
-            var myparams = await localFileService.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
+            var paramsJson = await localFileService.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
 
-            if (!string.IsNullOrEmpty(myparams))
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilParams>(myparams);
+                Myparams = Newtonsoft.Json.JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
         }
 

@@ -84,13 +84,13 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                 {
                     // The logged-in user is stored as JSON in local storage. Without it the
                     // refresh stops quietly, with no alert.
-                    string username = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
-                    if (string.IsNullOrWhiteSpace(username))
+                    string userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                    if (string.IsNullOrWhiteSpace(userJson))
                     {
                         IsBusy = false;
                         return;
                     }
-                    MobilKullanicilarBase kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(username);
+                    MobilKullanicilarBase kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
                     // The selected database name is prefixed with "MikroDB_V16_" to form the
                     // database argument. GetLoadParams uses the same prefixed name as the folder
                     // for the parameter file.
@@ -264,11 +264,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                 if (o != null)
                 {
                     object data;
-                    var item = o as GridTappedEventArgs;
-                    if (item != null)
+                    var tapArgs = o as GridTappedEventArgs;
+                    if (tapArgs != null)
                     {
 
-                        data = item.RowData;
+                        data = tapArgs.RowData;
 
                         // Check if the tapped row is not null
                         if (data != null)
@@ -281,11 +281,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                 // the per-line choices. Two or more also offer the whole-order
                                 // choices.
                                 var siplist = MyCariSiparisFoyu.Where(i => i.SipEvrakSeri == rowValue.SipEvrakSeri && i.SipEvrakSira == rowValue.SipEvrakSira && i.SipCariKodu == rowValue.SipCariKodu).ToObservableCollection();
-                                var vRes = "";
+                                var secim = "";
 
                                 if (siplist.Count == 1)
                                 {
-                                    vRes = await this.dialogService.ShowOptionsAlertAsync("Lütfen Seçim Yapınız ?",
+                                    secim = await this.dialogService.ShowOptionsAlertAsync("Lütfen Seçim Yapınız ?",
                                                                                     "Vazgeç", new string[]
                                                                                     {
                                                                                         "Seçili Satır İçin Satış İrsaliyesi Olulştur",
@@ -294,7 +294,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                 }
                                 if (siplist.Count() > 1)
                                 {
-                                    vRes = await this.dialogService.ShowOptionsAlertAsync("Lütfen Seçim Yapınız ?",
+                                    secim = await this.dialogService.ShowOptionsAlertAsync("Lütfen Seçim Yapınız ?",
                                                                                             "Vazgeç", new string[]
                                                                                             {
                                                                                                 "Seçili Satır İçin Satış İrsaliyesi Olulştur",
@@ -309,9 +309,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                 SipToSipIrsaliyeOrFatura = new SiparisToIrssaliyeOrFatura();
                                 // The switch compares the text the user picked, so every case
                                 // label must stay character for character the same as the option
-                                // strings above. If no dialog was shown, vRes stays empty and no
+                                // strings above. If no dialog was shown, secim stays empty and no
                                 // case matches.
-                                switch (vRes)
+                                switch (secim)
                                 {
                                     case "Vazgeç":
                                         break;
@@ -722,10 +722,10 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             {
                 // A customer picked on the report page is stored before the first refresh, so the
                 // load uses that customer's code instead of the default.
-                var item = navigationData as RprCariListPageViewModel;
-                if (item != null)
+                var cariListModel = navigationData as RprCariListPageViewModel;
+                if (cariListModel != null)
                 {
-                    this.MyCariModel = item;
+                    this.MyCariModel = cariListModel;
                 }
             }
             // The first load starts here rather than in the constructor, after any customer from
@@ -741,10 +741,10 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
         public async Task GetLoadParams()
         {
             string selectedDb = settingsService.GetValueOrDefault("selectedDB", null);
-            string params1 = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDb, "param");
-            if (!string.IsNullOrEmpty(params1))
+            string paramsJson = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDb, "param");
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(params1);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
 
         }
@@ -755,23 +755,23 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             // default language objects stay in use.
             if (CrossSettings.Current.Contains("language"))
             {
-                var mylanguage =
+                var langList =
                     JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                var mylanguages =
-                   mylanguage.FirstOrDefault(i => i.MobilLangPage == "SiparisSevkiyatPageLanguage");
+                var pageLang =
+                   langList.FirstOrDefault(i => i.MobilLangPage == "SiparisSevkiyatPageLanguage");
 
-                var mylanguagem =
-                   mylanguage.FirstOrDefault(i => i.MobilLangPage == "SiparisSevkiyatPageViewModelLanguage");
+                var modelLang =
+                   langList.FirstOrDefault(i => i.MobilLangPage == "SiparisSevkiyatPageViewModelLanguage");
 
                 // A page missing from the stored language list falls back to its default texts
                 // instead of null.
-                LangView = mylanguages == null
+                LangView = pageLang == null
                         ? new SiparisSevkiyatPageLanguage()
-                        : JsonConvert.DeserializeObject<SiparisSevkiyatPageLanguage>(mylanguages.MobilLangDetail);
+                        : JsonConvert.DeserializeObject<SiparisSevkiyatPageLanguage>(pageLang.MobilLangDetail);
 
-                LangModel = mylanguagem == null
+                LangModel = modelLang == null
                        ? new SiparisSevkiyatPageViewModelLanguage()
-                       : JsonConvert.DeserializeObject<SiparisSevkiyatPageViewModelLanguage>(mylanguagem.MobilLangDetail);
+                       : JsonConvert.DeserializeObject<SiparisSevkiyatPageViewModelLanguage>(modelLang.MobilLangDetail);
             }
         }
     }

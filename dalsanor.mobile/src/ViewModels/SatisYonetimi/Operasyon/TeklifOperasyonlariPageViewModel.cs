@@ -111,8 +111,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                             var e = o as GridTappedEventArgs;
                             if (e != null && e.RowData != null)
                             {
-                                var t = e.RowData as TeklifOperasyonlari;
-                                if (t != null)
+                                var teklif = e.RowData as TeklifOperasyonlari;
+                                if (teklif != null)
                                 {
                                     string action = "";
 
@@ -137,15 +137,15 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                         action = await dialogService.ShowOptionsAlertAsync(LangModel.MsjIslemler, LangModel.MsjVazgec,
                                              new string[] { LangModel.MsjTeklifGoruntule });
                                     }
-                                    var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                                    var userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
-                                    if (string.IsNullOrWhiteSpace(mobiluser))
+                                    if (string.IsNullOrWhiteSpace(userJson))
                                     {
                                         IsBusy = false;
                                         IsEnable = true;
                                         return;
                                     }
-                                    dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase muser = JsonConvert.DeserializeObject<dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase>(mobiluser);
+                                    dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase muser = JsonConvert.DeserializeObject<dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase>(userJson);
                                     var selectedDB = settingsService.GetValueOrDefault("selectedDB", null, null);
                                     if (action == LangModel.MsjVazgec)
                                     {
@@ -157,7 +157,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                     {
                                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                                         {
-                                            var result = await teklifservices.GetReportPdfUrlAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, t.TeklifEvrakSeri, t.TeklifEvrakSira.Value);
+                                            var result = await teklifservices.GetReportPdfUrlAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, teklif.TeklifEvrakSeri, teklif.TeklifEvrakSira.Value);
                                             if (!string.IsNullOrEmpty(result.Data))
                                             {
                                                 var link = new Uri(dalsanor.architecture.Helper.GlobalSettings.Instance.BaseEndPoint + "/Report/" + result.Data);
@@ -198,7 +198,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                     {
                                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                                         {//Verilen Teklif Satır Onay
-                                            var result = await teklifservices.GetVerilenTeklifOnaySatirAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, t.TeklifGuid.ToString());
+                                            var result = await teklifservices.GetVerilenTeklifOnaySatirAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, teklif.TeklifGuid.ToString());
                                             if (result.Data && result.Result)
                                             {
                                                 IsBusy = false;
@@ -223,7 +223,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                     {
                                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                                         {//Verilen Teklif Satır Kapat
-                                            var result = await teklifservices.GetVerilenTeklifSatirKapatAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, t.TeklifGuid.ToString());
+                                            var result = await teklifservices.GetVerilenTeklifSatirKapatAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, teklif.TeklifGuid.ToString());
                                             if (result.Data && result.Result)
                                             {
                                                 IsBusy = false;
@@ -248,7 +248,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                     {
                                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                                         {//Verilen Teklif Evrak Onayla
-                                            var result = await teklifservices.GetVerilenTeklifOnayEvrakAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, t.TeklifEvrakSeri, t.TeklifEvrakSira.Value, t.TeklifEvrakTarihi.Value.ToString("dd.MM.yyyy"));
+                                            var result = await teklifservices.GetVerilenTeklifOnayEvrakAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, teklif.TeklifEvrakSeri, teklif.TeklifEvrakSira.Value, teklif.TeklifEvrakTarihi.Value.ToString("dd.MM.yyyy"));
                                             if (result.Data && result.Result)
                                             {
                                                 IsBusy = false;
@@ -273,7 +273,7 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                     {
                                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                                         {//Verilen Teklif Evrak Kapat
-                                            var result = await teklifservices.GetVerilenTeklifEvrakKapatAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, t.TeklifEvrakSeri, t.TeklifEvrakSira.Value, t.TeklifEvrakTarihi.Value.ToString("dd.MM.yyyy"));
+                                            var result = await teklifservices.GetVerilenTeklifEvrakKapatAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta, teklif.TeklifEvrakSeri, teklif.TeklifEvrakSira.Value, teklif.TeklifEvrakTarihi.Value.ToString("dd.MM.yyyy"));
                                             if (result.Data && result.Result)
                                             {
                                                 IsBusy = false;
@@ -297,11 +297,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                     else if (action == LangModel.MsjSeciliSatirSipariseAktar)
                                     {
                                         SingleTeklifToSiparis = new dalsanor.mobile.Models.Mobil.TeklifToSiparis();
-                                        SingleTeklifToSiparis.TeklifSatirNo = t.TeklifSatirNo.Value;
+                                        SingleTeklifToSiparis.TeklifSatirNo = teklif.TeklifSatirNo.Value;
                                         SingleTeklifToSiparis.EvrakTarihi = DateTime.Now.Date;
                                         SingleTeklifToSiparis.TeslimTarihi = DateTime.Now.Date;
-                                        SingleTeklifToSiparis.TeklifEvrakSeri = t.TeklifEvrakSeri;
-                                        SingleTeklifToSiparis.TeklifEvrakSiraNo = t.TeklifEvrakSira.Value;
+                                        SingleTeklifToSiparis.TeklifEvrakSeri = teklif.TeklifEvrakSeri;
+                                        SingleTeklifToSiparis.TeklifEvrakSiraNo = teklif.TeklifEvrakSira.Value;
 
                                         await NavigationService.NavigateToPopupAsync<dalsanor.mobile.ViewModels.Popup.TeklifToSiparisPopupPageViewModel>(this);
                                     }
@@ -311,8 +311,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                                         SingleTeklifToSiparis.TeklifSatirNo = -1;
                                         SingleTeklifToSiparis.EvrakTarihi = DateTime.Now.Date;
                                         SingleTeklifToSiparis.TeslimTarihi = DateTime.Now.Date;
-                                        SingleTeklifToSiparis.TeklifEvrakSeri = t.TeklifEvrakSeri;
-                                        SingleTeklifToSiparis.TeklifEvrakSiraNo = t.TeklifEvrakSira.Value;
+                                        SingleTeklifToSiparis.TeklifEvrakSeri = teklif.TeklifEvrakSeri;
+                                        SingleTeklifToSiparis.TeklifEvrakSiraNo = teklif.TeklifEvrakSira.Value;
 
                                         await NavigationService.NavigateToPopupAsync<dalsanor.mobile.ViewModels.Popup.TeklifToSiparisPopupPageViewModel>(this);
                                     }
@@ -322,11 +322,11 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                         IsBusy = false;
                         IsEnable = true;
                     }
-                    catch (Exception ism)
+                    catch (Exception ex)
                     {
                         IsBusy = false;
                         IsEnable = true;
-                        await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " : " + ism.Message, LangModel.ExpTitle, LangModel.ExpBtn);
+                        await dialogService.ShowAlertAsync(LangModel.ExpMesaj + " : " + ex.Message, LangModel.ExpTitle, LangModel.ExpBtn);
                     }
                 });
             }
@@ -342,32 +342,32 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
                         IsBusy = true;
                         if (await connectivityService.IsRemoteReachable(dalsanor.architecture.Helper.GlobalSettings.Instance.SafeServisUrl, dalsanor.architecture.Helper.GlobalSettings.Instance.Port, 1000) && connectivityService.IsConnected)
                         {
-                            var mobiluser = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                            var userJson = await localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
-                            if (string.IsNullOrWhiteSpace(mobiluser))
+                            if (string.IsNullOrWhiteSpace(userJson))
                             {
                                 IsBusy = false;
                                 return;
                             }
-                            dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase muser = JsonConvert.DeserializeObject<dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase>(mobiluser);
+                            dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase muser = JsonConvert.DeserializeObject<dalsanor.mobile.Models.Mobil.Base.MobilKullanicilarBase>(userJson);
                             var selectedDB = settingsService.GetValueOrDefault("selectedDB", null, null);
 
-                            var data = "";
+                            var cariKod = "";
                             if (MyCariModel == null && !string.IsNullOrWhiteSpace(Myparams.KullaniciParams.CariKoduVarsayilan))
                             {
-                                data = Myparams.KullaniciParams.CariKoduVarsayilan;
+                                cariKod = Myparams.KullaniciParams.CariKoduVarsayilan;
                             }
                             else if (MyCariModel != null)
                             {
-                                data = MyCariModel.SingleSelectCariHesap.CariHesapKodu;
+                                cariKod = MyCariModel.SingleSelectCariHesap.CariHesapKodu;
                             }
                             else
                             {
-                                data = "";
+                                cariKod = "";
                             }
 
                             var result = await teklifservices.GetTeklifOperasyonlariListAsync(PriorityType.None, muser.KullaniciFirma.FirmaSqlAdi, $"MikroDB_V16_{selectedDB}", muser.KullaniciFirma.FirmaSqlKullaniciAdi, muser.KullaniciFirma.FirmaSqlSifre, muser.KullaniciEposta,
-                                IlkTarih.ToString("dd.MM.yyyy"), SonTarih.ToString("dd.MM.yyyy"), teklifDurum, data);
+                                IlkTarih.ToString("dd.MM.yyyy"), SonTarih.ToString("dd.MM.yyyy"), teklifDurum, cariKod);
                             MyTeklifFoyu = new System.Collections.ObjectModel.ObservableCollection<TeklifOperasyonlari>();
                             if (result.Result && result.Message == "succses")
                             {
@@ -662,17 +662,17 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
             localFileService = _localFileService;
             settingsService = _settingsService;
             teklifservices = _teklifservices;
-            System.DateTime ds;
+            System.DateTime baslangicTarihi;
             if (System.DateTime.Now.Month != 1)
             {
-                ds = new System.DateTime(System.DateTime.Now.Year, System.DateTime.Now.AddMonths(-1).Month, 1);
+                baslangicTarihi = new System.DateTime(System.DateTime.Now.Year, System.DateTime.Now.AddMonths(-1).Month, 1);
             }
             else
             {
-                ds = new System.DateTime(System.DateTime.Now.Year, 1, 1);
+                baslangicTarihi = new System.DateTime(System.DateTime.Now.Year, 1, 1);
             }
 
-            IlkTarih = ds;
+            IlkTarih = baslangicTarihi;
             SonTarih = System.DateTime.Now;
             TeklifDurum = 3;
             ChkOnaysiz = true;
@@ -734,10 +734,10 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
 
             if (navigationData != null)
             {
-                var nModel = navigationData as RprCariListPageViewModel;
-                if (nModel != null)
+                var cariListModel = navigationData as RprCariListPageViewModel;
+                if (cariListModel != null)
                 {
-                    MyCariModel = nModel;
+                    MyCariModel = cariListModel;
                     MenuRefreshCommand.Execute(null);
                 }
             }            
@@ -747,10 +747,10 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
         public async System.Threading.Tasks.Task GetLoadParams()
         {
             var selectedDB = settingsService.GetValueOrDefault("selectedDB", null, null);
-            var result = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDB, "param");
-            if (!string.IsNullOrEmpty(result))
+            var paramsJson = await localFileService.ReadFileAsString("MikroDB_V16_" + selectedDB, "param");
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<dalsanor.mobile.Models.Mobil.Base.MobilParams>(result);
+                Myparams = JsonConvert.DeserializeObject<dalsanor.mobile.Models.Mobil.Base.MobilParams>(paramsJson);
             }
         }
 
@@ -762,9 +762,9 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Operasyon
         {
             if (Plugin.Settings.CrossSettings.Current.Contains("language"))
             {
-                var r = JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<dalsanor.mobile.Models.Mobil.MobilLanguage>>(settingsService.GetValueOrDefault("language", null, null));
-                var view = r.FirstOrDefault(i => i.MobilLangPage == "TeklifOperasyonlariPageLanguage");
-                var model = r.FirstOrDefault(i => i.MobilLangPage == "TeklifOperasyonlariPageViewModelLanguage");
+                var langList = JsonConvert.DeserializeObject<System.Collections.ObjectModel.ObservableCollection<dalsanor.mobile.Models.Mobil.MobilLanguage>>(settingsService.GetValueOrDefault("language", null, null));
+                var view = langList.FirstOrDefault(i => i.MobilLangPage == "TeklifOperasyonlariPageLanguage");
+                var model = langList.FirstOrDefault(i => i.MobilLangPage == "TeklifOperasyonlariPageViewModelLanguage");
                 LangView = view != null ? JsonConvert.DeserializeObject<TeklifOperasyonlariPageLanguage>(view.MobilLangDetail) : new TeklifOperasyonlariPageLanguage();
                 LangModel = model != null ? JsonConvert.DeserializeObject<TeklifOperasyonlariPageViewModelLanguage>(model.MobilLangDetail) : new TeklifOperasyonlariPageViewModelLanguage();
             }

@@ -919,8 +919,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                         IsEnable = false;
                         // This is the same object that sits in DepoSevkHarekets, not a copy.
                         SingleDepoSevkHareket = res;
-                        var stok = await _stkServices.GetItemAsync(i => i.StokKodu == res.DepoSevkHarStokKodu);
-                        SingleStok = stok;
+                        SingleStok = await _stkServices.GetItemAsync(i => i.StokKodu == res.DepoSevkHarStokKodu);
 
                         await NavigationService.NavigateToPopupAsync<DepoSevkStokEklePopupPageViewModel>(this);
                         IsBusy = false;
@@ -973,8 +972,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                         }
                         // A document is identified by the series and number pair. The series comes
                         // from the current header, and the number comes from the entry.
-                        var add = await _deposevkozetservices.GetItemAsync(i => i.DepoSevkOzetEvrakSeri == DepoSevkOzet.DepoSevkOzetEvrakSeri && i.DepoSevkOzetEvrakSira == evrno);
-                        var res = add as DepolarArasiStokSevkOzet;
+                        var res = await _deposevkozetservices.GetItemAsync(i => i.DepoSevkOzetEvrakSeri == DepoSevkOzet.DepoSevkOzetEvrakSeri && i.DepoSevkOzetEvrakSira == evrno);
                         if (res != null)
                         {
 
@@ -992,8 +990,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                             // Both warehouse numbers stored on the document must still exist in
                             // the local warehouse table and in the lists. If one is missing, the
                             // document is not loaded.
-                            var hedefdepo = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetHedefDepo) as Depolar;
-                            var kaynakdepo = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetKaynakDepo) as Depolar;
+                            var hedefdepo = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetHedefDepo);
+                            var kaynakdepo = await _deposervices.GetItemAsync(i => i.DepoNo == res.DepoSevkOzetKaynakDepo);
                             var secilenHedef = hedefdepo == null ? null : MyHedefDepo.FirstOrDefault(i => i.DepoNo == hedefdepo.DepoNo);
                             var secilenKaynak = kaynakdepo == null ? null : MyKaynakDepo.FirstOrDefault(i => i.DepoNo == kaynakdepo.DepoNo);
                             if (secilenHedef == null || secilenKaynak == null)
@@ -1092,8 +1090,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                                 if (res != null && res.BarkodGuid != Guid.Empty)
                                 {
                                     SingleDepoSevkHareket = new DepolarArasiStokSevkHareket();
-                                    Stoklar res1 = await _stkServices.GetItemAsync(i => i.StokKodu == res.BarkodStokKodu);
-                                    SingleStok = res1;
+                                    SingleStok = await _stkServices.GetItemAsync(i => i.StokKodu == res.BarkodStokKodu);
                                     // A barcode whose stock code has no stock record ends here,
                                     // without opening the popup.
                                     if (SingleStok == null)
@@ -1425,8 +1422,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                                 if (res != null && res.BarkodGuid != Guid.Empty)
                                 {
                                     SingleDepoSevkHareket = new DepolarArasiStokSevkHareket();
-                                    var res1 = await _stkServices.GetItemAsync(i => i.StokKodu == res.BarkodStokKodu);
-                                    SingleStok = res1;
+                                    SingleStok = await _stkServices.GetItemAsync(i => i.StokKodu == res.BarkodStokKodu);
                                     if (SingleStok == null)
                                     {
                                         // The return still passes through finally, which
@@ -1495,9 +1491,9 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
             // texts. A page entry missing from the list also falls back to the default object.
             if (CrossSettings.Current.Contains("language"))
             {
-                var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
-                var vw = l.FirstOrDefault(i => i.MobilLangPage == "DepolarArasiSevkPageLanguage");
-                var mdl = l.FirstOrDefault(i => i.MobilLangPage == "DepolarArasiSevkPageViewModelLanguage");
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
+                var vw = langList.FirstOrDefault(i => i.MobilLangPage == "DepolarArasiSevkPageLanguage");
+                var mdl = langList.FirstOrDefault(i => i.MobilLangPage == "DepolarArasiSevkPageViewModelLanguage");
                 LangView = vw == null ? new language.Mobile.DepolarArasiSevkPageLanguage() : JsonConvert.DeserializeObject<language.Mobile.DepolarArasiSevkPageLanguage>(vw.MobilLangDetail);
                 LangModel = mdl == null ? new language.Mobile.DepolarArasiSevkPageViewModelLanguage() : JsonConvert.DeserializeObject<language.Mobile.DepolarArasiSevkPageViewModelLanguage>(mdl.MobilLangDetail);
             }

@@ -252,15 +252,15 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
             // created defaults.
             if (Plugin.Settings.CrossSettings.Current.Contains(("language")))
             {
-                var tempDeserializeObj = JsonConvert.DeserializeObject<ObservableCollection<dalsanor.mobile.Models.Mobil.MobilLanguage>>(_settingsService.GetValueOrDefault("language"));
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<dalsanor.mobile.Models.Mobil.MobilLanguage>>(_settingsService.GetValueOrDefault("language"));
 
-                var stok_langview = tempDeserializeObj.FirstOrDefault(i => i.MobilLangPage == "StokFiyatGorPageLanguage");
-                var stok_langmodel = tempDeserializeObj.FirstOrDefault(i => i.MobilLangPage == "StokFiyatGorPageViewModelLanguage");
+                var pageLang = langList.FirstOrDefault(i => i.MobilLangPage == "StokFiyatGorPageLanguage");
+                var modelLang = langList.FirstOrDefault(i => i.MobilLangPage == "StokFiyatGorPageViewModelLanguage");
 
                 // A page missing from the stored language list falls back to a default instance,
                 // so the alert texts are never read from null.
-                LangView = stok_langview != null ? JsonConvert.DeserializeObject<StokFiyatGorPageLanguage>(stok_langview.MobilLangDetail) : new StokFiyatGorPageLanguage();
-                LangModel = stok_langmodel != null ? JsonConvert.DeserializeObject<StokFiyatGorPageViewModelLanguage>(stok_langmodel.MobilLangDetail) : new StokFiyatGorPageViewModelLanguage();
+                LangView = pageLang != null ? JsonConvert.DeserializeObject<StokFiyatGorPageLanguage>(pageLang.MobilLangDetail) : new StokFiyatGorPageLanguage();
+                LangModel = modelLang != null ? JsonConvert.DeserializeObject<StokFiyatGorPageViewModelLanguage>(modelLang.MobilLangDetail) : new StokFiyatGorPageViewModelLanguage();
             }
         }
 
@@ -278,17 +278,17 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Evrak
                 // and the method returns null.
                 if (await _connectivityService.IsRemoteReachable(GlobalSettings.Instance.SafeServisUrl, GlobalSettings.Instance.Port, 1000) && _connectivityService.IsConnected)
                 {
-                    var tempmobiluser = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
+                    var userJson = await _localFileService.ReadFileAsString("Emfyazilim", "mobileuser");
 
                     // Without a stored signed-in user there is no company or e-mail to query with,
                     // so the method returns null without showing an alert.
-                    if (string.IsNullOrWhiteSpace(tempmobiluser))
+                    if (string.IsNullOrWhiteSpace(userJson))
                     {
                         IsBusy = false;
                         return null;
                     }
 
-                    var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(tempmobiluser);
+                    var kullanici = JsonConvert.DeserializeObject<MobilKullanicilarBase>(userJson);
 
                     var selectedDB = _settingsService.GetValueOrDefault("selectedDB");
 

@@ -217,13 +217,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Kartlar
             // The file name is built from the selected database key, so each database keeps its
             // own parameter file; if no database is selected, the key part is empty or null and a
             // file of that shape is read.
-            var path = await _localFileService.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
+            var paramsJson = await _localFileService.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
 
             // On an empty or missing file the current Myparams stays as it is (a fresh MobilParams
             // from the getter if nothing was loaded before), rather than being reset.
-            if (!string.IsNullOrEmpty(path))
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(path);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
         }
         #endregion

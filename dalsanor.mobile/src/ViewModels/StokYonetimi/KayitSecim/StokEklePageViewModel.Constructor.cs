@@ -48,12 +48,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
             var MyDB = settingsService.GetValueOrDefault("selectedDB", null);
             // The parameter file name depends on the currently selected database key stored in
             // settings.
-            var myparamsettings = await localFileService.ReadFileAsString("MikroDB_V16_" + MyDB, "param");
+            var paramsJson = await localFileService.ReadFileAsString("MikroDB_V16_" + MyDB, "param");
             // If the file is missing or empty, Myparams keeps its previous value, which is null on
             // first load.
-            if (!string.IsNullOrEmpty(myparamsettings))
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(myparamsettings);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
         }
 
@@ -104,13 +104,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
             // Without a stored "language" entry, LangView and LangModel stay null.
             if (CrossSettings.Current.Contains("language"))
             {
-                var getLanguageData = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                var getstokeklepopuppage = getLanguageData.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageLanguage");
-                var getstokeklepopuppageviewmodel = getLanguageData.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageViewModelLanguage");
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
+                var pageLang = langList.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageLanguage");
+                var modelLang = langList.FirstOrDefault(i => i.MobilLangPage == "StokEklePopupPageViewModelLanguage");
                 // If the page has no translation entry, empty language objects are used instead,
                 // so bindings have a non-null source.
-                LangView = getstokeklepopuppage != null ? JsonConvert.DeserializeObject<StokEklePopupPageLanguage>(getstokeklepopuppage.MobilLangDetail) : new StokEklePopupPageLanguage();
-                LangModel = getstokeklepopuppageviewmodel != null ? JsonConvert.DeserializeObject<StokEklePopupPageViewModelLanguage>(getstokeklepopuppageviewmodel.MobilLangDetail) : new StokEklePopupPageViewModelLanguage();
+                LangView = pageLang != null ? JsonConvert.DeserializeObject<StokEklePopupPageLanguage>(pageLang.MobilLangDetail) : new StokEklePopupPageLanguage();
+                LangModel = modelLang != null ? JsonConvert.DeserializeObject<StokEklePopupPageViewModelLanguage>(modelLang.MobilLangDetail) : new StokEklePopupPageViewModelLanguage();
 
             }
         }

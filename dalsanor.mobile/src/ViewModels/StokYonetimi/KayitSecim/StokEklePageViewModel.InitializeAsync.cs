@@ -138,7 +138,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     MyStokHizMasIsk.VergiTutar = MyStokHizMasIsk.Tutar * MyStokHizMasIsk.VergiYuzde / 100;
                     // Builds the unit-of-measure choices from the card's four unit slots. The same
                     // construction is repeated in each edit path below.
-                    ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                    ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
                     // A slot is listed only when its name is not null, empty or white space. Blank
                     // slots are skipped, so the list holds between 0 and 4 entries.
@@ -146,7 +146,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     {
                         // BirimBntr keeps the slot number 1–4 rather than the list position. If
                         // slot 2 is blank and slot 3 is filled, list index 1 holds BirimBntr 3.
-                        ırs.Add(new Birimler()
+                        birimler.Add(new Birimler()
                         {
                             BirimAdi = model.SingleStok.StokBirim1Ad,
                             BirimKatsayisi = model.SingleStok.StokBirim1KatSayi,
@@ -157,7 +157,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
 
                     if (!string.IsNullOrWhiteSpace(model.SingleStok.StokBirim2Ad))
                     {
-                        ırs.Add(new Birimler()
+                        birimler.Add(new Birimler()
                         {
                             BirimAdi = model.SingleStok.StokBirim2Ad,
                             BirimKatsayisi = model.SingleStok.StokBirim2KatSayi,
@@ -168,7 +168,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
 
                     if (!string.IsNullOrWhiteSpace(model.SingleStok.StokBirim3Ad))
                     {
-                        ırs.Add(new Birimler()
+                        birimler.Add(new Birimler()
                         {
                             BirimAdi = model.SingleStok.StokBirim3Ad,
                             BirimKatsayisi = model.SingleStok.StokBirim3KatSayi,
@@ -179,7 +179,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
 
                     if (!string.IsNullOrWhiteSpace(model.SingleStok.StokBirim4Ad))
                     {
-                        ırs.Add(new Birimler()
+                        birimler.Add(new Birimler()
                         {
                             BirimAdi = model.SingleStok.StokBirim4Ad,
                             BirimKatsayisi = model.SingleStok.StokBirim4KatSayi,
@@ -190,7 +190,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
 
                     // The collection is assigned whole, after it is filled, so the picker receives
                     // it in one change.
-                    Birimlers = ırs;
+                    Birimlers = birimler;
                     // Selects list index 0, the first non-blank unit. This is not necessarily slot
                     // 1 if slot 1 had no name. When no slot has a name, the list is empty and
                     // index 0 points at nothing.
@@ -210,13 +210,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                         // The matrix decides which of the six discount slots receive the card's
                         // default rate, and in what order. A slot listed twice is simply written
                         // twice with the same value.
-                        foreach (object İskonto in Myparams.KullaniciParams.IskontoMatrisi)
+                        foreach (object iskontoNo in Myparams.KullaniciParams.IskontoMatrisi)
                         {
                             // Each entry goes through Convert.ToByte. Numbers from 0 to 255 and
                             // numeric strings convert. A negative value or one above 255 throws
                             // OverflowException, and non-numeric text throws FormatException.
                             // Values other than 1–6 fall to default and are ignored.
-                            switch (Convert.ToByte(İskonto))
+                            switch (Convert.ToByte(iskontoNo))
                             {
                                 case 1:
                                     // IskontoYuzde1 is nullable and read with .Value, so a
@@ -319,57 +319,57 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     {
                         // Looks up the stock card by the line's stock code. On this path the
                         // fetched card also replaces SingleStok.
-                        var sng = await stkServices.GetItemAsync(i => i.StokKodu == sipModel.SingleSelectStok.SipStokKodu);
-                        SingleStok = sng;
-                        ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                        var stokKarti = await stkServices.GetItemAsync(i => i.StokKodu == sipModel.SingleSelectStok.SipStokKodu);
+                        SingleStok = stokKarti;
+                        ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
                         // The unit list is built with the same slot rules as the new-line path. A
                         // blank name skips the slot, and BirimBntr keeps the slot number.
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim1Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim1Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim1Ad,
-                                BirimKatsayisi = sng.StokBirim1KatSayi,
+                                BirimAdi = stokKarti.StokBirim1Ad,
+                                BirimKatsayisi = stokKarti.StokBirim1KatSayi,
                                 BirimBntr = 1,
-                                BirimNetAgirlik = sng.StokBirim1Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim1Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim2Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim2Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim2Ad,
-                                BirimKatsayisi = sng.StokBirim2KatSayi,
+                                BirimAdi = stokKarti.StokBirim2Ad,
+                                BirimKatsayisi = stokKarti.StokBirim2KatSayi,
                                 BirimBntr = 2,
-                                BirimNetAgirlik = sng.StokBirim2Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim2Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim3Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim3Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim3Ad,
-                                BirimKatsayisi = sng.StokBirim3KatSayi,
+                                BirimAdi = stokKarti.StokBirim3Ad,
+                                BirimKatsayisi = stokKarti.StokBirim3KatSayi,
                                 BirimBntr = 3,
-                                BirimNetAgirlik = sng.StokBirim3Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim3Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim4Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim4Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim4Ad,
-                                BirimKatsayisi = sng.StokBirim4KatSayi,
+                                BirimAdi = stokKarti.StokBirim4Ad,
+                                BirimKatsayisi = stokKarti.StokBirim4KatSayi,
                                 BirimBntr = 4,
-                                BirimNetAgirlik = sng.StokBirim4Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim4Agirlik,
                             });
                         }
 
-                        Birimlers = ırs;
+                        Birimlers = birimler;
 
                         // The display strings are written only after Birimlers is set, and all of
                         // them come from the values copied synchronously above.
@@ -446,56 +446,56 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     // not wait for the card lookup or the recalculation.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var sng = await stkServices.GetItemAsync(i => i.StokKodu == teklifModel.SingleTeklifStokDetay.TekStokKodu);
+                        var stokKarti = await stkServices.GetItemAsync(i => i.StokKodu == teklifModel.SingleTeklifStokDetay.TekStokKodu);
                         // As on the order path, the fetched card replaces SingleStok.
-                        SingleStok = sng;
-                        ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                        SingleStok = stokKarti;
+                        ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim1Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim1Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim1Ad,
-                                BirimKatsayisi = sng.StokBirim1KatSayi,
+                                BirimAdi = stokKarti.StokBirim1Ad,
+                                BirimKatsayisi = stokKarti.StokBirim1KatSayi,
                                 BirimBntr = 1,
-                                BirimNetAgirlik = sng.StokBirim1Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim1Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim2Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim2Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim2Ad,
-                                BirimKatsayisi = sng.StokBirim2KatSayi,
+                                BirimAdi = stokKarti.StokBirim2Ad,
+                                BirimKatsayisi = stokKarti.StokBirim2KatSayi,
                                 BirimBntr = 2,
-                                BirimNetAgirlik = sng.StokBirim2Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim2Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim3Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim3Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim3Ad,
-                                BirimKatsayisi = sng.StokBirim3KatSayi,
+                                BirimAdi = stokKarti.StokBirim3Ad,
+                                BirimKatsayisi = stokKarti.StokBirim3KatSayi,
                                 BirimBntr = 3,
-                                BirimNetAgirlik = sng.StokBirim3Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim3Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim4Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim4Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim4Ad,
-                                BirimKatsayisi = sng.StokBirim4KatSayi,
+                                BirimAdi = stokKarti.StokBirim4Ad,
+                                BirimKatsayisi = stokKarti.StokBirim4KatSayi,
                                 BirimBntr = 4,
-                                BirimNetAgirlik = sng.StokBirim4Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim4Agirlik,
                             });
                         }
 
-                        Birimlers = ırs;
+                        Birimlers = birimler;
 
                         NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                         NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -570,54 +570,54 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     {
                         // The fetched card is not stored in SingleStok on this path; only its unit
                         // slots are used.
-                        var sng = await stkServices.GetItemAsync(i => i.StokKodu == IrsModel.SingleSelectSthDetay.SthStokKodu);
-                        ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                        var stokKarti = await stkServices.GetItemAsync(i => i.StokKodu == IrsModel.SingleSelectSthDetay.SthStokKodu);
+                        ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim1Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim1Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim1Ad,
-                                BirimKatsayisi = sng.StokBirim1KatSayi,
+                                BirimAdi = stokKarti.StokBirim1Ad,
+                                BirimKatsayisi = stokKarti.StokBirim1KatSayi,
                                 BirimBntr = 1,
-                                BirimNetAgirlik = sng.StokBirim1Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim1Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim2Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim2Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim2Ad,
-                                BirimKatsayisi = sng.StokBirim2KatSayi,
+                                BirimAdi = stokKarti.StokBirim2Ad,
+                                BirimKatsayisi = stokKarti.StokBirim2KatSayi,
                                 BirimBntr = 2,
-                                BirimNetAgirlik = sng.StokBirim2Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim2Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim3Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim3Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim3Ad,
-                                BirimKatsayisi = sng.StokBirim3KatSayi,
+                                BirimAdi = stokKarti.StokBirim3Ad,
+                                BirimKatsayisi = stokKarti.StokBirim3KatSayi,
                                 BirimBntr = 3,
-                                BirimNetAgirlik = sng.StokBirim3Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim3Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim4Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim4Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim4Ad,
-                                BirimKatsayisi = sng.StokBirim4KatSayi,
+                                BirimAdi = stokKarti.StokBirim4Ad,
+                                BirimKatsayisi = stokKarti.StokBirim4KatSayi,
                                 BirimBntr = 4,
-                                BirimNetAgirlik = sng.StokBirim4Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim4Agirlik,
                             });
                         }
 
-                        Birimlers = ırs;
+                        Birimlers = birimler;
 
                         NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                         NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -684,54 +684,54 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     // Queued to the main thread, like the other edit paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var sng = await stkServices.GetItemAsync(i => i.StokKodu == FtrModel.SingleSelectSthDetay.SthStokKodu);
-                        ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                        var stokKarti = await stkServices.GetItemAsync(i => i.StokKodu == FtrModel.SingleSelectSthDetay.SthStokKodu);
+                        ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim1Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim1Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim1Ad,
-                                BirimKatsayisi = sng.StokBirim1KatSayi,
+                                BirimAdi = stokKarti.StokBirim1Ad,
+                                BirimKatsayisi = stokKarti.StokBirim1KatSayi,
                                 BirimBntr = 1,
-                                BirimNetAgirlik = sng.StokBirim1Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim1Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim2Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim2Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim2Ad,
-                                BirimKatsayisi = sng.StokBirim2KatSayi,
+                                BirimAdi = stokKarti.StokBirim2Ad,
+                                BirimKatsayisi = stokKarti.StokBirim2KatSayi,
                                 BirimBntr = 2,
-                                BirimNetAgirlik = sng.StokBirim2Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim2Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim3Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim3Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim3Ad,
-                                BirimKatsayisi = sng.StokBirim3KatSayi,
+                                BirimAdi = stokKarti.StokBirim3Ad,
+                                BirimKatsayisi = stokKarti.StokBirim3KatSayi,
                                 BirimBntr = 3,
-                                BirimNetAgirlik = sng.StokBirim3Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim3Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim4Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim4Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim4Ad,
-                                BirimKatsayisi = sng.StokBirim4KatSayi,
+                                BirimAdi = stokKarti.StokBirim4Ad,
+                                BirimKatsayisi = stokKarti.StokBirim4KatSayi,
                                 BirimBntr = 4,
-                                BirimNetAgirlik = sng.StokBirim4Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim4Agirlik,
                             });
                         }
 
-                        Birimlers = ırs;
+                        Birimlers = birimler;
 
                         NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                         NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -798,54 +798,54 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     // Queued to the main thread, like the other edit paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var sng = await stkServices.GetItemAsync(i => i.StokKodu == AlisIrsModel.SingleSelectSthDetay.SthStokKodu);
-                        ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                        var stokKarti = await stkServices.GetItemAsync(i => i.StokKodu == AlisIrsModel.SingleSelectSthDetay.SthStokKodu);
+                        ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim1Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim1Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim1Ad,
-                                BirimKatsayisi = sng.StokBirim1KatSayi,
+                                BirimAdi = stokKarti.StokBirim1Ad,
+                                BirimKatsayisi = stokKarti.StokBirim1KatSayi,
                                 BirimBntr = 1,
-                                BirimNetAgirlik = sng.StokBirim1Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim1Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim2Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim2Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim2Ad,
-                                BirimKatsayisi = sng.StokBirim2KatSayi,
+                                BirimAdi = stokKarti.StokBirim2Ad,
+                                BirimKatsayisi = stokKarti.StokBirim2KatSayi,
                                 BirimBntr = 2,
-                                BirimNetAgirlik = sng.StokBirim2Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim2Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim3Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim3Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim3Ad,
-                                BirimKatsayisi = sng.StokBirim3KatSayi,
+                                BirimAdi = stokKarti.StokBirim3Ad,
+                                BirimKatsayisi = stokKarti.StokBirim3KatSayi,
                                 BirimBntr = 3,
-                                BirimNetAgirlik = sng.StokBirim3Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim3Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim4Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim4Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim4Ad,
-                                BirimKatsayisi = sng.StokBirim4KatSayi,
+                                BirimAdi = stokKarti.StokBirim4Ad,
+                                BirimKatsayisi = stokKarti.StokBirim4KatSayi,
                                 BirimBntr = 4,
-                                BirimNetAgirlik = sng.StokBirim4Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim4Agirlik,
                             });
                         }
 
-                        Birimlers = ırs;
+                        Birimlers = birimler;
                         NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                         NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                         NumTutar = MyStokHizMasIsk.Tutar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
@@ -911,54 +911,54 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     // Queued to the main thread, like the other edit paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var sng = await stkServices.GetItemAsync(i => i.StokKodu == AlisFtrModel.SingleSelectSthDetay.SthStokKodu);
-                        ObservableCollection<Birimler> ırs = new ObservableCollection<Birimler>();
+                        var stokKarti = await stkServices.GetItemAsync(i => i.StokKodu == AlisFtrModel.SingleSelectSthDetay.SthStokKodu);
+                        ObservableCollection<Birimler> birimler = new ObservableCollection<Birimler>();
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim1Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim1Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim1Ad,
-                                BirimKatsayisi = sng.StokBirim1KatSayi,
+                                BirimAdi = stokKarti.StokBirim1Ad,
+                                BirimKatsayisi = stokKarti.StokBirim1KatSayi,
                                 BirimBntr = 1,
-                                BirimNetAgirlik = sng.StokBirim1Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim1Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim2Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim2Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim2Ad,
-                                BirimKatsayisi = sng.StokBirim2KatSayi,
+                                BirimAdi = stokKarti.StokBirim2Ad,
+                                BirimKatsayisi = stokKarti.StokBirim2KatSayi,
                                 BirimBntr = 2,
-                                BirimNetAgirlik = sng.StokBirim2Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim2Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim3Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim3Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim3Ad,
-                                BirimKatsayisi = sng.StokBirim3KatSayi,
+                                BirimAdi = stokKarti.StokBirim3Ad,
+                                BirimKatsayisi = stokKarti.StokBirim3KatSayi,
                                 BirimBntr = 3,
-                                BirimNetAgirlik = sng.StokBirim3Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim3Agirlik,
                             });
                         }
 
-                        if (!string.IsNullOrWhiteSpace(sng.StokBirim4Ad))
+                        if (!string.IsNullOrWhiteSpace(stokKarti.StokBirim4Ad))
                         {
-                            ırs.Add(new Birimler()
+                            birimler.Add(new Birimler()
                             {
-                                BirimAdi = sng.StokBirim4Ad,
-                                BirimKatsayisi = sng.StokBirim4KatSayi,
+                                BirimAdi = stokKarti.StokBirim4Ad,
+                                BirimKatsayisi = stokKarti.StokBirim4KatSayi,
                                 BirimBntr = 4,
-                                BirimNetAgirlik = sng.StokBirim4Agirlik,
+                                BirimNetAgirlik = stokKarti.StokBirim4Agirlik,
                             });
                         }
 
-                        Birimlers = ırs;
+                        Birimlers = birimler;
 
                         NumMiktar = MyStokHizMasIsk.Miktar.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);
                         NumBirimFiyat = MyStokHizMasIsk.BirimFiyat.ToString(Myparams.KullaniciParams.DecimalHaneSayisi);

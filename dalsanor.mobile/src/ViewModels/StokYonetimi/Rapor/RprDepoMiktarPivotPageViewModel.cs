@@ -393,9 +393,9 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
         {
             if (CrossSettings.Current.Contains("language"))
             {
-                var l = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
-                var vw = l.FirstOrDefault(i => i.MobilLangPage == "RprDepoMiktarPivotPageLanguage");
-                var mdl = l.FirstOrDefault(i => i.MobilLangPage == "RprDepoMiktarPivotPageViewModelLanguage");
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
+                var vw = langList.FirstOrDefault(i => i.MobilLangPage == "RprDepoMiktarPivotPageLanguage");
+                var mdl = langList.FirstOrDefault(i => i.MobilLangPage == "RprDepoMiktarPivotPageViewModelLanguage");
                 LangView = vw == null ? new RprDepoMiktarPivotPageLanguage() : JsonConvert.DeserializeObject<RprDepoMiktarPivotPageLanguage>(vw.MobilLangDetail);
                 LangModel = mdl == null ? new RprDepoMiktarPivotPageViewModelLanguage() : JsonConvert.DeserializeObject<RprDepoMiktarPivotPageViewModelLanguage>(mdl.MobilLangDetail);
             }

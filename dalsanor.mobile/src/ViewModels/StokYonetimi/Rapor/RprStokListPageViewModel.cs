@@ -106,13 +106,13 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
             Device.BeginInvokeOnMainThread(async () =>
             {
                 // Without a selected database name, Myparams keeps its default instance.
-                var paramname = settingsService.GetValueOrDefault("selectedDB", "", null);
-                if (!string.IsNullOrWhiteSpace(paramname))
+                var selectedDB = settingsService.GetValueOrDefault("selectedDB", "", null);
+                if (!string.IsNullOrWhiteSpace(selectedDB))
                 {
-                    var dbsetting = await localFileService.ReadFileAsString($"MikroDB_V16_{paramname}", "param");
-                    if (!string.IsNullOrWhiteSpace(dbsetting))
+                    var paramsJson = await localFileService.ReadFileAsString($"MikroDB_V16_{selectedDB}", "param");
+                    if (!string.IsNullOrWhiteSpace(paramsJson))
                     {
-                        Myparams = JsonConvert.DeserializeObject<MobilParams>(dbsetting);
+                        Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
                     }
                 }
 
@@ -201,8 +201,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                                     // Both sides are upper-cased so the match ignores case. A
                                     // filter of "vid" matches a name containing "VIDA" or a code
                                     // containing "Vid".
-                                    var res = await stkServices.GetItemsAsync(i => i.StokIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
@@ -222,16 +221,14 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             case StokAramaTipi.StokAnaGrupKodIsim:
                                 if (!string.IsNullOrWhiteSpace(AramaFiltre))
                                 {
-                                    var res = await stkServices.GetItemsAsync(i => i.StokAnaGrupIsim.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokAnaGrupKod.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokAnaGrupIsim.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokAnaGrupKod.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
                                 {
                                     // Every search type other than code/name loads its whole
                                     // result at once, and load-more ignores these types.
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -239,14 +236,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             case StokAramaTipi.StokAltGrupKodIsim:
                                 if (!string.IsNullOrWhiteSpace(AramaFiltre))
                                 {
-                                    var res = await stkServices.GetItemsAsync(i => i.StokAltGrupIsim.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokAltGrupKod.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokAltGrupIsim.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokAltGrupKod.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
                                 {
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -254,14 +249,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             case StokAramaTipi.StokKategoriKodIsim:
                                 if (!string.IsNullOrWhiteSpace(AramaFiltre))
                                 {
-                                    var res = await stkServices.GetItemsAsync(i => i.StokKategoriIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokKategoriKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokKategoriIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokKategoriKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
                                 {
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -269,14 +262,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             case StokAramaTipi.StokReyonKodIsim:
                                 if (!string.IsNullOrWhiteSpace(AramaFiltre))
                                 {
-                                    var res = await stkServices.GetItemsAsync(i => i.StokReyonIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokReyonKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokReyonIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokReyonKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
                                 {
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -284,14 +275,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             case StokAramaTipi.StokMarkaKodIsim:
                                 if (!string.IsNullOrWhiteSpace(AramaFiltre))
                                 {
-                                    var res = await stkServices.GetItemsAsync(i => i.StokMarkaIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokMarkaKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokMarkaIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokMarkaKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
                                 {
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -303,22 +292,19 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                                     // is then used as a contains filter, so codes that include it
                                     // as a substring are listed too.
                                     var barkodres = await barkodservices.GetItemAsync(i => i.Barkod == AramaFiltre);
-                                    var stkbrkdres = barkodres;
-                                    if (stkbrkdres == null)
+                                    if (barkodres == null)
                                     {
                                         MyStokList = new ObservableCollection<Stoklar>();
                                     }
                                     else
                                     {
-                                        var res = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(stkbrkdres.BarkodStokKodu.ToUpper()));
-                                        MyStokList = res;
+                                        MyStokList = await stkServices.GetItemsAsync(i => i.StokKodu.ToUpper().Contains(barkodres.BarkodStokKodu.ToUpper()));
                                     }
 
                                 }
                                 else
                                 {
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -326,14 +312,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             default:
                                 if (!string.IsNullOrWhiteSpace(AramaFiltre))
                                 {
-                                    var res = await stkServices.GetItemsAsync(i => i.StokIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(i => i.StokIsmi.ToUpper().Contains(AramaFiltre.ToUpper()) || i.StokKodu.ToUpper().Contains(AramaFiltre.ToUpper()));
 
                                 }
                                 else
                                 {
-                                    var res = await stkServices.GetItemsAsync(null);
-                                    MyStokList = res;
+                                    MyStokList = await stkServices.GetItemsAsync(null);
                                 }
                                 IsEnable = false;
                                 IsBusy = true;
@@ -422,7 +406,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                             {
                                 // Only items whose detail tracking value is 1 or 2 offer the
                                 // lot/batch report. Tapping any other item does nothing.
-                                if (stk.StokDetayTakip == 1 || stk.StokDetayTakip == 2)
+                                if (stk.StokDetayTakip == (int)Models.Enums.StokDetayTakipTipi.PartiTakibi || stk.StokDetayTakip == (int)Models.Enums.StokDetayTakipTipi.LotTakibi)
                                 {
                                     var response = await dialogService.ShowOptionsAlertAsync(LangModel.MsgPartiLotDetayTitle, LangModel.MsgPartiLotDetayVazgeç, new string[] { LangModel.MsgPartiLotDetayRpr });
                                     IsBusy = true;
@@ -459,11 +443,11 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
 
             if (CrossSettings.Current.Contains("language"))
             {
-                var stringlang = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
-                var langviewsubmodel = stringlang.FirstOrDefault(i => i.MobilLangPage == nameof(RprStokListPageLanguage));
-                var langmodelsubmodel = stringlang.FirstOrDefault(i => i.MobilLangPage == nameof(RprStokListPageViewModelLanguage));
-                LangView = langviewsubmodel != null ? JsonConvert.DeserializeObject<RprStokListPageLanguage>(langviewsubmodel.MobilLangDetail) : new RprStokListPageLanguage();
-                LangModel = langmodelsubmodel != null ? JsonConvert.DeserializeObject<RprStokListPageViewModelLanguage>(langmodelsubmodel.MobilLangDetail) : new RprStokListPageViewModelLanguage();
+                var langList = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(settingsService.GetValueOrDefault("language", null));
+                var pageLang = langList.FirstOrDefault(i => i.MobilLangPage == nameof(RprStokListPageLanguage));
+                var modelLang = langList.FirstOrDefault(i => i.MobilLangPage == nameof(RprStokListPageViewModelLanguage));
+                LangView = pageLang != null ? JsonConvert.DeserializeObject<RprStokListPageLanguage>(pageLang.MobilLangDetail) : new RprStokListPageLanguage();
+                LangModel = modelLang != null ? JsonConvert.DeserializeObject<RprStokListPageViewModelLanguage>(modelLang.MobilLangDetail) : new RprStokListPageViewModelLanguage();
                 var count = await stkServices.GetCountData();
                 // The total stock row count is appended to the title. A count of 250 turns "Title"
                 // into "Title (250)".

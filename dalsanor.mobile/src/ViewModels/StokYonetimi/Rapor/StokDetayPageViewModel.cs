@@ -202,10 +202,9 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                         {
                             // The product is matched on the stock code stored in the barcode
                             // definition, not on the barcode text itself.
-                            var p = await _stkServices.GetItemAsync(i => i.StokKodu == barkod.BarkodStokKodu);
                             // MyStok is assigned the lookup result directly, so a null here resets
                             // the getter to a fresh empty Stoklar on next read.
-                            MyStok = p;
+                            MyStok = await _stkServices.GetItemAsync(i => i.StokKodu == barkod.BarkodStokKodu);
                             // The lot is looked up only when the barcode carries a lot code;
                             // otherwise no lot is shown.
                             MyParti = null;
@@ -214,8 +213,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                                 // A lot is identified by lot code, lot number and stock code
                                 // together; matching on the lot code alone could pick another
                                 // product's lot.
-                                var parti = await _partiservice.GetItemAsync(i => i.PartiKodu == barkod.BarkodPartiKodu && i.PartiLotNo == barkod.BarkodPartLotNo && i.PartiStokKodu == barkod.BarkodStokKodu);
-                                MyParti = parti;
+                                MyParti = await _partiservice.GetItemAsync(i => i.PartiKodu == barkod.BarkodPartiKodu && i.PartiLotNo == barkod.BarkodPartLotNo && i.PartiStokKodu == barkod.BarkodStokKodu);
                             }
                         }
                         
@@ -252,13 +250,11 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                 IsEnable = true;
                 return;
             }
-            var p = await _stkServices.GetItemAsync(i => i.StokKodu == barkod.BarkodStokKodu);
-            MyStok = p;
+            MyStok = await _stkServices.GetItemAsync(i => i.StokKodu == barkod.BarkodStokKodu);
             MyParti = null;
             if (!string.IsNullOrWhiteSpace(barkod.BarkodPartiKodu))
             {
-                var parti = await _partiservice.GetItemAsync(i => i.PartiKodu == barkod.BarkodPartiKodu && i.PartiLotNo == barkod.BarkodPartLotNo && i.PartiStokKodu == barkod.BarkodStokKodu);
-                MyParti = parti;
+                MyParti = await _partiservice.GetItemAsync(i => i.PartiKodu == barkod.BarkodPartiKodu && i.PartiLotNo == barkod.BarkodPartLotNo && i.PartiStokKodu == barkod.BarkodStokKodu);
             }
             IsBusy = false;
             IsEnable = true;
@@ -292,12 +288,12 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
                 var langlist = JsonConvert.DeserializeObject<ObservableCollection<MobilLanguage>>(_settingsService.GetValueOrDefault("language", null));
                 // Entries are picked by page name; a missing entry falls back to default texts for
                 // that part only.
-                var lang1 = langlist.FirstOrDefault(i => i.MobilLangPage == "StokDetayPageLanguage");
-                var lang2 = langlist.FirstOrDefault(i => i.MobilLangPage == "StokDetayPageViewModelLanguage");
+                var pageLang = langlist.FirstOrDefault(i => i.MobilLangPage == "StokDetayPageLanguage");
+                var modelLang = langlist.FirstOrDefault(i => i.MobilLangPage == "StokDetayPageViewModelLanguage");
                 // Both texts are replaced through the setters so bound labels refresh once the
                 // saved language is read.
-                LangView = lang1 != null ? JsonConvert.DeserializeObject<StokDetayPageLanguage>(lang1.MobilLangDetail) : new StokDetayPageLanguage();
-                LangModel = lang2 != null ? JsonConvert.DeserializeObject<StokDetayPageViewModelLanguage>(lang2.MobilLangDetail) : new StokDetayPageViewModelLanguage();
+                LangView = pageLang != null ? JsonConvert.DeserializeObject<StokDetayPageLanguage>(pageLang.MobilLangDetail) : new StokDetayPageLanguage();
+                LangModel = modelLang != null ? JsonConvert.DeserializeObject<StokDetayPageViewModelLanguage>(modelLang.MobilLangDetail) : new StokDetayPageViewModelLanguage();
             }
         }
         #endregion Private Method

@@ -249,10 +249,10 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.Rapor
         public async Task GetLoadParams()
         {
             var secileSirket = _settingsService.GetValueOrDefault("selectedDB");
-            var response = await _localFileServices.ReadFileAsString("MikroDB_V16_" + secileSirket, "param");
-            if (!string.IsNullOrEmpty(response))
+            var paramsJson = await _localFileServices.ReadFileAsString("MikroDB_V16_" + secileSirket, "param");
+            if (!string.IsNullOrEmpty(paramsJson))
             {
-                Myparams = JsonConvert.DeserializeObject<MobilParams>(response);
+                Myparams = JsonConvert.DeserializeObject<MobilParams>(paramsJson);
             }
 
 
