@@ -484,17 +484,16 @@ namespace dalsanor.mobile.Models.Mobil
             }
         }
         /// <summary>
-        /// The backing field carries the name without the suffix, and the public property is
-        /// TekifDurumu1. Both the column name and the notified name come from the property, so
-        /// renaming it changes the column and breaks bindings.
+        /// The public property is TekifDurumu1. Both the column name and the notified name come
+        /// from the property, so renaming it changes the column and breaks bindings.
         /// </summary>
-        private string TekifDurumu;
+        private string _tekifDurumu1;
         public string TekifDurumu1
         {
-            get => TekifDurumu;
+            get => _tekifDurumu1;
             set
             {
-                TekifDurumu = value;
+                _tekifDurumu1 = value;
                 OnPropertyChanged(nameof(TekifDurumu1));
             }
         }

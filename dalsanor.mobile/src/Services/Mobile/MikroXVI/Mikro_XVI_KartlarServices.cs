@@ -143,13 +143,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 
                 // The response is returned as received. A successful call with Result false from
                 // the server is not retried.
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -190,13 +188,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -333,13 +329,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -379,13 +373,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -425,13 +417,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<System.Collections.Generic.List<PartiLot>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -470,13 +460,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -515,13 +503,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -560,13 +546,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {
@@ -605,13 +589,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 Task<BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
-                var response = await Policy
+                return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
-
-                return response;
             }
             catch (ApiException apiEx)
             {

@@ -32,20 +32,18 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				{
 					// Which endpoint instance serves the call depends on priorityType. The same
 					// selector is shared by every call on this service.
-					var reqFactory = _apiRequestSelector.GetApiRequestByPriority(priorityType);
-					apiTask = () => reqFactory.PostMikroSayimSonuclariSaveAsync(server, db, user, psw, email, sayim);
+					var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+					apiTask = () => apiRequest.PostMikroSayimSonuclariSaveAsync(server, db, user, psw, email, sayim);
 				}
 
 				// Only ApiException triggers a retry. Any other exception goes straight to the
 				// general catch below. The wait before retry n is ServiceRetryCount to the power n
 				// seconds, so a count of 3 gives waits of 3, 9 and 27 seconds. A count of 1 gives
 				// a flat 1-second wait, and a count of 0 means no retries at all.
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await apiTask());
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{

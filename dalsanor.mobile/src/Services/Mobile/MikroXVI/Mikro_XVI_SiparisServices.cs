@@ -35,12 +35,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				// The backoff is exponential in ServiceRetryCount. With a count of 3, a call that
 				// keeps failing waits 3 + 9 + 27 = 39 seconds in total before the error is
 				// returned.
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -79,12 +77,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
 
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -119,12 +115,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				BaseResponse<List<AlinanSiparisOnay>> wrapper = new BaseResponse<List<AlinanSiparisOnay>>();
 				Task<BaseResponse<List<AlinanSiparisOnay>>> apiTask = null;
 
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -161,12 +155,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
 
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -200,12 +192,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
 
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -240,12 +230,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				BaseResponse<List<CariSiparisFoyu>> wrapper = new BaseResponse<List<CariSiparisFoyu>>();
 				Task<BaseResponse<List<CariSiparisFoyu>>> apiTask = null;
 
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -281,12 +269,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
 				Task<BaseResponse<bool>> apiTask = null;
 
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{
@@ -325,12 +311,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				// This uses the same exponential wait as every other method. Changing
 				// ServiceRetryCount changes both the number of attempts and the length of each
 				// wait.
-				var callApi = await Policy
+				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
 									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis)));
-
-				return callApi;
 			}
 			catch (ApiException ex)
 			{

@@ -30,22 +30,20 @@ namespace dalsanor.mobile.Services.Mobile.Other
             {
                 var result = new BaseResponse<List<RprTepsiToplamCariDetayli>>();
                 Task<BaseResponse<List<RprTepsiToplamCariDetayli>>> apiTask = null;
-                var apiWrapService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The request task is created inside the policy delegate, so each attempt
                 // sends a new request.
                 // Number of retries and base of the backoff both come from ServiceRetryCount. The
                 // wait before attempt n is count^n seconds; with a count of 3, the waits are 3, 9
                 // and 27 seconds.
-                var response = await Policy.Handle<ApiException>()
+                return await Policy.Handle<ApiException>()
                         .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
                         retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                         .ExecuteAsync(async () =>
                         {
-                            apiTask = apiWrapService.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
+                            apiTask = apiRequest.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
                             return await apiTask;
                         });
-
-                return response;
             }
             catch (ApiException ex)
             {
@@ -65,21 +63,19 @@ namespace dalsanor.mobile.Services.Mobile.Other
             {
                 var result = new BaseResponse<TepsiHareketleri>();
                 Task<BaseResponse<TepsiHareketleri>> apiTask = null;
-                var apiWrapService = _apiRequestSelector.GetApiRequestByPriority(priorityType);
+                var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The tray movement is sent through the endpoint chosen for this priority. As in
                 // the read call, the request task is created inside the policy delegate.
                 // Same backoff as the read call: ServiceRetryCount retries, waiting count^attempt
                 // seconds.
-                var response = await Policy.Handle<ApiException>()
+                return await Policy.Handle<ApiException>()
                         .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount,
                         retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                         .ExecuteAsync(async () =>
                         {
-                            apiTask = apiWrapService.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
+                            apiTask = apiRequest.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
                             return await apiTask;
                         });
-
-                return response;
             }
             catch (ApiException ex)
             {

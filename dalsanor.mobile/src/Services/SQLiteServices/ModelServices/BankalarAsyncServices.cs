@@ -143,8 +143,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // FirstOrDefaultAsync returns null when nothing matches, which is the same value
                 // returned on error.
-                var item =  await mydc.Table<Bankalar>().Where(filter).FirstOrDefaultAsync();
-                return item;
+                return await mydc.Table<Bankalar>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -198,10 +197,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var ress = await mydc.ExecuteAsync(string.Format("Delete from Bankalar"));
+                var res = await mydc.ExecuteAsync(string.Format("Delete from Bankalar"));
                 // Returns false for an empty table even though the statement succeeded, because no
                 // rows were affected.
-                return ress > 0;
+                return res > 0;
             }
             catch (Exception ex)
             {

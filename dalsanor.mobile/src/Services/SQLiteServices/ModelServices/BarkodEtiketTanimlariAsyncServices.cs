@@ -141,8 +141,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Null means no match or a failed query; the two cases look the same to the
                 // caller.
-                var item = await mydc.Table<BarkodEtiketTanimlari>().Where(filter).FirstOrDefaultAsync();
-                return item;
+                return await mydc.Table<BarkodEtiketTanimlari>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -180,10 +179,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var ress = await mydc.ExecuteAsync(string.Format("Delete from BarkodEtiketTanimlari"));
+                var res = await mydc.ExecuteAsync(string.Format("Delete from BarkodEtiketTanimlari"));
                 // The result is false when the table had no rows, even though the delete ran
                 // without error.
-                return ress > 0;
+                return res > 0;
             }
             catch (Exception ex)
             {

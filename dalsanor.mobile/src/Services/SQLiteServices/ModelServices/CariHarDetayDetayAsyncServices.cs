@@ -122,8 +122,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var item = await mydc.Table<CariHesapHareketlerDetay>().Where(filter).FirstOrDefaultAsync();
-                return item;
+                return await mydc.Table<CariHesapHareketlerDetay>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -170,9 +169,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var ress = await mydc.ExecuteAsync(string.Format("Delete from CariHesapHareketlerDetay"));
+                var res = await mydc.ExecuteAsync(string.Format("Delete from CariHesapHareketlerDetay"));
                 // False when no rows existed, even though the delete succeeded.
-                return ress > 0;
+                return res > 0;
             }
             catch (Exception ex)
             {

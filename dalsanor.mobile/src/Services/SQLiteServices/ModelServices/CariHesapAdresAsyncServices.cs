@@ -151,8 +151,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                // Null is returned both when nothing matches and when the query fails.
-               var item = await mydc.Table<CariHesapAdresleri>().Where(filter).FirstOrDefaultAsync();
-                return item;
+               return await mydc.Table<CariHesapAdresleri>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -190,9 +189,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var ress = await mydc.ExecuteAsync(string.Format("Delete from CariHesapAdresleri"));
+                var res = await mydc.ExecuteAsync(string.Format("Delete from CariHesapAdresleri"));
                 // False when nothing was deleted, even if the statement ran without error.
-                return ress > 0;
+                return res > 0;
             }
             catch (Exception ex)
             {

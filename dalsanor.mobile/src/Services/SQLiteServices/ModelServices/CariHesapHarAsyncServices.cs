@@ -112,8 +112,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var item =  await mydc.Table<CariHesapHareketlerOzet>().Where(filter).FirstOrDefaultAsync();
-                return item;
+                return await mydc.Table<CariHesapHareketlerOzet>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -161,9 +160,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var ress = await mydc.ExecuteAsync(string.Format("Delete from CariHesapHareketlerOzet"));
+                var res = await mydc.ExecuteAsync(string.Format("Delete from CariHesapHareketlerOzet"));
                 // Returns false for an empty table even though the delete succeeded.
-                return ress > 0;
+                return res > 0;
             }
             catch (Exception ex)
             {

@@ -129,9 +129,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<CariHesaplar>().Where(filter).ToListAsync();
-                    foreach (var pozisyon in data)
+                    foreach (var cariHesap in data)
                     {
-                        await mydc.DeleteAsync(pozisyon);
+                        await mydc.DeleteAsync(cariHesap);
                     }
                 }
                 return true;
@@ -148,8 +148,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Counts non-null CariHesapId values. Any error is reported as 0, so a failure
                 // cannot be told apart from an empty table.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(CariHesapId) from CariHesaplar");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(CariHesapId) from CariHesaplar");
             }
             catch (Exception)
             {
@@ -161,8 +160,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<CariHesaplar>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<CariHesaplar>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -234,8 +232,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

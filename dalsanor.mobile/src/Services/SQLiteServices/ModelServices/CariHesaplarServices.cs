@@ -90,8 +90,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = mydc.Table<CariHesaplar>().FirstOrDefault(filter);
-                return data;
+                return mydc.Table<CariHesaplar>().FirstOrDefault(filter);
             }
             catch (Exception ex)
             {

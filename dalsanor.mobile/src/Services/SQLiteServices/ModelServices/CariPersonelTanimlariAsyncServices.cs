@@ -115,9 +115,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<CariPersonelTanimlari>().Where(filter).ToListAsync();
-                    foreach (var pozisyon in data)
+                    foreach (var cariPersonel in data)
                     {
-                        await mydc.DeleteAsync(pozisyon);
+                        await mydc.DeleteAsync(cariPersonel);
                     }
                 }
                 return true;
@@ -134,8 +134,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Counts non-null Id values. Errors are reported as 0, the same value as an empty
                 // table.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(Id) from CariPersonelTanimlari");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(Id) from CariPersonelTanimlari");
             }
             catch (Exception)
             {
@@ -147,8 +146,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<CariPersonelTanimlari>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<CariPersonelTanimlari>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -218,8 +216,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

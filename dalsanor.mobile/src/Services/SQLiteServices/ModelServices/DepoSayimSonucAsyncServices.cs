@@ -83,14 +83,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 if (filter == null)
                 {
-                    var dt = await mydc.ExecuteAsync("Delete from " + "DepoSayimSonuclari");
+                    await mydc.ExecuteAsync("Delete from " + "DepoSayimSonuclari");
                 }
                 else
                 {
                     var data = await mydc.Table<DepoSayimSonuclari>().Where(filter).ToListAsync();
                     foreach (var item in data)
                     {
-                        var result = await mydc.DeleteAsync(item);
+                        await mydc.DeleteAsync(item);
                     }
                 }
 
@@ -136,16 +136,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<DepoSayimSonuclari> dt;
+                List<DepoSayimSonuclari> results;
                 if (filter == null)
                 {
-                    dt = await mydc.Table<DepoSayimSonuclari>().ToListAsync();
+                    results = await mydc.Table<DepoSayimSonuclari>().ToListAsync();
                 }
                 else
                 {
-                    dt = await mydc.Table<DepoSayimSonuclari>().Where(filter).ToListAsync();
+                    results = await mydc.Table<DepoSayimSonuclari>().Where(filter).ToListAsync();
                 }
-                return dt;
+                return results;
             }
             catch (Exception)
             {

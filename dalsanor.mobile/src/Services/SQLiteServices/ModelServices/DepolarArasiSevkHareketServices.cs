@@ -108,8 +108,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Count(*) counts every row. An error is reported as 0, like an empty table.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(*) from DepolarArasiStokSevkHareket");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(*) from DepolarArasiStokSevkHareket");
             }
             catch (Exception)
             {
@@ -121,8 +120,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<DepolarArasiStokSevkHareket>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<DepolarArasiStokSevkHareket>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -192,8 +190,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

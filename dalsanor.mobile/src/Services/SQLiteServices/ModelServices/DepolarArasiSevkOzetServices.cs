@@ -108,8 +108,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Count(*) counts all rows. Failure is reported as 0, the same as an empty table.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(*) from DepolarArasiStokSevkOzet");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(*) from DepolarArasiStokSevkOzet");
             }
             catch (Exception)
             {
@@ -121,8 +120,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<DepolarArasiStokSevkOzet>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<DepolarArasiStokSevkOzet>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -190,8 +188,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

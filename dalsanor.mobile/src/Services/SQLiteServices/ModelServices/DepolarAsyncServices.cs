@@ -105,14 +105,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 if (filter == null)
                 {
                     // ExecuteScalarAsync runs the DELETE; its result is not used.
-                    var dt = await mydc.ExecuteScalarAsync<int>("Delete from " + "Depolar");
+                    await mydc.ExecuteScalarAsync<int>("Delete from " + "Depolar");
                 }
                 else
                 {
                     var data = await mydc.Table<Depolar>().Where(filter).ToListAsync();
                     foreach (var item in data)
                     {
-                        var result = await mydc.DeleteAsync(item);
+                        await mydc.DeleteAsync(item);
                     }
                 }
 
@@ -159,16 +159,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<Depolar> dt;
+                List<Depolar> results;
                 if (filter == null)
                 {
-                    dt = await mydc.Table<Depolar>().OrderBy(i => i.DepoNo).ToListAsync();
+                    results = await mydc.Table<Depolar>().OrderBy(i => i.DepoNo).ToListAsync();
                 }
                 else
                 {
-                    dt = await mydc.Table<Depolar>().Where(filter).OrderBy(i => i.DepoNo).ToListAsync();
+                    results = await mydc.Table<Depolar>().Where(filter).OrderBy(i => i.DepoNo).ToListAsync();
                 }
-                return dt;
+                return results;
             }
             catch (Exception)
             {

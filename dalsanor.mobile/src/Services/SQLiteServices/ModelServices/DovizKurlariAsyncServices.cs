@@ -101,14 +101,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 if (filter == null)
                 {
-                    var dt = await mydc.ExecuteAsync("Delete from " + "DovizKurlariBase");
+                    await mydc.ExecuteAsync("Delete from " + "DovizKurlariBase");
                 }
                 else
                 {
                     var data = await mydc.Table<DovizKurlariBase>().Where(filter).ToListAsync();
                     foreach (var item in data)
                     {
-                        var result = await mydc.DeleteAsync(item);
+                        await mydc.DeleteAsync(item);
                     }
                 }
 
@@ -155,16 +155,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<DovizKurlariBase> dt;
+                List<DovizKurlariBase> results;
                 if (filter == null)
                 {
-                    dt = await mydc.Table<DovizKurlariBase>().ToListAsync();
+                    results = await mydc.Table<DovizKurlariBase>().ToListAsync();
                 }
                 else
                 {
-                    dt = await mydc.Table<DovizKurlariBase>().Where(filter).ToListAsync();
+                    results = await mydc.Table<DovizKurlariBase>().Where(filter).ToListAsync();
                 }
-                return dt;
+                return results;
             }
             catch (Exception)
             {
@@ -180,16 +180,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<DovizKurlariBase> dt;
+                List<DovizKurlariBase> results;
                 if (filter == null)
                 {
-                    dt = await mydc.Table<DovizKurlariBase>().Skip(skip).Take(take).ToListAsync();
+                    results = await mydc.Table<DovizKurlariBase>().Skip(skip).Take(take).ToListAsync();
                 }
                 else
                 {
-                    dt = await mydc.Table<DovizKurlariBase>().Where(filter).Skip(skip).Take(take).ToListAsync();
+                    results = await mydc.Table<DovizKurlariBase>().Where(filter).Skip(skip).Take(take).ToListAsync();
                 }
-                return dt;
+                return results;
             }
             catch (Exception)
             {

@@ -41,8 +41,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // InsertAsync returns the number of rows added, so true means exactly one row was
                 // stored.
-                int i = await mydc.InsertAsync(item);
-                return i > 0;
+                int rows = await mydc.InsertAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -58,8 +58,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAllAsync(items);
-                return i > 0;
+                int rows = await mydc.InsertAllAsync(items);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -100,8 +100,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.DeleteAsync(item);
-                return i > 0;
+                int rows = await mydc.DeleteAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -122,8 +122,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<IsMerkezleri>().Where(filter).ToListAsync();
-                    foreach (IsMerkezleri talep in data)
-                        await mydc.DeleteAsync(talep);
+                    foreach (IsMerkezleri isMerkezi in data)
+                        await mydc.DeleteAsync(isMerkezi);
                 }
                 // Returns true even when nothing matched the filter.
                 return true;
@@ -139,8 +139,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Count(*) counts every row, including rows whose Id is null.
-                int i = await mydc.ExecuteScalarAsync<int>("Select Count(*) from IsMerkezleri");
-                return i;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(*) from IsMerkezleri");
             }
             catch (Exception ex)
             {
@@ -153,8 +152,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Returns null both when no row matches and when the query throws.
-                IsMerkezleri i = await mydc.Table<IsMerkezleri>().Where(filter).FirstOrDefaultAsync();
-                return i;
+                return await mydc.Table<IsMerkezleri>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -170,12 +168,12 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<IsMerkezleri> i;
+                List<IsMerkezleri> results;
                 if (filter == null)
-                    i = await mydc.Table<IsMerkezleri>().ToListAsync();
+                    results = await mydc.Table<IsMerkezleri>().ToListAsync();
                 else
-                    i = await mydc.Table<IsMerkezleri>().Where(filter).ToListAsync();
-                return i;
+                    results = await mydc.Table<IsMerkezleri>().Where(filter).ToListAsync();
+                return results;
             }
             catch (Exception ex)
             {
@@ -189,8 +187,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // The affected-row count is 0 for an already empty table, so this returns false
                 // both then and on an error.
-                int i = await mydc.ExecuteAsync("Delete from IsMerkezleri");
-                return i > 0;
+                int rows = await mydc.ExecuteAsync("Delete from IsMerkezleri");
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -204,8 +202,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // UpdateAsync matches on the primary key. If the item's key is not in the table, 0
                 // rows change and this returns false.
-                int i = await mydc.UpdateAsync(item);
-                return i > 0;
+                int rows = await mydc.UpdateAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -221,8 +219,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.ExecuteScalarAsync<int>(query);
-                return i;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception ex)
             {

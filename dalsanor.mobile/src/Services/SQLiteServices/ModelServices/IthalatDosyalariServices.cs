@@ -37,8 +37,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAsync(item);
-                return i > 0;
+                int rows = await mydc.InsertAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -54,8 +54,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAllAsync(items);
-                return i > 0;
+                int rows = await mydc.InsertAllAsync(items);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -98,8 +98,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.DeleteAsync(item);
-                return i > 0;
+                int rows = await mydc.DeleteAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -120,8 +120,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<IthalatDosyalari>().Where(filter).ToListAsync();
-                    foreach (IthalatDosyalari talep in data)
-                        await mydc.DeleteAsync(talep);
+                    foreach (IthalatDosyalari ithalatDosyasi in data)
+                        await mydc.DeleteAsync(ithalatDosyasi);
                 }
                 // Returns true whether or not any row was removed.
                 return true;
@@ -138,8 +138,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Count(Id) leaves out rows whose Id is null, unlike Count(*) in the sibling
                 // services.
-                int i = await mydc.ExecuteScalarAsync<int>("Select Count(Id) from IthalatDosyalari");
-                return i;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(Id) from IthalatDosyalari");
             }
             catch (Exception ex)
             {
@@ -151,8 +150,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                IthalatDosyalari i = await mydc.Table<IthalatDosyalari>().Where(filter).FirstOrDefaultAsync();
-                return i;
+                return await mydc.Table<IthalatDosyalari>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -167,12 +165,12 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<IthalatDosyalari> i;
+                List<IthalatDosyalari> results;
                 if (filter == null)
-                    i = await mydc.Table<IthalatDosyalari>().ToListAsync();
+                    results = await mydc.Table<IthalatDosyalari>().ToListAsync();
                 else
-                    i = await mydc.Table<IthalatDosyalari>().Where(filter).ToListAsync();
-                return i;
+                    results = await mydc.Table<IthalatDosyalari>().Where(filter).ToListAsync();
+                return results;
             }
             catch (Exception ex)
             {
@@ -185,8 +183,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Returns false when the table was already empty, because no rows were affected.
-                int i = await mydc.ExecuteAsync("Delete from IthalatDosyalari");
-                return i > 0;
+                int rows = await mydc.ExecuteAsync("Delete from IthalatDosyalari");
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -199,8 +197,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Matches on the primary key, so an item whose key is not stored gives false.
-                int i = await mydc.UpdateAsync(item);
-                return i > 0;
+                int rows = await mydc.UpdateAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -216,8 +214,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.ExecuteScalarAsync<int>(query);
-                return i;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception ex)
             {

@@ -37,8 +37,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAsync(item);
-                return i > 0;
+                int rows = await mydc.InsertAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -54,8 +54,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAllAsync(items);
-                return i > 0;
+                int rows = await mydc.InsertAllAsync(items);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -98,8 +98,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.DeleteAsync(item);
-                return i > 0;
+                int rows = await mydc.DeleteAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -119,8 +119,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<Kasalar>().Where(filter).ToListAsync();
-                    foreach (Kasalar talep in data)
-                        await mydc.DeleteAsync(talep);
+                    foreach (Kasalar kasa in data)
+                        await mydc.DeleteAsync(kasa);
                 }
                 return true;
             }
@@ -135,8 +135,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Count(*) includes every row regardless of Id.
-                int i = await mydc.ExecuteScalarAsync<int>("Select Count(*) from Kasalar");
-                return i;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(*) from Kasalar");
             }
             catch (Exception ex)
             {
@@ -151,8 +150,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                Kasalar i = await mydc.Table<Kasalar>().Where(filter).FirstOrDefaultAsync();
-                return i;
+                return await mydc.Table<Kasalar>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -164,12 +162,12 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<Kasalar> i;
+                List<Kasalar> results;
                 if (filter == null)
-                    i = await mydc.Table<Kasalar>().ToListAsync();
+                    results = await mydc.Table<Kasalar>().ToListAsync();
                 else
-                    i = await mydc.Table<Kasalar>().Where(filter).ToListAsync();
-                return i;
+                    results = await mydc.Table<Kasalar>().Where(filter).ToListAsync();
+                return results;
             }
             catch (Exception ex)
             {
@@ -182,8 +180,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Returns false on an empty table, because the delete affects 0 rows.
-                int i = await mydc.ExecuteAsync("Delete from Kasalar");
-                return i > 0;
+                int rows = await mydc.ExecuteAsync("Delete from Kasalar");
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -197,8 +195,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Updates by primary key. An item with no stored key changes 0 rows and returns
                 // false.
-                int i = await mydc.UpdateAsync(item);
-                return i > 0;
+                int rows = await mydc.UpdateAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -214,8 +212,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.ExecuteScalarAsync<int>(query);
-                return i;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception ex)
             {

@@ -36,8 +36,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAsync(item);
-                return i > 0;
+                int rows = await mydc.InsertAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -49,8 +49,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.InsertAllAsync(items);
-                return i > 0;
+                int rows = await mydc.InsertAllAsync(items);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -92,8 +92,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.DeleteAsync(item);
-                return i > 0;
+                int rows = await mydc.DeleteAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -112,11 +112,11 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     List<MagazaStoklar> data = await mydc.Table<MagazaStoklar>().Where(filter).ToListAsync();
-                    foreach (MagazaStoklar i in data)
+                    foreach (MagazaStoklar stok in data)
                     {
                         // The per-row delete count is not checked, so the method still reports
                         // true.
-                        int j = await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(stok);
                     }
                     
                 }
@@ -133,8 +133,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Count(Id) skips rows whose Id is null.
-                int i = await mydc.ExecuteScalarAsync<int>("Select Count(Id) from MagazaStoklar");
-                return i;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(Id) from MagazaStoklar");
             }
             catch (Exception ex)
             {
@@ -146,8 +145,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                MagazaStoklar i = await mydc.Table<MagazaStoklar>().Where(filter).FirstOrDefaultAsync();
-                return i;
+                return await mydc.Table<MagazaStoklar>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -159,12 +157,12 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<MagazaStoklar> i;
+                List<MagazaStoklar> results;
                 if (filter == null)
-                    i = await mydc.Table<MagazaStoklar>().ToListAsync();
+                    results = await mydc.Table<MagazaStoklar>().ToListAsync();
                 else
-                    i = await mydc.Table<MagazaStoklar>().Where(filter).ToListAsync();
-                return i;
+                    results = await mydc.Table<MagazaStoklar>().Where(filter).ToListAsync();
+                return results;
             }
             catch (Exception ex)
             {
@@ -181,14 +179,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<MagazaStoklar> i;
+                List<MagazaStoklar> results;
                 // There is no ORDER BY, so the order of pages follows the order in which SQLite
                 // returns rows.
                 if (filter == null)
-                    i = await mydc.Table<MagazaStoklar>().Skip(skip).Take(take).ToListAsync();
+                    results = await mydc.Table<MagazaStoklar>().Skip(skip).Take(take).ToListAsync();
                 else
-                    i = await mydc.Table<MagazaStoklar>().Where(filter).ToListAsync();
-                return i;
+                    results = await mydc.Table<MagazaStoklar>().Where(filter).ToListAsync();
+                return results;
             }
             catch (Exception ex)
             {
@@ -201,8 +199,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // The delete affects 0 rows on an empty table, so this returns false then.
-                int i = await mydc.ExecuteAsync("Delete from MagazaStoklar");
-                return i > 0;
+                int rows = await mydc.ExecuteAsync("Delete from MagazaStoklar");
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -214,8 +212,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.UpdateAsync(item);
-                return i > 0;
+                int rows = await mydc.UpdateAsync(item);
+                return rows > 0;
             }
             catch (Exception ex)
             {
@@ -230,8 +228,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int i = await mydc.ExecuteScalarAsync<int>(query);
-                return i;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception ex)
             {
@@ -259,13 +256,13 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
                 // The query already sorts by name. This second sort uses .NET string ordering,
                 // which can differ from SQLite collation for non-ASCII names.
-                foreach (var i in StokMarkalari.OrderBy(i => i.StokMarkaIsmi))
+                foreach (var marka in StokMarkalari.OrderBy(i => i.StokMarkaIsmi))
                 {
-                    StokGruplariBase m = new StokGruplariBase();
-                    m.GrupName = "Marka";
-                    m.GrupKodu = i.StokMarkaKodu;
-                    m.GrupAdi = i.StokMarkaIsmi;
-                    list.Add(m);
+                    StokGruplariBase grup = new StokGruplariBase();
+                    grup.GrupName = "Marka";
+                    grup.GrupKodu = marka.StokMarkaKodu;
+                    grup.GrupAdi = marka.StokMarkaIsmi;
+                    list.Add(grup);
                 }
 
                 return list.ToList();

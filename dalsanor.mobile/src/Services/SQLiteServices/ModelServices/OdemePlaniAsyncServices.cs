@@ -27,18 +27,18 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int r = 0;
+                int rows = 0;
                
                     // An Id above 0 is taken to mean the row is already stored and is updated. An
                     // Id of 0 or less inserts a new row. An update that matches no stored Id
                     // writes nothing and returns false.
                     if (item.Id > 0)
-                        r =  await mydc.UpdateAsync(item);
+                        rows =  await mydc.UpdateAsync(item);
                     else
-                        r = await mydc.InsertAsync(item);
+                        rows = await mydc.InsertAsync(item);
                 
 
-                return r > 0;
+                return rows > 0;
             }
             catch (Exception ex)
             {

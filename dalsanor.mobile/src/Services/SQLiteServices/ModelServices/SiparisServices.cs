@@ -84,9 +84,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // With a filter the matching rows are loaded first and deleted one by one, so
                     // a failure partway leaves earlier rows already deleted.
                     var data = await mydc.Table<Siparisler>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var siparis in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(siparis);
                     }
                 }
                 // Returns true even when nothing matched the filter.

@@ -79,9 +79,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // Matching rows are deleted one at a time and not in one transaction, so an
                     // error midway leaves a partial delete.
                     var data = await mydc.Table<SiparisStokDetaylari>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var detay in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(detay);
                     }
                 }
                 // Still true when no rows matched.

@@ -99,9 +99,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     // Matching rows are deleted one at a time; true is returned even if none
                     // matched.
                     var data = await mydc.Table<SorumlulukMerkezleri>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var srmMerkezi in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(srmMerkezi);
                     }
                 }
                 return true;

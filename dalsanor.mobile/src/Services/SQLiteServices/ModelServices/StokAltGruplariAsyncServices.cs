@@ -73,9 +73,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     // Matches are loaded first, then deleted one at a time without a transaction.
                     var data = await mydc.Table<StokAltGruplari>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var altGrup in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(altGrup);
                     }
                 }
                 // Returns true even when the filter matched nothing.

@@ -110,21 +110,21 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // A null filter clears the whole table with raw SQL. Otherwise the matching rows
                 // are loaded and deleted one by one by primary key.
-                var data1 = 0;
+                var deletedRows = 0;
                 if (filter == null)
                 {
-                    data1 = await mydc.ExecuteAsync("Delete from StokAnaGruplari");
+                    deletedRows = await mydc.ExecuteAsync("Delete from StokAnaGruplari");
                 }
                 else
                 {
-                    var datas = await mydc.Table<StokAnaGruplari>().Where(filter).ToListAsync();
-                    foreach (var data in datas)
+                    var matchingRows = await mydc.Table<StokAnaGruplari>().Where(filter).ToListAsync();
+                    foreach (var row in matchingRows)
                     {
-                        data1 += await mydc.DeleteAsync(data);
+                        deletedRows += await mydc.DeleteAsync(row);
                     }
                 }
                 // The counts from the deletes above set the return value.
-                return data1 > 0 ? true : false;
+                return deletedRows > 0 ? true : false;
 
             }
             catch (Exception)
@@ -138,8 +138,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
 
                 // Count(*) counts every row, including ones with null columns.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(*) from StokAnaGruplari");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(*) from StokAnaGruplari");
 
             }
             catch (Exception)
@@ -151,8 +150,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<StokAnaGruplari>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<StokAnaGruplari>().Where(filter).FirstOrDefaultAsync();
 
             }
             catch (Exception)
@@ -165,11 +163,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var StokAnaGruplaris = filter == null
+                return filter == null
                     ? await mydc.Table<StokAnaGruplari>().ToListAsync()
                     : await mydc.Table<StokAnaGruplari>().Where(filter).ToListAsync();
-
-                return StokAnaGruplaris;
 
             }
             catch (Exception)
@@ -214,8 +210,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

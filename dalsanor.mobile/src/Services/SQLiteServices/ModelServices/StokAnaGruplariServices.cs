@@ -92,8 +92,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
 
-                var data = mydc.Table<StokAnaGruplari>().FirstOrDefault(filter);
-                return data;
+                return mydc.Table<StokAnaGruplari>().FirstOrDefault(filter);
 
             }
             catch (Exception)
@@ -106,11 +105,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var StokAnaGruplaris = filter == null
+                return filter == null
                     ? mydc.Table<StokAnaGruplari>().ToList()
                     : mydc.Table<StokAnaGruplari>().Where(filter).ToList();
-
-                return StokAnaGruplaris;
 
             }
             catch (Exception)

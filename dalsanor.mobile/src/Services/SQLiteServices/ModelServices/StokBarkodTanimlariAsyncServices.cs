@@ -106,21 +106,21 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // A null filter wipes the table with raw SQL. Otherwise the matches are fetched
                 // and deleted one by one.
-                var data1 = 0;
+                var deletedRows = 0;
                 if (filter == null)
                 {
-                    data1 = await mydc.ExecuteAsync("Delete from StokBarkodTanimlari");
+                    deletedRows = await mydc.ExecuteAsync("Delete from StokBarkodTanimlari");
                 }
                 else
                 {
-                    var datas = await mydc.Table<StokBarkodTanimlari>().Where(filter).ToListAsync();
-                    foreach (var data in datas)
+                    var matchingRows = await mydc.Table<StokBarkodTanimlari>().Where(filter).ToListAsync();
+                    foreach (var row in matchingRows)
                     {
-                        data1 += await mydc.DeleteAsync(data);
+                        deletedRows += await mydc.DeleteAsync(row);
                     }
                 }
                 // The counts from the deletes above decide the result.
-                return data1 > 0 ? true : false;
+                return deletedRows > 0 ? true : false;
 
             }
             catch (Exception)
@@ -134,8 +134,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
 
                 // Failure and an empty table both give 0.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(*) from StokBarkodTanimlari");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(*) from StokBarkodTanimlari");
 
             }
             catch (Exception)
@@ -148,8 +147,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<StokBarkodTanimlari>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<StokBarkodTanimlari>().Where(filter).FirstOrDefaultAsync();
 
             }
             catch (Exception)
@@ -162,11 +160,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var StokBarkodTanimlaris = filter == null
+                return filter == null
                     ? await mydc.Table<StokBarkodTanimlari>().ToListAsync()
                     : await mydc.Table<StokBarkodTanimlari>().Where(filter).ToListAsync();
-
-                return StokBarkodTanimlaris;
 
             }
             catch (Exception)
@@ -209,8 +205,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // The caller supplies the full SQL text, and the first column of the first row is
                 // read as an int.
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

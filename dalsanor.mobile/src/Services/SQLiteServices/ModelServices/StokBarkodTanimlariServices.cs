@@ -91,8 +91,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
 
-                var data = mydc.Table<StokBarkodTanimlari>().FirstOrDefault(filter);
-                return data;
+                return mydc.Table<StokBarkodTanimlari>().FirstOrDefault(filter);
 
             }
             catch (Exception)
@@ -107,8 +106,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Query maps each row to a StokBarkodTanimlari and the first match is returned.
                 // Any exception yields null.
-                var data = mydc.Query<StokBarkodTanimlari>("select * from StokBarkodTanimlari where Barkod=?", kod).FirstOrDefault();
-                return data;
+                return mydc.Query<StokBarkodTanimlari>("select * from StokBarkodTanimlari where Barkod=?", kod).FirstOrDefault();
 
             }
             catch (Exception)
@@ -121,11 +119,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var StokBarkodTanimlaris = filter == null
+                return filter == null
                     ? mydc.Table<StokBarkodTanimlari>().ToList()
                     : mydc.Table<StokBarkodTanimlari>().Where(filter).ToList();
-
-                return StokBarkodTanimlaris;
 
             }
             catch (Exception)

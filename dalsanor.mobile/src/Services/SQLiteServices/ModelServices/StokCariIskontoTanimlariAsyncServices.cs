@@ -75,21 +75,21 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // A null filter clears all rows with raw SQL. A non-null filter loads the matches
                 // and deletes them one by one.
-                var data1 = 0;
+                var deletedRows = 0;
                 if (filter == null)
                 {
-                    data1 = await mydc.ExecuteAsync("Delete from StokCariIskontoTanimlari");
+                    deletedRows = await mydc.ExecuteAsync("Delete from StokCariIskontoTanimlari");
                 }
                 else
                 {
-                    var datas = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
-                    foreach (var data in datas)
+                    var matchingRows = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
+                    foreach (var row in matchingRows)
                     {
-                        data1 += await mydc.DeleteAsync(data);
+                        deletedRows += await mydc.DeleteAsync(row);
                     }
                 }
                 // The counts from the deletes above set the return value.
-                return data1 > 0 ? true : false;
+                return deletedRows > 0 ? true : false;
 
             }
             catch (Exception)
@@ -104,8 +104,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
                 // Count(StokId) skips rows whose StokId is null, so it can be lower than the
                 // number of rows.
-                var data = await mydc.ExecuteScalarAsync<int>("Select Count(StokId) from StokCariIskontoTanimlari");
-                return data;
+                return await mydc.ExecuteScalarAsync<int>("Select Count(StokId) from StokCariIskontoTanimlari");
 
             }
             catch (Exception)
@@ -118,8 +117,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var data = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).FirstOrDefaultAsync();
-                return data;
+                return await mydc.Table<StokCariIskontoTanimlari>().Where(filter).FirstOrDefaultAsync();
 
             }
             catch (Exception)
@@ -132,11 +130,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var StokCariIskontoTanimlaris = filter == null
+                return filter == null
                     ? await mydc.Table<StokCariIskontoTanimlari>().ToListAsync()
                     : await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
-
-                return StokCariIskontoTanimlaris;
 
             }
             catch (Exception)
@@ -154,14 +150,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<StokCariIskontoTanimlari> StokCariIskontoTanimlaris;
+                List<StokCariIskontoTanimlari> results;
 
                 if (filter == null)
-                    StokCariIskontoTanimlaris = await mydc.Table<StokCariIskontoTanimlari>().Skip(skip).Take(take).ToListAsync();
+                    results = await mydc.Table<StokCariIskontoTanimlari>().Skip(skip).Take(take).ToListAsync();
                 else
-                    StokCariIskontoTanimlaris = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
+                    results = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
 
-                return StokCariIskontoTanimlaris;
+                return results;
 
             }
             catch (Exception)
@@ -202,8 +198,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // The query text comes from the caller. A failure reads as 0.
-                var data = await mydc.ExecuteScalarAsync<int>(query);
-                return data;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception)
             {

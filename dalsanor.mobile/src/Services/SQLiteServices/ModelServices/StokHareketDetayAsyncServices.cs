@@ -117,16 +117,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<StokHareketleriDetay> item;
+                List<StokHareketleriDetay> results;
                 if (filter == null)
                 {
-                    item = await mydc.Table<StokHareketleriDetay>().ToListAsync();
+                    results = await mydc.Table<StokHareketleriDetay>().ToListAsync();
                 }
                 else
                 {
-                    item = await mydc.Table<StokHareketleriDetay>().Where(filter).ToListAsync();
+                    results = await mydc.Table<StokHareketleriDetay>().Where(filter).ToListAsync();
                 }
-                return item;
+                return results;
             }
             catch (Exception ex)
             {

@@ -115,16 +115,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<StokHareketleriOzet> item;
+                List<StokHareketleriOzet> results;
                 if (filter == null)
                 {
-                    item = await mydc.Table<StokHareketleriOzet>().ToListAsync();
+                    results = await mydc.Table<StokHareketleriOzet>().ToListAsync();
                 }
                 else
                 {
-                    item = await mydc.Table<StokHareketleriOzet>().Where(filter).ToListAsync();
+                    results = await mydc.Table<StokHareketleriOzet>().Where(filter).ToListAsync();
                 }
-                return item;
+                return results;
             }
             catch (Exception ex)
             {

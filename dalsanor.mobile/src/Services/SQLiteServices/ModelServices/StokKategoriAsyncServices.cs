@@ -153,16 +153,16 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<StokKategoriTanimlari> item;
+                List<StokKategoriTanimlari> results;
                 if (filter == null)
                 {
-                    item = await mydc.Table<StokKategoriTanimlari>().ToListAsync();
+                    results = await mydc.Table<StokKategoriTanimlari>().ToListAsync();
                 }
                 else
                 {
-                    item = await mydc.Table<StokKategoriTanimlari>().Where(filter).ToListAsync();
+                    results = await mydc.Table<StokKategoriTanimlari>().Where(filter).ToListAsync();
                 }
-                return item;
+                return results;
             }
             catch (Exception ex)
             {

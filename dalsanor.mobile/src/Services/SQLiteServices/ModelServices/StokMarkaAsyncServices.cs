@@ -61,11 +61,11 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 foreach (var item in items)
                 {
-                    var getItem = await mydc.Table<StokMarkalar>().Where(i => i.MarkaKodu == item.MarkaKodu).FirstOrDefaultAsync();
+                    var existing = await mydc.Table<StokMarkalar>().Where(i => i.MarkaKodu == item.MarkaKodu).FirstOrDefaultAsync();
 
-                    if (getItem != null)
+                    if (existing != null)
                     {
-                        item.MarkaId = getItem.MarkaId;
+                        item.MarkaId = existing.MarkaId;
                         await mydc.UpdateAsync(item);
                     }
                     else
@@ -108,9 +108,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     // Matching rows are loaded first and then deleted one by one by primary key.
                     var data = await mydc.Table<StokMarkalar>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var marka in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(marka);
                     }
                 }
                 return true;
@@ -153,8 +153,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var list = filter == null ? await mydc.Table<StokMarkalar>().ToListAsync() : await mydc.Table<StokMarkalar>().Where(filter).ToListAsync();
-                return list;
+                return filter == null ? await mydc.Table<StokMarkalar>().ToListAsync() : await mydc.Table<StokMarkalar>().Where(filter).ToListAsync();
             }
             catch (Exception)
             {

@@ -62,11 +62,11 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 foreach (var item in items)
                 {
-                    var getItem = await mydc.Table<StokReyonTanimlari>().Where(i => i.ReyonKodu == item.ReyonKodu).FirstOrDefaultAsync();
+                    var existing = await mydc.Table<StokReyonTanimlari>().Where(i => i.ReyonKodu == item.ReyonKodu).FirstOrDefaultAsync();
 
-                    if (getItem != null)
+                    if (existing != null)
                     {
-                        item.ReyonId = getItem.ReyonId;
+                        item.ReyonId = existing.ReyonId;
                         await mydc.UpdateAsync(item);
                     }
                     else
@@ -108,9 +108,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     // Matching rows are read first, then deleted one at a time by primary key.
                     var data = await mydc.Table<StokReyonTanimlari>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var reyon in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(reyon);
                     }
                 }
                 return true;
@@ -152,8 +152,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var list = filter == null ? await mydc.Table<StokReyonTanimlari>().ToListAsync() : await mydc.Table<StokReyonTanimlari>().Where(filter).ToListAsync();
-                return list;
+                return filter == null ? await mydc.Table<StokReyonTanimlari>().ToListAsync() : await mydc.Table<StokReyonTanimlari>().Where(filter).ToListAsync();
             }
             catch (Exception)
             {

@@ -32,9 +32,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Returns true only when SQLite-net reports at least one inserted row.
-                int addItem = await mydc.InsertAsync(item);
+                int rowCount = await mydc.InsertAsync(item);
 
-                return addItem > 0;
+                return rowCount > 0;
 
             }
             catch (Exception ex)
@@ -50,10 +50,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int addData = await mydc.InsertAllAsync(items);
+                int rowCount = await mydc.InsertAllAsync(items);
 
 
-                return addData > 0;
+                return rowCount > 0;
 
             }
             catch (Exception ex)
@@ -137,11 +137,11 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     var data = await mydc.Table<StokSatisFiyatListeTanimlari>().Where(filter).ToListAsync();
 
-                    foreach (var i in data)
+                    foreach (var tanim in data)
                     {
 
                         // Counts actual deletions, so a filter matching nothing yields false.
-                        rowCount += await mydc.DeleteAsync(i);
+                        rowCount += await mydc.DeleteAsync(tanim);
 
                     }
 
@@ -173,9 +173,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Null covers both "no match" and "query failed".
-                var item = await mydc.Table<StokSatisFiyatListeTanimlari>().Where(filter).FirstOrDefaultAsync();
-
-                return item;
+                return await mydc.Table<StokSatisFiyatListeTanimlari>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -273,8 +271,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var maxkayit = await mydc.ExecuteScalarAsync<int>(query);
-                return maxkayit;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception ex)
             {

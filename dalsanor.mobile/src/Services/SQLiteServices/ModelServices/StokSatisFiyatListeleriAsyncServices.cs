@@ -34,9 +34,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // SQLite-net returns the number of rows inserted, so a result of 0 reports failure
                 // just as an exception does.
-                int addItem = await mydc.InsertAsync(item);
+                int rowCount = await mydc.InsertAsync(item);
 
-                return addItem > 0;
+                return rowCount > 0;
 
             }
             catch (Exception ex)
@@ -53,10 +53,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                int addData = await mydc.InsertAllAsync(items);
+                int rowCount = await mydc.InsertAllAsync(items);
 
 
-                return addData > 0;
+                return rowCount > 0;
 
             }
             catch (Exception ex)
@@ -140,12 +140,12 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     var data = await mydc.Table<StokSatisFiyatListeleri>().Where(filter).ToListAsync();
 
-                    foreach (var i in data)
+                    foreach (var fiyat in data)
                     {
 
                         // Adds up the rows actually deleted, so the method returns false when the
                         // filter matched nothing.
-                        rowCount += await mydc.DeleteAsync(i);
+                        rowCount += await mydc.DeleteAsync(fiyat);
 
                     }
 
@@ -179,9 +179,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Returns null when nothing matches, and also on any error.
-                var item = await mydc.Table<StokSatisFiyatListeleri>().Where(filter).FirstOrDefaultAsync();
-
-                return item;
+                return await mydc.Table<StokSatisFiyatListeleri>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -283,8 +281,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var maxkayit = await mydc.ExecuteScalarAsync<int>(query);
-                return maxkayit;
+                return await mydc.ExecuteScalarAsync<int>(query);
             }
             catch (Exception ex)
             {

@@ -64,10 +64,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 foreach (var item in items)
                 {
-                    var db = await context.mydcasync.Table<Stoklar>().Where(i => i.StokKodu == item.StokKodu).FirstOrDefaultAsync();
-                    if (db!=null)
+                    var existing = await context.mydcasync.Table<Stoklar>().Where(i => i.StokKodu == item.StokKodu).FirstOrDefaultAsync();
+                    if (existing!=null)
                     {
-                        item.StokId = db.StokId;
+                        item.StokId = existing.StokId;
                         await context.mydcasync.UpdateAsync(item);
                         continue;
                     }

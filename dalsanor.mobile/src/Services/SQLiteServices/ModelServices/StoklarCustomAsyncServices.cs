@@ -54,10 +54,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 foreach (var item in items)
                 {
-                    var db = await context.mydcasync.Table<Stoklar>().Where(i => i.StokKodu == item.StokKodu).FirstOrDefaultAsync();
-                    if (db != null)
+                    var existing = await context.mydcasync.Table<Stoklar>().Where(i => i.StokKodu == item.StokKodu).FirstOrDefaultAsync();
+                    if (existing != null)
                     {
-                        item.StokId = db.StokId;
+                        item.StokId = existing.StokId;
                         await context.mydcasync.UpdateAsync(item);
                         continue;
                     }
@@ -185,10 +185,10 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // chosen price row was issued for that same code.
                 if (!string.IsNullOrEmpty(cariIskontoKodu) && sts != null && sts.SfiyatListId > 0 && sts.SfiyatIskontoKod == cariIskontoKodu)
                 {
-                    var db = await mydc.Table<StokCariIskontoTanimlari>().Where(i => i.IskontoCariKodu == cariIskontoKodu).FirstOrDefaultAsync();
-                    if (db != null && db.IskontoId>0)
+                    var iskontoTanimi = await mydc.Table<StokCariIskontoTanimlari>().Where(i => i.IskontoCariKodu == cariIskontoKodu).FirstOrDefaultAsync();
+                    if (iskontoTanimi != null && iskontoTanimi.IskontoId>0)
                     {
-                        stk.StokCariIskontoTanimi = db;
+                        stk.StokCariIskontoTanimi = iskontoTanimi;
                     }
 
                 }
@@ -209,14 +209,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<Stoklar> stk;
+                List<Stoklar> stoklar;
                 if (filter == null)
                 {
-                     stk = await mydc.Table<Stoklar>().ToListAsync();
+                     stoklar = await mydc.Table<Stoklar>().ToListAsync();
                 }
                 else
                 {
-                    stk = await mydc.Table<Stoklar>().Where(filter).ToListAsync();
+                    stoklar = await mydc.Table<Stoklar>().Where(filter).ToListAsync();
                 }
                 // A fresh definition has IskontoId 0, which fails the IskontoId > 0 check. It
                 // stands in for "no discount" when the customer has no code, and the lookup can
@@ -232,7 +232,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
                 // Each item costs up to four price queries, one per match step, in the same order
                 // as GetItemAsync.
-                foreach (var item in stk)
+                foreach (var item in stoklar)
                 {
                     var sts = await mydc.Table<StokSatisFiyatListeleri>()
                     .Where(i => i.SfiyatListStokKodu == item.StokKodu
@@ -287,7 +287,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
 
 
 
-                return stk;
+                return stoklar;
             }
             catch (Exception)
             {
@@ -302,14 +302,14 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                List<Stoklar> stk;
+                List<Stoklar> stoklar;
                 if (filter == null)
                 {
-                    stk = await mydc.Table<Stoklar>().Skip(skip).Take(take).ToListAsync();
+                    stoklar = await mydc.Table<Stoklar>().Skip(skip).Take(take).ToListAsync();
                 }
                 else
                 {
-                    stk = await mydc.Table<Stoklar>().Where(filter).ToListAsync();
+                    stoklar = await mydc.Table<Stoklar>().Where(filter).ToListAsync();
                 }
                 // Same placeholder as in GetItemsAsync: an IskontoId of 0 keeps the discount from
                 // being attached.
@@ -318,7 +318,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     sci = await mydc.Table<StokCariIskontoTanimlari>().Where(i => i.IskontoCariKodu == cariIskontoKodu).FirstOrDefaultAsync();
                 }
-                foreach (var item in stk)
+                foreach (var item in stoklar)
                 {
 
                     var sts = await mydc.Table<StokSatisFiyatListeleri>()
@@ -365,7 +365,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     }
                 }
 
-                return stk;
+                return stoklar;
             }
             catch (Exception)
             {

@@ -56,9 +56,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Bulk insert. An empty list returns false.
-                int addData = await mydc.InsertAllAsync(items);
+                int rowCount = await mydc.InsertAllAsync(items);
 
-                return addData > 0;
+                return rowCount > 0;
 
             }
             catch (Exception ex)
@@ -101,11 +101,11 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     var data = await mydc.Table<TeklifOzet>().Where(filter).ToListAsync();
 
-                    foreach (var i in data)
+                    foreach (var teklif in data)
                     {
 
                         // Per-row deletes are summed so the result reflects rows actually removed.
-                        rowCount += await mydc.DeleteAsync(i);
+                        rowCount += await mydc.DeleteAsync(teklif);
 
                     }
 
@@ -124,9 +124,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Null when nothing matches or on error.
-                var item = await mydc.Table<TeklifOzet>().Where(filter).FirstOrDefaultAsync();
-
-                return item;
+                return await mydc.Table<TeklifOzet>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -201,8 +199,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 var query = $"SELECT ifnull(MAX(TeklifEvrakSira),0) from TeklifOzet WHERE TeklifEvrakSeri=? and TeklifCinsi={EvrakCins}";
                 // A null series is bound as an empty string, so it matches rows stored with an
                 // empty series, not NULL ones.
-                var maxkayit = await mydc.ExecuteScalarAsync<int>(query, evrakSeri ?? "");
-                return maxkayit;
+                return await mydc.ExecuteScalarAsync<int>(query, evrakSeri ?? "");
             }
             catch (Exception)
             {

@@ -54,9 +54,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 // Bulk insert. An empty list returns false.
-                int addData = await mydc.InsertAllAsync(items);
+                int rowCount = await mydc.InsertAllAsync(items);
 
-                return addData > 0;
+                return rowCount > 0;
 
             }
             catch (Exception ex)
@@ -98,11 +98,11 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     var data = await mydc.Table<TeklifStokDetaylari>().Where(filter).ToListAsync();
 
-                    foreach (var i in data)
+                    foreach (var detay in data)
                     {
 
                         // Per-row deletes are counted, so a filter matching nothing gives false.
-                        rowCount += await mydc.DeleteAsync(i);
+                        rowCount += await mydc.DeleteAsync(detay);
 
                     }
 
@@ -120,9 +120,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         {
             try
             {
-                var item = await mydc.Table<TeklifStokDetaylari>().Where(filter).FirstOrDefaultAsync();
-
-                return item;
+                return await mydc.Table<TeklifStokDetaylari>().Where(filter).FirstOrDefaultAsync();
             }
             catch (Exception ex)
             {
@@ -165,8 +163,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             try
             {
                 var query = $"SELECT ifnull(MAX(TekStokEvrakSira),0) from TeklifStokDetaylari WHERE TekStokEvrakSeri=? and TeklifCinsi={EvrakCins}";
-                var maxkayit = await mydc.ExecuteScalarAsync<int>(query, evrakSeri ?? "");
-                return maxkayit;
+                return await mydc.ExecuteScalarAsync<int>(query, evrakSeri ?? "");
             }
             catch (Exception)
             {
@@ -180,8 +177,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // All lines of one header. A header with no lines gives an empty list, and an
                 // error gives null.
-                var result = await mydc.Table<TeklifStokDetaylari>().Where(i => i.TeklifOzetId == teklifOzetid).ToListAsync();
-                return result;
+                return await mydc.Table<TeklifStokDetaylari>().Where(i => i.TeklifOzetId == teklifOzetid).ToListAsync();
             }
             catch (Exception)
             {
@@ -194,8 +190,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // The stock code is compared exactly, and only lines of the given kind are
                 // returned.
-                var result = await mydc.Table<TeklifStokDetaylari>().Where(i => i.TekStokKodu == stokKodu && i.TeklifCinsi == EvrakCins).ToListAsync();
-                return result;
+                return await mydc.Table<TeklifStokDetaylari>().Where(i => i.TekStokKodu == stokKodu && i.TeklifCinsi == EvrakCins).ToListAsync();
             }
             catch (Exception)
             {
@@ -209,8 +204,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 // Both date bounds are inclusive. If the stored dates carry a time of day, a
                 // sonTarih at midnight drops later lines on that day.
-                var result = await mydc.Table<TeklifStokDetaylari>().Where(i => i.TekStokKodu == stokKodu && i.TekStokTarih >= ilkTarih && i.TekStokTarih <= sonTarih && i.TeklifCinsi == EvrakCins).ToListAsync();
-                return result;
+                return await mydc.Table<TeklifStokDetaylari>().Where(i => i.TekStokKodu == stokKodu && i.TekStokTarih >= ilkTarih && i.TekStokTarih <= sonTarih && i.TeklifCinsi == EvrakCins).ToListAsync();
             }
             catch (Exception)
             {
@@ -228,8 +222,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 var query = $"SELECT ifnull(Sum(TekMiktar),0) from TeklifStokDetaylari WHERE TekStokKodu=? and TeklifCinsi={EvrakCins}";
                 // The result is read as an int. A null stock code is bound as an empty string.
-                var maxkayit = await mydc.ExecuteScalarAsync<int>(query, stokKodu ?? "");
-                return maxkayit;
+                return await mydc.ExecuteScalarAsync<int>(query, stokKodu ?? "");
             }
             catch (Exception)
             {

@@ -111,9 +111,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<TeslimTurleri>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var teslimTuru in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(teslimTuru);
                     }
                 }
                 return true;

@@ -88,9 +88,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<UretimHareketleri>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var uretim in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(uretim);
                     }
                 }
 

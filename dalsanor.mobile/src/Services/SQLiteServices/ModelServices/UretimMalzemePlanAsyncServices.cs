@@ -108,9 +108,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 {
                     // Matching rows are loaded into memory before each is deleted individually.
                     var data = await mydc.Table<UretimMalzemePlanlama>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var planSatiri in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(planSatiri);
                     }
                 }
                 return true;

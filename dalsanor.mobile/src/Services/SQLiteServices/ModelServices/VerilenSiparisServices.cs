@@ -90,9 +90,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<VerilenSiparisler>().Where(filter).ToListAsync();
-                    foreach (var i in data)
+                    foreach (var siparis in data)
                     {
-                        await mydc.DeleteAsync(i);
+                        await mydc.DeleteAsync(siparis);
                     }
                 }
                 return true;

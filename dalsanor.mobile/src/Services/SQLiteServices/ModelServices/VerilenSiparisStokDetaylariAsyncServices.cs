@@ -61,7 +61,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // false even though nothing failed.
                 return await mydc.InsertAllAsync(items) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -74,7 +74,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 return await mydc.DeleteAsync(item) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -106,7 +106,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns true even when the filter matched no rows.
                 return true;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -142,7 +142,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 }
                 return data;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 // Null here means failure, while a filter that matches nothing gives an empty
@@ -167,7 +167,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // is empty and never rows whose series is NULL.
                 return await mydc.ExecuteScalarAsync<int>(query, evrakSeri ?? "");
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return 0;
@@ -247,7 +247,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns false when the table was already empty, because no rows were affected.
                 return await mydc.ExecuteAsync("Delete from VerilenSiparisStokDetaylari") > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -261,7 +261,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns false when no row has the item's primary key.
                 return await mydc.UpdateAsync(item) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -275,7 +275,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // false when the order has no detail rows.
                 return await mydc.ExecuteAsync($"Delete from VerilenSiparisStokDetaylari where SiparislerId={Siparisid}") > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;

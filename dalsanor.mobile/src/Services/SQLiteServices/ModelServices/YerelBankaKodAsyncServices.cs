@@ -30,7 +30,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns true when the insert affected at least one row.
                 return await mydc.InsertAsync(item) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -43,7 +43,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 return await mydc.InsertAllAsync(items) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -77,7 +77,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns true even for an empty list.
                 return true;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -89,7 +89,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 return await mydc.DeleteAsync(item) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
                 return false;
             }
@@ -109,15 +109,15 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 else
                 {
                     var data = await mydc.Table<YerelBankaKodlari>().Where(filter).ToListAsync();
-                    foreach (var cari in data)
+                    foreach (var bankaKodu in data)
                     {
-                        await mydc.DeleteAsync(cari);
+                        await mydc.DeleteAsync(bankaKodu);
                     }
 
                 }
                 return true;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
@@ -131,7 +131,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns 0 both for an empty table and when the query fails.
                 return await mydc.ExecuteScalarAsync<int>("Select Count(*) from YerelBankaKodlari");
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return 0;
@@ -166,7 +166,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 }
                 return data;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return null;
@@ -180,7 +180,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 // Returns false when the table was already empty.
                 return await mydc.ExecuteAsync("Delete from YerelBankaKodlari") > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
                 return false;
             }
@@ -192,7 +192,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
             {
                 return await mydc.UpdateAsync(item) > 0 ? true : false;
             }
-            catch (Exception msg)
+            catch (Exception ex)
             {
 
                 return false;
