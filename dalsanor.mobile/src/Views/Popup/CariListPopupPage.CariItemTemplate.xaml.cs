@@ -57,58 +57,58 @@ namespace dalsanor.mobile.Views.Popup
                 detailGrid.ColumnDefinitions.Add(new ColumnDefinition { Width = new GridLength(7, GridUnitType.Star) });
 
 
-                var l1 = new Label { TextColor = Color.Black };
-                l1.SetBinding(Label.TextProperty, "CariHesapUnvan2");
-                l1.FontAttributes = FontAttributes.Bold;
-                l1.FontSize = 11;
-                l1.LineBreakMode = LineBreakMode.WordWrap;
+                var unvan2Label = new Label { TextColor = Color.Black };
+                unvan2Label.SetBinding(Label.TextProperty, "CariHesapUnvan2");
+                unvan2Label.FontAttributes = FontAttributes.Bold;
+                unvan2Label.FontSize = 11;
+                unvan2Label.LineBreakMode = LineBreakMode.WordWrap;
                 // Only the second title has its own visibility flag. The first title in row 1 is
                 // always shown.
-                l1.SetBinding(IsVisibleProperty, "IsCariUnvan2Visible");
+                unvan2Label.SetBinding(IsVisibleProperty, "IsCariUnvan2Visible");
 
 
                 // The (left, right, top, bottom) overload spans columns 0 to 2, so the title uses
                 // the full width of row 0.
-                detailGrid.Children.Add(l1, 0, 2, 0, 1);
+                detailGrid.Children.Add(unvan2Label, 0, 2, 0, 1);
 
-                var l2 = new Label { TextColor = Color.Black };
-                l2.SetBinding(Label.TextProperty, "CariHesapUnvan1");
-                l2.FontAttributes = FontAttributes.Bold;
-                l2.FontSize = 11;
-                l2.LineBreakMode = LineBreakMode.WordWrap;
+                var unvan1Label = new Label { TextColor = Color.Black };
+                unvan1Label.SetBinding(Label.TextProperty, "CariHesapUnvan1");
+                unvan1Label.FontAttributes = FontAttributes.Bold;
+                unvan1Label.FontSize = 11;
+                unvan1Label.LineBreakMode = LineBreakMode.WordWrap;
 
-                detailGrid.Children.Add(l2, 0, 2, 1, 2);
+                detailGrid.Children.Add(unvan1Label, 0, 2, 1, 2);
 
 
-                var c1 = new Label { TextColor = Color.Black };
+                var cariKoduCaption = new Label { TextColor = Color.Black };
 
 
                 // Page-level values are read through MyCariList's BindingContext, because a plain
                 // path here would resolve against the account item, which has no LangView.
-                var firstBinding = new Binding
+                var cariKoduCaptionBinding = new Binding
                 {
                     Path = "BindingContext.LangView.CariKodu",
                     Source = MyCariList,
 
                 };
-                c1.SetBinding(Label.TextProperty, firstBinding);
-                c1.FontSize = 10;
+                cariKoduCaption.SetBinding(Label.TextProperty, cariKoduCaptionBinding);
+                cariKoduCaption.FontSize = 10;
 
-                detailGrid.Children.Add(c1, 0, 2);
-
-
-                var c2 = new Label { TextColor = Color.Black };
-
-                c2.SetBinding(Label.TextProperty, "CariHesapKodu");
-                c2.FontSize = 10;
-
-                detailGrid.Children.Add(c2, 1, 2);
+                detailGrid.Children.Add(cariKoduCaption, 0, 2);
 
 
-                var d1 = new Label { TextColor = Color.Black };
+                var cariKoduLabel = new Label { TextColor = Color.Black };
+
+                cariKoduLabel.SetBinding(Label.TextProperty, "CariHesapKodu");
+                cariKoduLabel.FontSize = 10;
+
+                detailGrid.Children.Add(cariKoduLabel, 1, 2);
 
 
-                var d1firstBinding = new Binding
+                var anaDovizCaption = new Label { TextColor = Color.Black };
+
+
+                var anaDovizCaptionBinding = new Binding
                 {
                     Path = "BindingContext.LangView.AnaDoviz",
                     Source = MyCariList
@@ -116,30 +116,30 @@ namespace dalsanor.mobile.Views.Popup
 
                 // The caption and its value both bind to the same IsCariAnaBakiye flag, so
                 // switching the flag hides or shows the whole line together.
-                d1.SetBinding(Label.TextProperty, d1firstBinding);
-                d1.FontSize = 10;
-                d1.FontAttributes = FontAttributes.Bold;
+                anaDovizCaption.SetBinding(Label.TextProperty, anaDovizCaptionBinding);
+                anaDovizCaption.FontSize = 10;
+                anaDovizCaption.FontAttributes = FontAttributes.Bold;
 
-                var d1secondBinding = new Binding
+                var anaDovizVisibleBinding = new Binding
                 {
                     Path = "BindingContext.IsCariAnaBakiye",
                     Source = MyCariList
                 };
 
-                d1.SetBinding(Label.IsVisibleProperty, d1secondBinding);
-                detailGrid.Children.Add(d1, 0, 3);
+                anaDovizCaption.SetBinding(Label.IsVisibleProperty, anaDovizVisibleBinding);
+                detailGrid.Children.Add(anaDovizCaption, 0, 3);
 
-                var d2 = new Label();
+                var anaDovizBakiyeLabel = new Label();
 
-                d2.FontSize = 10;
-                d2.TextColor = Color.Red;
-                d2.FontAttributes = FontAttributes.Bold;
-                d2.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariAnaBakiye", source: MyCariList));
+                anaDovizBakiyeLabel.FontSize = 10;
+                anaDovizBakiyeLabel.TextColor = Color.Red;
+                anaDovizBakiyeLabel.FontAttributes = FontAttributes.Bold;
+                anaDovizBakiyeLabel.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariAnaBakiye", source: MyCariList));
 
                 // The converter receives the values in this order: the row's balance first, then
                 // the user's decimal-place count from the page model. Reordering the bindings
                 // would swap its inputs.
-                MultiBinding multiBinding3 = new MultiBinding
+                MultiBinding anaDovizBakiyeBinding = new MultiBinding
                 {
                     Converter = GetMultiValueConverter("DecimalPlaceStringFormatConverter"),
                     Bindings = {
@@ -148,30 +148,30 @@ namespace dalsanor.mobile.Views.Popup
                     }
                 };
 
-                d2.SetBinding(Label.TextProperty, multiBinding3);
+                anaDovizBakiyeLabel.SetBinding(Label.TextProperty, anaDovizBakiyeBinding);
 
-                detailGrid.Children.Add(d2, 1, 3);
+                detailGrid.Children.Add(anaDovizBakiyeLabel, 1, 3);
 
 
-                var d3 = new Label { TextColor = Color.Black };
+                var alternatifDovizCaption = new Label { TextColor = Color.Black };
 
 
                 // This follows the same caption-and-value pattern as the main currency line, gated
                 // by IsCariAlternatifBakiye.
-                d3.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.AlternatifDoviz", source: MyCariList));
-                d3.FontSize = 10;
-                d3.FontAttributes = FontAttributes.Bold;
-                d3.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariAlternatifBakiye", source: MyCariList));
-                detailGrid.Children.Add(d3, 0, 4);
+                alternatifDovizCaption.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.AlternatifDoviz", source: MyCariList));
+                alternatifDovizCaption.FontSize = 10;
+                alternatifDovizCaption.FontAttributes = FontAttributes.Bold;
+                alternatifDovizCaption.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariAlternatifBakiye", source: MyCariList));
+                detailGrid.Children.Add(alternatifDovizCaption, 0, 4);
 
-                var d4 = new Label();
+                var alternatifDovizBakiyeLabel = new Label();
 
-                d4.FontSize = 10;
-                d4.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariAlternatifBakiye", source: MyCariList));
-                d4.FontAttributes = FontAttributes.Bold;
-                d4.TextColor = Color.Red;
+                alternatifDovizBakiyeLabel.FontSize = 10;
+                alternatifDovizBakiyeLabel.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariAlternatifBakiye", source: MyCariList));
+                alternatifDovizBakiyeLabel.FontAttributes = FontAttributes.Bold;
+                alternatifDovizBakiyeLabel.TextColor = Color.Red;
 
-                MultiBinding multiBinding = new MultiBinding
+                MultiBinding alternatifDovizBakiyeBinding = new MultiBinding
                 {
                     Converter = GetMultiValueConverter("DecimalPlaceStringFormatConverter"),
                     Bindings = {
@@ -180,44 +180,44 @@ namespace dalsanor.mobile.Views.Popup
                     }
                 };
 
-                d4.SetBinding(Label.TextProperty, multiBinding);
+                alternatifDovizBakiyeLabel.SetBinding(Label.TextProperty, alternatifDovizBakiyeBinding);
 
-                detailGrid.Children.Add(d4, 1, 4);
+                detailGrid.Children.Add(alternatifDovizBakiyeLabel, 1, 4);
 
 
 
-                var d5 = new Label { TextColor = Color.Black };
+                var orjinalDovizCaption = new Label { TextColor = Color.Black };
 
                 // This follows the same pattern again for the original currency, gated by
                 // IsCariOrjinalBakiye.
-                var d5firstBinding = new Binding
+                var orjinalDovizCaptionBinding = new Binding
                 {
                     Path = "BindingContext.LangView.OrjinalDoviz",
                     Source = MyCariList
                 };
 
-                d5.SetBinding(Label.TextProperty, d5firstBinding);
+                orjinalDovizCaption.SetBinding(Label.TextProperty, orjinalDovizCaptionBinding);
 
-                d5.FontSize = 10;
-                d5.FontAttributes = FontAttributes.Bold;
+                orjinalDovizCaption.FontSize = 10;
+                orjinalDovizCaption.FontAttributes = FontAttributes.Bold;
 
-                var d5secondBinding = new Binding
+                var orjinalDovizVisibleBinding = new Binding
                 {
                     Path = "BindingContext.IsCariOrjinalBakiye",
                     Source = MyCariList
                 };
 
-                d5.SetBinding(Label.IsVisibleProperty, d5secondBinding);
-                detailGrid.Children.Add(d5, 0, 5);
+                orjinalDovizCaption.SetBinding(Label.IsVisibleProperty, orjinalDovizVisibleBinding);
+                detailGrid.Children.Add(orjinalDovizCaption, 0, 5);
 
-                var d6 = new Label();
+                var orjinalDovizBakiyeLabel = new Label();
 
-                d6.FontSize = 10;
-                d6.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariOrjinalBakiye", source: MyCariList));
-                d6.FontAttributes = FontAttributes.Bold;
-                d6.TextColor = Color.Red;
+                orjinalDovizBakiyeLabel.FontSize = 10;
+                orjinalDovizBakiyeLabel.SetBinding(Label.IsVisibleProperty, new Binding("BindingContext.IsCariOrjinalBakiye", source: MyCariList));
+                orjinalDovizBakiyeLabel.FontAttributes = FontAttributes.Bold;
+                orjinalDovizBakiyeLabel.TextColor = Color.Red;
 
-                MultiBinding multiBinding2 = new MultiBinding
+                MultiBinding orjinalDovizBakiyeBinding = new MultiBinding
                 {
                     Converter = GetMultiValueConverter("DecimalPlaceStringFormatConverter"),
                     Bindings = {
@@ -226,9 +226,9 @@ namespace dalsanor.mobile.Views.Popup
                     }
                 };
 
-                d6.SetBinding(Label.TextProperty, multiBinding2);
+                orjinalDovizBakiyeLabel.SetBinding(Label.TextProperty, orjinalDovizBakiyeBinding);
 
-                detailGrid.Children.Add(d6, 1, 5);
+                detailGrid.Children.Add(orjinalDovizBakiyeLabel, 1, 5);
 
                 grid.Children.Add(detailGrid, 1, 0);
 
@@ -246,8 +246,7 @@ namespace dalsanor.mobile.Views.Popup
                 // well as the details.
                 grid.Children.Add(frame, 0, 2, 1, 2);
 
-                ViewCell viewCell = new ViewCell { View = grid };
-                return viewCell;
+                return new ViewCell { View = grid };
             });
             LstCariList.ItemTemplate = loadDataTemplate;
 

@@ -29,8 +29,6 @@ namespace dalsanor.mobile.Pages.FinansYonetimi.Evrak
         {
             try
             {
-                var nu = BindingContext;
-                
                 switch (DependencyService.Get<IDeviceOrientation>().GetOrientation())
                 {
                     case DeviceOrientations.Landscape:

@@ -54,10 +54,9 @@ namespace dalsanor.mobile.Pages.SatisYonetimi.Evrak
             // Picks the id of the KullaniciDefault record whose KullaniciKodu equals the stored
             // "VeritabaniId" setting, using "0" when the setting is absent. The result is 0
             // when no record matches.
-            var result = (from kull in kullaniciDefaultCRUD.GetItems<KullaniciDefault>()
-                          where kull.KullaniciKodu == CrossSettings.Current.GetValueOrDefault("VeritabaniId", "0")
-                          select kull.id).FirstOrDefault();
-            return result;
+            return (from kull in kullaniciDefaultCRUD.GetItems<KullaniciDefault>()
+                    where kull.KullaniciKodu == CrossSettings.Current.GetValueOrDefault("VeritabaniId", "0")
+                    select kull.id).FirstOrDefault();
         }
 
         #endregion

@@ -9,15 +9,12 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
         /// </summary>
         private DataTemplate GrupTemplate()
         {
-            var myTemplate = new DataTemplate(() =>
+            return new DataTemplate(() =>
             {
-                Grid g = new Grid();
-                var r1 = new RowDefinition() { Height = GridLength.Auto };
-                g.RowDefinitions.Add(r1);
-                var r2 = new RowDefinition() { Height = GridLength.Auto };
-                g.RowDefinitions.Add(r2);
-                var r3 = new RowDefinition() { Height = 1 };
-                g.RowDefinitions.Add(r3);
+                Grid grid = new Grid();
+                grid.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
+                grid.RowDefinitions.Add(new RowDefinition() { Height = GridLength.Auto });
+                grid.RowDefinitions.Add(new RowDefinition() { Height = 1 });
 
                 // Star widths 3 and 7 give the caption 30% and the code 70% of the row width.
                 var captionColumn = new ColumnDefinition
@@ -29,8 +26,8 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 {
                     Width = new GridLength(7, GridUnitType.Star)
                 };
-                g.ColumnDefinitions.Add(captionColumn);
-                g.ColumnDefinitions.Add(valueColumn);
+                grid.ColumnDefinitions.Add(captionColumn);
+                grid.ColumnDefinitions.Add(valueColumn);
 
                 var grupAdiLabel = new Label
                 {
@@ -41,7 +38,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 grupAdiLabel.SetBinding(Label.TextProperty, "GrupAdi");
                 grupAdiLabel.FontSize = Device.GetNamedSize(NamedSize.Small, typeof(Label));
                 // Spans columns 0 to 2 and row 0 only, so the name wraps across the full width.
-                g.Children.Add(grupAdiLabel, 0, 2, 0, 1);
+                grid.Children.Add(grupAdiLabel, 0, 2, 0, 1);
 
                 var grupKoduBaslikLabel = new Label
                 {
@@ -52,7 +49,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 // text on every row.
                 grupKoduBaslikLabel.SetBinding(Label.TextProperty, new Binding("BindingContext.LangView.LblGrupKodu", source: this.FindByName<Element>("MyDepoSayim")));
                 grupKoduBaslikLabel.FontSize = 11;
-                g.Children.Add(grupKoduBaslikLabel, 0, 1);
+                grid.Children.Add(grupKoduBaslikLabel, 0, 1);
 
                 var grupKoduLabel = new Label
                 {
@@ -60,7 +57,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 };
                 grupKoduLabel.SetBinding(Label.TextProperty, "GrupKodu");
                 grupKoduLabel.FontSize = 11;
-                g.Children.Add(grupKoduLabel, 1, 1);
+                grid.Children.Add(grupKoduLabel, 1, 1);
 
                 var separator = new Frame
                 {
@@ -70,11 +67,9 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
                 };
 
                 // Placed in the third row, whose height is fixed at 1.
-                g.Children.Add(separator, 0, 2, 2, 3);
-                return new ViewCell { View = g };
+                grid.Children.Add(separator, 0, 2, 2, 3);
+                return new ViewCell { View = grid };
             });
-
-            return myTemplate;
         }
     }
 }

@@ -44,13 +44,13 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 			{
 				if (item.Ischecked)
 				{
-					dalsanor.mobile.WebApi.StokYonetimi.Evrak.Model.DepoSevkEvraki.Evrak tmpEvrak = new dalsanor.mobile.WebApi.StokYonetimi.Evrak.Model.DepoSevkEvraki.Evrak();
-					tmpEvrak.EvrakSeri = item.Serino;
+					dalsanor.mobile.WebApi.StokYonetimi.Evrak.Model.DepoSevkEvraki.Evrak evrak = new dalsanor.mobile.WebApi.StokYonetimi.Evrak.Model.DepoSevkEvraki.Evrak();
+					evrak.EvrakSeri = item.Serino;
 					// Serisirano goes through ToString and int.Parse; a value that is not an
 					// integer throws before any server call.
-					tmpEvrak.EvrakSira = int.Parse(item.Serisirano.ToString());
+					evrak.EvrakSira = int.Parse(item.Serisirano.ToString());
 
-					viewmodel.Evraklar.Add(tmpEvrak);
+					viewmodel.Evraklar.Add(evrak);
 				}
 			}
 
@@ -249,23 +249,23 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 				}
 				if (viewmodel.SeciliEvrak != null)
 				{
-					BarkodData tmpBarkod = new BarkodData();
+					BarkodData barkodData = new BarkodData();
 
-					tmpBarkod.IrsaliyeSeri = viewmodel.IrsaliyeAlan.SERI;
-					tmpBarkod.IrsaliyeSira = viewmodel.IrsaliyeAlan.SIRA;
-					tmpBarkod.Cins = 36;
-					tmpBarkod.MarkaKodu = viewmodel.SeciliEvrak.Markalar.MarkaKodu;
-					tmpBarkod.Ambar = viewmodel.IrsaliyeAlan.CIKIS_AMBAR;
-					tmpBarkod.GBarkod = viewmodel.GlassBarkod;
-					tmpBarkod.BBarkod = viewmodel.BoyaBarkod;
-					tmpBarkod.SBarkod = viewmodel.SurmeBarkod;
-					tmpBarkod.Fase = 1;
-					tmpBarkod.Hareket = viewmodel.Islem;
+					barkodData.IrsaliyeSeri = viewmodel.IrsaliyeAlan.SERI;
+					barkodData.IrsaliyeSira = viewmodel.IrsaliyeAlan.SIRA;
+					barkodData.Cins = 36;
+					barkodData.MarkaKodu = viewmodel.SeciliEvrak.Markalar.MarkaKodu;
+					barkodData.Ambar = viewmodel.IrsaliyeAlan.CIKIS_AMBAR;
+					barkodData.GBarkod = viewmodel.GlassBarkod;
+					barkodData.BBarkod = viewmodel.BoyaBarkod;
+					barkodData.SBarkod = viewmodel.SurmeBarkod;
+					barkodData.Fase = 1;
+					barkodData.Hareket = viewmodel.Islem;
 
-					// The popup fills tmpBarkod before BarkodAdetKaydet sends it, so the save
+					// The popup fills barkodData before BarkodAdetKaydet sends it, so the save
 					// waits until the popup closes.
-					var _ = await Navigation.ShowPopupAsync(new DepolarArasiSevkManuelBarkodOkutmaPopupPage(tmpBarkod));
-					var result = await Resolve.Instance.BarkodAdetKaydet(tmpBarkod);
+					var _ = await Navigation.ShowPopupAsync(new DepolarArasiSevkManuelBarkodOkutmaPopupPage(barkodData));
+					var result = await Resolve.Instance.BarkodAdetKaydet(barkodData);
 
 					if (result.Value)
 					{
@@ -302,8 +302,8 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 				// the alerts must run on the main thread.
 				Device.BeginInvokeOnMainThread(async () =>
 				{
-					SevkViewModel viewComponent = (SevkViewModel)BindingContext;
-					viewComponent.Barkod = result.Text;
+					SevkViewModel viewmodel = (SevkViewModel)BindingContext;
+					viewmodel.Barkod = result.Text;
 
 					await UpdateValueBarcodeTakip(true);
 
@@ -318,8 +318,8 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 			viewmodel.Irsaliyeler.Clear();
 
 			if (viewmodel.BurayaBirakListe.Count > 0)
-				for (int a = 0; a < viewmodel.BurayaBirakListe.Count; a++)
-					viewmodel.Irsaliyeler.Add(viewmodel.BurayaBirakListe[a]);
+				for (int i = 0; i < viewmodel.BurayaBirakListe.Count; i++)
+					viewmodel.Irsaliyeler.Add(viewmodel.BurayaBirakListe[i]);
 
 			IrsaliyeList.IsVisible = true;
 		}
@@ -440,7 +440,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 
 			// The loading popup stays open until the finally block dismisses it, on every path
 			// through the try.
-			var _ = await Navigation.ShowPopupAsync(new LoadingPopup());
+			var loadingPopup = await Navigation.ShowPopupAsync(new LoadingPopup());
 
 			try
 			{
@@ -474,34 +474,34 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 
 				viewModel.Islem = 4;
 
-				BarkodData tmpBarkod = new BarkodData();
+				BarkodData barkodData = new BarkodData();
 
-				tmpBarkod.IrsaliyeSeri = viewModel.IrsaliyeAlan.SERI;
-				tmpBarkod.IrsaliyeSira = viewModel.IrsaliyeAlan.SIRA;
-				tmpBarkod.Cins = 36;
-				tmpBarkod.MarkaKodu = viewModel.SeciliEvrak.Markalar.MarkaKodu;
-				tmpBarkod.Ambar = viewModel.IrsaliyeAlan.CIKIS_AMBAR;
-				tmpBarkod.GBarkod = viewModel.GlassBarkod;
-				tmpBarkod.BBarkod = viewModel.BoyaBarkod;
-				tmpBarkod.SBarkod = viewModel.SurmeBarkod;
-				tmpBarkod.Fase = 1;
-				tmpBarkod.Hareket = viewModel.Islem;
+				barkodData.IrsaliyeSeri = viewModel.IrsaliyeAlan.SERI;
+				barkodData.IrsaliyeSira = viewModel.IrsaliyeAlan.SIRA;
+				barkodData.Cins = 36;
+				barkodData.MarkaKodu = viewModel.SeciliEvrak.Markalar.MarkaKodu;
+				barkodData.Ambar = viewModel.IrsaliyeAlan.CIKIS_AMBAR;
+				barkodData.GBarkod = viewModel.GlassBarkod;
+				barkodData.BBarkod = viewModel.BoyaBarkod;
+				barkodData.SBarkod = viewModel.SurmeBarkod;
+				barkodData.Fase = 1;
+				barkodData.Hareket = viewModel.Islem;
 
-				var Result = await Resolve.Instance.BarkodAdetKaydet(tmpBarkod);
+				var saveResult = await Resolve.Instance.BarkodAdetKaydet(barkodData);
 
-				if (Result.Value)
+				if (saveResult.Value)
 				{
 					viewModel.LstSevkEvrakDetay = viewModel.LstSevkEvrakDetay;
 					viewModel.LstSevkEvrakDetay = viewModel.LstSevkEvrakDetay;
 					viewModel.TmpFarkliAdetTextChanged();
-					await DisplayAlert("BİLGİ", Result.Text, "Tamam");
+					await DisplayAlert("BİLGİ", saveResult.Text, "Tamam");
 				}
 				else
 				{
-					if (Result.Text.Contains("Onay İşlemi Bekliyor"))
+					if (saveResult.Text.Contains("Onay İşlemi Bekliyor"))
 						await DisplayAlert(AppResources.Bilgi, AppResources.OnayBekliyor, AppResources.Tamam);
 					else
-						await DisplayAlert("Dikkat", Result.Text, "Tamam");
+						await DisplayAlert("Dikkat", saveResult.Text, "Tamam");
 				}
 
 			}
@@ -511,7 +511,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 			}
 			finally
 			{
-				await _.DismissAsync();
+				await loadingPopup.DismissAsync();
 			}
 		}
 
@@ -520,7 +520,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 			var viewModel = BindingContext as SevkViewModel;
 			// The loading popup opens before the view-model and scan checks. These sit inside the
 			// try, so the finally also dismisses the popup on those early returns.
-			var _ = await Navigation.ShowPopupAsync(new LoadingPopup());
+			var loadingPopup = await Navigation.ShowPopupAsync(new LoadingPopup());
 
 			try
 			{
@@ -571,34 +571,34 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 
 				viewModel.Islem = 4;
 
-				BarkodData tmpBarkod = new BarkodData();
+				BarkodData barkodData = new BarkodData();
 
-				tmpBarkod.IrsaliyeSeri = viewModel.IrsaliyeAlan.SERI;
-				tmpBarkod.IrsaliyeSira = viewModel.IrsaliyeAlan.SIRA;
-				tmpBarkod.Cins = 36;
-				tmpBarkod.MarkaKodu = viewModel.SeciliEvrak.Markalar.MarkaKodu;
-				tmpBarkod.Ambar = viewModel.IrsaliyeAlan.CIKIS_AMBAR;
-				tmpBarkod.GBarkod = viewModel.GlassBarkod;
-				tmpBarkod.BBarkod = viewModel.BoyaBarkod;
-				tmpBarkod.SBarkod = viewModel.SurmeBarkod;
-				tmpBarkod.Fase = 1;
-				tmpBarkod.Hareket = viewModel.Islem;
+				barkodData.IrsaliyeSeri = viewModel.IrsaliyeAlan.SERI;
+				barkodData.IrsaliyeSira = viewModel.IrsaliyeAlan.SIRA;
+				barkodData.Cins = 36;
+				barkodData.MarkaKodu = viewModel.SeciliEvrak.Markalar.MarkaKodu;
+				barkodData.Ambar = viewModel.IrsaliyeAlan.CIKIS_AMBAR;
+				barkodData.GBarkod = viewModel.GlassBarkod;
+				barkodData.BBarkod = viewModel.BoyaBarkod;
+				barkodData.SBarkod = viewModel.SurmeBarkod;
+				barkodData.Fase = 1;
+				barkodData.Hareket = viewModel.Islem;
 
-				var Result = await Resolve.Instance.BarkodAdetKaydet(tmpBarkod);
+				var saveResult = await Resolve.Instance.BarkodAdetKaydet(barkodData);
 
-				if (Result.Value)
+				if (saveResult.Value)
 				{
 					viewModel.LstSevkEvrakDetay = viewModel.LstSevkEvrakDetay;
 					viewModel.LstSevkEvrakDetay = viewModel.LstSevkEvrakDetay;
 					viewModel.TmpFarkliAdetTextChanged();
-					await DisplayAlert("BİLGİ", Result.Text, "Tamam");
+					await DisplayAlert("BİLGİ", saveResult.Text, "Tamam");
 				}
 				else
 				{
-					if (Result.Text.Contains("Onay İşlemi Bekliyor"))
+					if (saveResult.Text.Contains("Onay İşlemi Bekliyor"))
 						await DisplayAlert(AppResources.Bilgi, AppResources.OnayBekliyor, AppResources.Tamam);
 					else
-						await DisplayAlert("Dikkat", Result.Text, "Tamam");
+						await DisplayAlert("Dikkat", saveResult.Text, "Tamam");
 				}
 
 			}
@@ -608,7 +608,7 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 			}
 			finally
 			{
-				await _.DismissAsync();
+				await loadingPopup.DismissAsync();
 			}
 		}
 

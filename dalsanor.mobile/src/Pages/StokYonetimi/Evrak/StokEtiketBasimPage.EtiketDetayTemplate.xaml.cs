@@ -30,15 +30,15 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
             // null and the captions stay empty.
             object myStokEtiket = this.FindByName<object>("MyStokEtiket");
 
-            Label title1 = new Label { TextColor = Color.Black, FontSize = 11 };
+            Label lblStokIsmi = new Label { TextColor = Color.Black, FontSize = 11 };
             // Turns off legacy color mode on iOS so the black text color is applied as set rather
             // than adjusted for disabled states.
-            title1.SetValue(iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
-            Grid.SetRow(title1, 0);
-            Grid.SetColumnSpan(title1, 3);
+            lblStokIsmi.SetValue(iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
+            Grid.SetRow(lblStokIsmi, 0);
+            Grid.SetColumnSpan(lblStokIsmi, 3);
             // Bound to the row's item; the name spans all three columns so long names are not
             // squeezed into the caption column.
-            title1.SetBinding(Label.TextProperty, new Binding("StkEtiketDtyStokIsmi"));
+            lblStokIsmi.SetBinding(Label.TextProperty, new Binding("StkEtiketDtyStokIsmi"));
 
             Label lblStokKodu = new Label { TextColor = Color.Black, FontSize = 11 };
             lblStokKodu.SetValue(iOSSpecific.VisualElement.IsLegacyColorModeEnabledProperty, false);
@@ -74,25 +74,25 @@ namespace dalsanor.mobile.Pages.StokYonetimi.Evrak
 
             // A Frame with shadow and silver outline stands in as the divider line; its height is
             // limited by the 1-unit row it sits in.
-            Frame grp = new Frame
+            Frame frmAyrac = new Frame
             {
                 OutlineColor = Color.Silver,
                 HasShadow = true,
                 HeightRequest = 1
             };
-            Grid.SetRow(grp, 3);
-            Grid.SetColumnSpan(grp, 3);
+            Grid.SetRow(frmAyrac, 3);
+            Grid.SetColumnSpan(frmAyrac, 3);
 
             // Row and column are set before adding; the order of adding sets only the z-order, and
             // the Frame goes last, on top.
-            grd.Children.Add(title1);
+            grd.Children.Add(lblStokIsmi);
             grd.Children.Add(lblStokKodu);
             grd.Children.Add(lblStokKoduKolon);
             grd.Children.Add(lblDtyStokValue);
             grd.Children.Add(lblMiktarLbl);
             grd.Children.Add(lblMiktarLblkolon);
             grd.Children.Add(lblMiktarValue);
-            grd.Children.Add(grp);
+            grd.Children.Add(frmAyrac);
 
             return grd;
         }
