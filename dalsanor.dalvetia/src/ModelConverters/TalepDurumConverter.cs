@@ -15,11 +15,11 @@ namespace dalsanor.dalvetia.ModelConverters
             {
                 // A null or non-bool value throws here and ends in the catch, so the null branch
                 // below is not reached.
-                bool degerBuleyim = (bool)value;
+                bool durum = (bool)value;
 
                 if (value != null)
                 {
-                    if (degerBuleyim == true)
+                    if (durum == true)
                         return "dekont";
                     else
                         return "beklemede";

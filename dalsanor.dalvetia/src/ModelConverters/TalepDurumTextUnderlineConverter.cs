@@ -15,11 +15,11 @@ namespace dalsanor.dalvetia.ModelConverters
             {
                 // Unboxing throws on null or on a non-bool value. The catch turns both cases into
                 // TextDecorations.None.
-                bool degerBuleyim = (bool)value;
+                bool durum = (bool)value;
 
                 if (value != null)
                 {
-                    if (degerBuleyim == true)
+                    if (durum == true)
                         return TextDecorations.Underline;
                     else
                         return TextDecorations.None;

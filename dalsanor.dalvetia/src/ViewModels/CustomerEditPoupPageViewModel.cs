@@ -53,10 +53,10 @@ namespace dalsanor.dalvetia.ViewModels
         {
             if (navigationData != null)
             {
-                var _gelen = navigationData as ResellerCustomerPageViewModel;
-                if (_gelen != null)
+                var gelen = navigationData as ResellerCustomerPageViewModel;
+                if (gelen != null)
                 {
-                   Resellarmodel = _gelen;
+                   Resellarmodel = gelen;
                 }
             }
             await base.InitializeAsync(navigationData);

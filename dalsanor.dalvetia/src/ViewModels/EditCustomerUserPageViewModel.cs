@@ -353,7 +353,7 @@ namespace dalsanor.dalvetia.ViewModels
 
                         // Fresh coordinates for the address record. They are separate from the
                         // ones GetLocation stored on the account.
-                        var loca = await Geolocation.GetLocationAsync();
+                        var location = await Geolocation.GetLocationAsync();
 
                         // An address without an id is treated as new. It gets a new Guid, create
                         // and update stamps, address number 1, and a link to the account code.
@@ -366,8 +366,8 @@ namespace dalsanor.dalvetia.ViewModels
                             MyCariAdres.CariAdresUpdateUser = 98;
                             MyCariAdres.CariAdresNo = 1;
                             MyCariAdres.CariAdresCariKodu = MyCariHesap.CariKodu;
-                            MyCariAdres.CariAdresEnlem = loca?.Latitude ?? 0.0;
-                            MyCariAdres.CariAdresBoylam = loca?.Longitude ?? 0.0;
+                            MyCariAdres.CariAdresEnlem = location?.Latitude ?? 0.0;
+                            MyCariAdres.CariAdresBoylam = location?.Longitude ?? 0.0;
                         }
                         else
                         {
@@ -379,8 +379,8 @@ namespace dalsanor.dalvetia.ViewModels
                             MyCariAdres.CariAdresCariKodu = MyCariHesap.CariKodu;
                             MyCariAdres.CariAdresEnlem = 0.0;
                             MyCariAdres.CariAdresBoylam = 0.0;
-                            MyCariAdres.CariAdresEnlem = loca?.Latitude ?? 0.0;
-                            MyCariAdres.CariAdresBoylam = loca?.Longitude ?? 0.0;
+                            MyCariAdres.CariAdresEnlem = location?.Latitude ?? 0.0;
+                            MyCariAdres.CariAdresBoylam = location?.Longitude ?? 0.0;
                         }
 
                         // The IBAN is upper-cased only in what is sent. The validation above ran

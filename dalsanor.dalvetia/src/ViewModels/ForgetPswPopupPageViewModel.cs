@@ -91,7 +91,7 @@ namespace dalsanor.dalvetia.ViewModels
                     IsBusy = true;
 
                     IsEnable = false;
-                    var gelensonuc = JsonConvert.SerializeObject(MyForgetPassword);
+                    var gonderilenJson = JsonConvert.SerializeObject(MyForgetPassword);
                     BaseResponse<bool> result = await _pswservice.SaveDalsanorPasswordForget(PriorityType.HighPriority, MyForgetPassword);
 
                     if (result.Succsess)

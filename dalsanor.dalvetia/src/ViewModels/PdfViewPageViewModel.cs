@@ -128,10 +128,10 @@ namespace dalsanor.dalvetia.ViewModels
                 // back as null.
                 if (response.StatusCode == HttpStatusCode.Found)
                 {
-                    var redirecteResponse = await httpclient.GetAsync(response.Headers.Location.AbsoluteUri);
-                    if (!redirecteResponse.IsSuccessStatusCode)
+                    var redirectResponse = await httpclient.GetAsync(response.Headers.Location.AbsoluteUri);
+                    if (!redirectResponse.IsSuccessStatusCode)
                         return null;
-                    return await redirecteResponse.Content.ReadAsStreamAsync();
+                    return await redirectResponse.Content.ReadAsStreamAsync();
                 }
                 else if (!response.IsSuccessStatusCode)
                     return null;

@@ -370,15 +370,15 @@ namespace dalsanor.dalvetia.ViewModels
             MyCariHesap = cari;
             MyTools = tools;
             var title = string.Empty;
-            var tikle = MyCariHesap.CariAdi + " " + MyCariHesap.CariSoyadi;
+            var adSoyad = MyCariHesap.CariAdi + " " + MyCariHesap.CariSoyadi;
             if (!string.IsNullOrEmpty(MyCariHesap.CariUnvani))
             {
                 title = MyCariHesap.CariUnvani;
-                if (title != tikle) { title = title + "-" + tikle; }
+                if (title != adSoyad) { title = title + "-" + adSoyad; }
             }
             else
             {
-                title = tikle;
+                title = adSoyad;
             }
             PageTitle = title;
         }

@@ -113,7 +113,7 @@ namespace dalsanor.dalvetia.ViewModels
                 // Each selected product becomes its own request row with a fresh Guid and today's
                 // date without time. Sira is sent as 0, the row is unpaid, and the payment date is
                 // left at the default DateTime.
-                List<DalsanorOdemeTalepPromosyon> promotion = secilen.Select(i => new DalsanorOdemeTalepPromosyon
+                List<DalsanorOdemeTalepPromosyon> promosyonTalepleri = secilen.Select(i => new DalsanorOdemeTalepPromosyon
                 {
                     OdmTalepPrmGuid = Guid.NewGuid(),
                     OdmTalepPrmTarih = DateTime.Now.Date,
@@ -144,7 +144,7 @@ namespace dalsanor.dalvetia.ViewModels
                     return;
                 }
                 // All rows go to the service in a single call.
-                BaseResponse<bool> response = await _taleppromosyonservice.SaveDalsanorOdemeTalepPromosyon(architecture.Models.Common.PriorityType.MID, promotion);
+                BaseResponse<bool> response = await _taleppromosyonservice.SaveDalsanorOdemeTalepPromosyon(architecture.Models.Common.PriorityType.MID, promosyonTalepleri);
 
                 if (response.Succsess)
                 {

@@ -82,17 +82,17 @@ namespace dalsanor.dalvetia.ViewModels
 					var args = o as GridTappedEventArgs;
 					if (args != null && args.RowData != null)
 					{
-						DalsanorOdemeTalepPromosyon par = args.RowData as DalsanorOdemeTalepPromosyon;
-						if (par != null)
+						DalsanorOdemeTalepPromosyon talepPromosyon = args.RowData as DalsanorOdemeTalepPromosyon;
+						if (talepPromosyon != null)
 						{
 							IsBusy = true;
 							IsEnable = true;
-							if (par == null || par.OdmTalepPrmGuid == Guid.Empty)
+							if (talepPromosyon == null || talepPromosyon.OdmTalepPrmGuid == Guid.Empty)
 							{
 								IsBusy = false; IsEnable = true;
 								return;
 							}
-							SelectedOdemeTalepPromosyon = par;
+							SelectedOdemeTalepPromosyon = talepPromosyon;
 							await NavigationService.NavigateToPopupAsync<PhotoPopupPageViewModel>(this);
 							IsBusy = false; IsEnable = true;
 						}
@@ -191,24 +191,24 @@ namespace dalsanor.dalvetia.ViewModels
 			MyCariHesap = cari;
 			MyTools = tools;
 
-			string mylbltext = string.Empty;
+			string title = string.Empty;
 
 			string cariadi = MyCariHesap.CariAdi + " " + MyCariHesap.CariSoyadi;
 
 			if (!string.IsNullOrEmpty(MyCariHesap.CariUnvani))
 			{
-				mylbltext = MyCariHesap.CariUnvani;
-				if (mylbltext != cariadi)
+				title = MyCariHesap.CariUnvani;
+				if (title != cariadi)
 				{
-					mylbltext = mylbltext + "-" + cariadi;
+					title = title + "-" + cariadi;
 				}
 			}
 			else
 			{
-				mylbltext = cariadi;
+				title = cariadi;
 			}
 
-			PageTitle = mylbltext;
+			PageTitle = title;
 		}
 
 		public async Task GetListOdemeTalepPromosyon()
