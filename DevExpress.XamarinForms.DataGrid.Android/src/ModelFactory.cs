@@ -202,8 +202,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android
                 string caption = column.ActualCaption;
                 GridColumnModel model;
                 switch(column) {
-                    case TemplateColumn c:
-                        model = new TemplateColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, lineBreakMode, GetViewProviderForTemplateColumn(c, context, formsGrid, dataProvider), new TemplateEditViewProvider(context, formsGrid, dataProvider, c));
+                    case TemplateColumn templateColumn:
+                        model = new TemplateColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, lineBreakMode, GetViewProviderForTemplateColumn(templateColumn, context, formsGrid, dataProvider), new TemplateEditViewProvider(context, formsGrid, dataProvider, templateColumn));
                         break;
                     case CheckBoxColumn _:
                         model = new CheckBoxColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle)
@@ -230,8 +230,8 @@ namespace DevExpress.XamarinForms.DataGrid.Android
                             EditViewProvider = new EditViewProviders.XamarinEditViewProvider(context, formsGrid, column, dataProvider)
                         };
                         break;
-                    case PickerColumn c:
-                        model = new PickerColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, new NativeBridge.PickerDataProvider(context, c, dataProvider), lineBreakMode);
+                    case PickerColumn pickerColumn:
+                        model = new PickerColumnModel(fieldName, caption, gridLength, startSortOrder, fixedStyle, new NativeBridge.PickerDataProvider(context, pickerColumn, dataProvider), lineBreakMode);
                         break;
                     // Any other column type is shown as a text column with the standard editor.
                     default:

@@ -10,7 +10,7 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
         public static SwipeButtonModel[] CreateSwipeButtonModels(DataGridView formsGrid, Context context) {
             var collection = formsGrid.SwipeItems;
             // Output order matches SwipeItems order.
-            var itemArray = new SwipeButtonModel[formsGrid.SwipeItems.Count];
+            var buttonModels = new SwipeButtonModel[formsGrid.SwipeItems.Count];
             for(int i=0; i< collection.Count; i++) {
                 SwipeItem item = collection[i];
                 // An item's own template overrides the grid's SwipeItemTemplate; with neither, no
@@ -20,9 +20,9 @@ namespace DevExpress.XamarinForms.DataGrid.Android.Internal {
                 var viewProvider = template != null ? new SwipeItemViewProvider(context, formsGrid, item, template) : null;
                 var buttonModel = new SwipeButtonModel(ToSwipeButtonModelLocation(item.Location), item.Caption, ImageConverter.ToDrawable(item.Image),
                     new SwipeButtonAction(item), FormsToNativeConverter.ToNativeSwipeAppearance(formsGrid, context, formsGrid.GetActualSwipeItemStyle(item)), viewProvider);
-                itemArray[i] = buttonModel;
+                buttonModels[i] = buttonModel;
             }
-            return itemArray;
+            return buttonModels;
         }
         /// <summary>
         /// Every location other than Start maps to End.

@@ -117,17 +117,16 @@ namespace DevExpress.XamarinForms.DataGrid.Android.NativeBridge
 		{
 			// Local times are moved to UTC first because a Date counts milliseconds since the
 			// epoch in UTC.
-			var temp = (long)date.ToUniversalTime().Subtract(unixTimeStart).TotalMilliseconds;
-			return new Date(temp);
+			var milliseconds = (long)date.ToUniversalTime().Subtract(unixTimeStart).TotalMilliseconds;
+			return new Date(milliseconds);
 		}
 
 		public static System.DateTime DateTimeFromNative(Date date)
 		{
 			// The default zone offset is added back, so the result is the device's wall-clock
 			// time, and its Kind is Unspecified.
-			var temp = Java.Util.TimeZone.Default.GetOffset(date.Time);
-			System.DateTime result = unixTimeStart.Add(System.TimeSpan.FromMilliseconds(date.Time + temp));
-			return result;
+			var zoneOffset = Java.Util.TimeZone.Default.GetOffset(date.Time);
+			return unixTimeStart.Add(System.TimeSpan.FromMilliseconds(date.Time + zoneOffset));
 		}
 
 		public static object ConvertFromNative(Java.Lang.Object value, System.Type columnType)
@@ -136,12 +135,12 @@ namespace DevExpress.XamarinForms.DataGrid.Android.NativeBridge
 				return DateTimeFromNative((Java.Util.Date)value);
 			// value must not be null here; a failed conversion hands back the raw string instead
 			// of throwing.
-			var temp = value.ToString();
+			var text = value.ToString();
 			try {
-				return System.Convert.ChangeType(temp, columnType);
+				return System.Convert.ChangeType(text, columnType);
 			}
 			catch {
-				return temp;
+				return text;
 			}
 		}
 	}

@@ -24,8 +24,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
 			var date = Element.Date ?? new DateTime();
 			// The native month is zero-based. For example, 0 gives January.
 			var editedDateTime = new DateTime(year, monthZeroBased + 1, dayOfMonth, date.Hour, date.Minute, date.Second, date.Millisecond);
-			var s = DevExpress.XamarinForms.Core.Utils.DisplayTextHelper.Instance.GetDisplayText(FormatString, editedDateTime);
-			return new Java.Lang.String(s);
+			var displayText = DevExpress.XamarinForms.Core.Utils.DisplayTextHelper.Instance.GetDisplayText(FormatString, editedDateTime);
+			return new Java.Lang.String(displayText);
 		}
 	}
 }

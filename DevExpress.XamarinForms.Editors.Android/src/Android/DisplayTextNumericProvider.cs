@@ -18,11 +18,11 @@ namespace DevExpress.XamarinForms.Editors.Android {
 		/// format.
 		/// </summary>
 		public override ICharSequence FormatFormatted(ICharSequence format, ICharSequence text) {
-			string s = string.Empty;
+			string displayText = string.Empty;
 			if (text != null) {
-				s = NumericEditFormatter.GetDisplayText(manager?.ParseValue(text.ToString()), -1, format.ToString());
+				displayText = NumericEditFormatter.GetDisplayText(manager?.ParseValue(text.ToString()), -1, format.ToString());
 			}
-			return new Java.Lang.String(s);
+			return new Java.Lang.String(displayText);
 		}
 	}
 }

@@ -11,14 +11,14 @@ namespace DevExpress.XamarinForms.Editors.Android {
 	public class DisplayTextProvider : Java.Lang.Object, IDisplayTextFormatter {
 		public virtual ICharSequence FormatFormatted(ICharSequence format, ICharSequence text)
 		{
-			string s = string.Empty;
+			string displayText = string.Empty;
 			// A null text gives an empty string. The format itself is dereferenced without a
 			// check.
 			if (text != null) {
 				var str = text.ToString();
-				s = DisplayTextHelper.Instance.GetDisplayText(format.ToString(), str);
+				displayText = DisplayTextHelper.Instance.GetDisplayText(format.ToString(), str);
 			}
-			return new Java.Lang.String(s);
+			return new Java.Lang.String(displayText);
 		}
 	}
 }

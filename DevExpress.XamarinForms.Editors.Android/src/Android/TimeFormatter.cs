@@ -24,8 +24,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
 			// no current time they come from DateTime's default.
 			var time = Element.Time ?? new DateTime();
 			var editedDateTime = new DateTime(time.Year, time.Month, time.Day, hour, minute, time.Second, time.Millisecond);
-			var s = DevExpress.XamarinForms.Core.Utils.DisplayTextHelper.Instance.GetDisplayText(format, editedDateTime);
-			return new Java.Lang.String(s);
+			var displayText = DevExpress.XamarinForms.Core.Utils.DisplayTextHelper.Instance.GetDisplayText(format, editedDateTime);
+			return new Java.Lang.String(displayText);
 		}
 	}
 }

@@ -255,7 +255,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
             if(!Element.KeepFocusOnItemSelection) {
                 Control.InternalEditor.ClearFocus();
                 if(this.Context.GetSystemService(Context.InputMethodService) is InputMethodManager manager)
-                    manager.HideSoftInputFromWindow(Control.WindowToken, 0);
+                    manager.HideSoftInputFromWindow(Control.WindowToken, HideSoftInputFlags.None);
             }
         }
         void OnControlQuerySubmitted(object sender, DevExpress.Xamarin.Android.Editors.AutoCompleteEdit.QuerySubmittedEventArgs e) {
@@ -340,12 +340,12 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         void UpdateItemTextTint() {
             // Activated state maps to the selected-item color, and every other state maps to the
             // normal item color. Order matters, because the first matching state wins.
-            ColorStateList items = new ColorStateList(new int[][] {
+            ColorStateList itemTextColors = new ColorStateList(new int[][] {
                 Constants.ActivatedState,
                 Constants.DefaultState }, new [] {
                 (int)Element.DefaultThemeStyle.ActualDropDownSelectedItemTextColor.ToAndroid(),
                 (int)Element.DefaultThemeStyle.ActualDropDownItemTextColor.ToAndroid()});
-            Control.NoSuggestionsTextTint = items;
+            Control.NoSuggestionsTextTint = itemTextColors;
         }
         void UpdateSubmitIcon() {
             // Visibility is reapplied together with the new drawable.

@@ -19,8 +19,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 		/// </summary>
 		public void OnValueChanged(XCheckEdit edit, [global::Android.Runtime.GeneratedEnum] CheckEditValue newValue) {
 			locker.DoIfNotLocked(() => {
-				var value = newValue.ToNullableBool();
-				element.SetValueFromRenderer(CheckEdit.IsCheckedProperty, value);
+				element.SetValueFromRenderer(CheckEdit.IsCheckedProperty, newValue.ToNullableBool());
 			});
 		}
 	}

@@ -52,8 +52,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 		}
 		public override NativeChipGroup CreateNativeView() {
 			var action = new ChipGroupActionImplementation((ChipGroup)Element);
-			var chipGroup = new NativeChipGroup(Context) { ChipGroupAction = action };
-			return chipGroup;
+			return new NativeChipGroup(Context) { ChipGroupAction = action };
 		}
 		public override void Setup() {
 			base.Setup();
@@ -127,8 +126,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			Control.HorizontalItemSpacing = (int)Context.DXToPixels(Element.DefaultThemeStyle.ActualHorizontalSpacing);
 		}
 		void AssignPadding() {
-			Thickness p = Element.DefaultThemeStyle.ActualPadding;
-			Control.SetPadding((int)Context.DXToPixels(p.Left), (int)Context.DXToPixels(p.Top), (int)Context.DXToPixels(p.Right), (int)Context.DXToPixels(p.Bottom));
+			Thickness padding = Element.DefaultThemeStyle.ActualPadding;
+			Control.SetPadding((int)Context.DXToPixels(padding.Left), (int)Context.DXToPixels(padding.Top), (int)Context.DXToPixels(padding.Right), (int)Context.DXToPixels(padding.Bottom));
 		}
 		void AssignLayoutMode() {
 			Control.Multiline = Element.DefaultThemeStyle.ActualIsMultiline;

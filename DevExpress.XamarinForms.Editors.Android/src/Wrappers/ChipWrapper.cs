@@ -28,10 +28,9 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 
         public override DevExpress.Xamarin.Android.Editors.Chip CreateNativeView() {
             var chipAction = new ChipActionImplementation(Element);
-            var nativeControl = new DevExpress.Xamarin.Android.Editors.Chip(Context) {
+            return new DevExpress.Xamarin.Android.Editors.Chip(Context) {
                 ChipAction = chipAction
             };
-            return nativeControl;
         }
         public override void Connect() {
             // The icon event is subscribed after base.Connect so Element is attached, and removed

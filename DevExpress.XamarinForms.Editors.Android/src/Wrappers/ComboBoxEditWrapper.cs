@@ -159,8 +159,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 				UpdateDropDownOpen();
 		}
 		protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
-			var iconType = e.IconType;
-			switch (iconType) {
+			switch (e.IconType) {
 				case IconType.DropDown:
 				case IconType.DropUp:
 					UpdateDropDownIcon();
@@ -228,26 +227,26 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			// used while the native view is checked, and the drop-down icon otherwise. The
 			// empty-state entry comes last because a StateListDrawable picks the first entry that
 			// matches.
-			UpdateIconCore(Element.DropDownIcon, Element.DropUpIcon, (d1, d2) =>
+			UpdateIconCore(Element.DropDownIcon, Element.DropUpIcon, (dropDownDrawable, dropUpDrawable) =>
 			{
-				if(d1 == null && d2 == null) {
+				if(dropDownDrawable == null && dropUpDrawable == null) {
 					Control.DropDownIcon = null;
 					UpdateIsDropDownIconVisible();
 					return;
 				}
-				if(d2 == null) {
-					Control.DropDownIcon = d1;
+				if(dropUpDrawable == null) {
+					Control.DropDownIcon = dropDownDrawable;
 					UpdateIsDropDownIconVisible();
 					return;
 				}
-				if(d1 == null) {
-					Control.DropDownIcon = d2;
+				if(dropDownDrawable == null) {
+					Control.DropDownIcon = dropUpDrawable;
 					UpdateIsDropDownIconVisible();
 					return;
 				}
 				var selector = new StateListDrawable();
-				selector.AddState(Constants.CheckedState, d2);
-				selector.AddState(Constants.DefaultState, d1);
+				selector.AddState(Constants.CheckedState, dropUpDrawable);
+				selector.AddState(Constants.DefaultState, dropDownDrawable);
 				Control.DropDownIcon = selector;
 				UpdateIsDropDownIconVisible();
 			});
@@ -384,11 +383,11 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			this.formatter = formatter;
 		}
 		public string Format(Object jitem) {
-			var naItem = jitem as CSObjectWrapper;
+			var wrapper = jitem as CSObjectWrapper;
 			// Items not wrapped in CSObjectWrapper are not formatted and yield null.
-			if(naItem == null)
+			if(wrapper == null)
 				return null;
-			return formatter.Format(naItem.Item);
+			return formatter.Format(wrapper.Item);
 		}
 	}
 }

@@ -51,16 +51,16 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 		protected View RequestCore(CellDataContextType bindingContext) {
 			if (DataTemplate != null) {
 				DataTemplate template = GetTemplate(() => bindingContext);
-				IList<RendererContainer> rendererInfoList;
+				IList<RendererContainer> pooledContainers;
 				// Takes the last pooled renderer so removal does not shift the list; an empty or
 				// missing list falls through to creating new content.
-				if (renderersCache.TryGetValue(template, out rendererInfoList) && rendererInfoList.Count > 0) {
-					var renderInfo = rendererInfoList[rendererInfoList.Count - 1];
-					rendererInfoList.RemoveAt(rendererInfoList.Count - 1);
+				if (renderersCache.TryGetValue(template, out pooledContainers) && pooledContainers.Count > 0) {
+					var container = pooledContainers[pooledContainers.Count - 1];
+					pooledContainers.RemoveAt(pooledContainers.Count - 1);
 
 					// A reused renderer keeps its element, so only the binding context is swapped.
-					renderInfo.renderer.Element.BindingContext = bindingContext;
-					return renderInfo;
+					container.renderer.Element.BindingContext = bindingContext;
+					return container;
 				}
 
 				var content = (VisualElement)template.CreateContent();

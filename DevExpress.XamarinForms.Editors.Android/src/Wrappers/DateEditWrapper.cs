@@ -177,8 +177,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         void UpdateDateIcon() {
             UpdateIconCore(Element.DateIcon,
-                (d) => {
-                    Control.DateIcon = d;
+                (drawable) => {
+                    Control.DateIcon = drawable;
                     UpdateDateIconVisibility();
                 });
         }
@@ -258,7 +258,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
             if(Control == null)
                 return;
             // Autofill hints exist only from API 26, so older devices skip this.
-            if((int)global::Android.OS.Build.VERSION.SdkInt < 26)
+            if((int)global::Android.OS.Build.VERSION.SdkInt < (int)global::Android.OS.BuildVersionCodes.O)
                 return;
             var hints = Element.AutofillContentType.ToAutofillHints();
             Control.SetAutofillHints(new string[] { hints });

@@ -461,26 +461,26 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
             Control.SetDisabledBorderThickness((float)Element.DefaultThemeStyle.ActualDisabledBorderThickness, global::Android.Util.ComplexUnitType.Dip);
         }
         void UpdateErrorIcon() {
-            UpdateIconCore(Element.ErrorIcon, (d) => {
-                Control.ErrorIcon = d;
+            UpdateIconCore(Element.ErrorIcon, (drawable) => {
+                Control.ErrorIcon = drawable;
                 UpdateErrorIconVisibility();
             });
         }
         void UpdateClearIcon() {
-            UpdateIconCore(Element.ClearIcon, (d) => {
-                Control.ClearIcon = d;
+            UpdateIconCore(Element.ClearIcon, (drawable) => {
+                Control.ClearIcon = drawable;
                 UpdateClearIconVisibility();
             });
         }
         void UpdateStartIcon() {
-            UpdateIconCore(Element.StartIcon, (d) => {
-                Control.StartIcon = d;
+            UpdateIconCore(Element.StartIcon, (drawable) => {
+                Control.StartIcon = drawable;
                 UpdateStartIconVisibility();
             });
         }
         void UpdateEndIcon() {
-            UpdateIconCore(Element.EndIcon, (d) => {
-                Control.EndIcon = d;
+            UpdateIconCore(Element.EndIcon, (drawable) => {
+                Control.EndIcon = drawable;
                 UpdateEndIconVisibility();
             });
         }

@@ -75,13 +75,12 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			return editorRenderer.View;
 		}
 		public override void UpdateView(View view, int index) {
-			var editor = view;
 			if (index < ItemCount - 1) {
 				base.UpdateView(view, index);
 				return;
 			}
 			// Only visibility is synced for the editor; its content comes from its own renderer.
-			editor.Visibility = ConvertToVisibility(ChipGroup.InnerEditor.IsVisible);
+			view.Visibility = ConvertToVisibility(ChipGroup.InnerEditor.IsVisible);
 		}
 		public override int GetViewTypeByIndex(int index) {
 			if (index < ItemCount - 1)

@@ -62,7 +62,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         void UpdateAutofillHints() {
             if(Control == null)
                 return;
-            if((int)global::Android.OS.Build.VERSION.SdkInt < 26)
+            if((int)global::Android.OS.Build.VERSION.SdkInt < (int)global::Android.OS.BuildVersionCodes.O)
                 return;
             var hints = Element.AutofillContentType.ToAutofillHints();
             Control.SetAutofillHints(new string[] { hints });

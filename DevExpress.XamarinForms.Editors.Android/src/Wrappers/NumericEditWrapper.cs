@@ -189,14 +189,14 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 			Element.PlatformSizeChanged();
 		}
 		void UpdateUpIcon() {
-			UpdateIconCore(Element.UpIcon, (d) => {
-				Control.UpIcon = d;
+			UpdateIconCore(Element.UpIcon, (drawable) => {
+				Control.UpIcon = drawable;
 				UpdateUpIconVisibility();
 			});
 		}
 		void UpdateDownIcon() {
-			UpdateIconCore(Element.DownIcon, (d) => {
-				Control.DownIcon = d;
+			UpdateIconCore(Element.DownIcon, (drawable) => {
+				Control.DownIcon = drawable;
 				UpdateDownIconVisibility();
 			});
 		}

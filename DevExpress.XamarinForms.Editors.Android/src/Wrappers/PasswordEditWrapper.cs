@@ -1,7 +1,6 @@
 using Android.Graphics.Drawables;
 using DevExpress.Xamarin.Android.Editors;
 using DevExpress.XamarinForms.Editors.Android;
-using DevExpress.XamarinForms.Editors.Themes;
 using Xamarin.Forms.Platform.Android;
 using static DevExpress.XamarinForms.Editors.Android.Constants;
 using static DevExpress.XamarinForms.Editors.Internal.DXElementCompatibilyExtenstion;
@@ -66,13 +65,12 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 
         protected override void UpdateDisabledIconsColor() {
             base.UpdateDisabledIconsColor();
-            // The style is cast to EditBaseStyle, so it must be one for this call to succeed.
-            Control.DisabledPasswordIconColor = (int)GetNativeColor(((EditBaseStyle)Element.DefaultThemeStyle).ActualDisabledIconColor, null);
+            Control.DisabledPasswordIconColor = (int)GetNativeColor(Element.DefaultThemeStyle.ActualDisabledIconColor, null);
         }
 
         void UpdatePasswordIcon() {
-            UpdateIconCore(Element.ShowPasswordIcon, Element.HidePasswordIcon, (d1, d2) => {
-                if(d1 == null && d2 == null) {
+            UpdateIconCore(Element.ShowPasswordIcon, Element.HidePasswordIcon, (showIconDrawable, hideIconDrawable) => {
+                if(showIconDrawable == null && hideIconDrawable == null) {
                     Control.PasswordVisibilityIcon = null;
                     // Visibility is reapplied after every icon change, and that also reports a
                     // size change because the icon space can appear or disappear.
@@ -80,21 +78,21 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                     return;
                 }
                 // With only one icon available, that single drawable is used for both states.
-                if(d1 == null) {
-                    Control.PasswordVisibilityIcon = d2;
+                if(showIconDrawable == null) {
+                    Control.PasswordVisibilityIcon = hideIconDrawable;
                     UpdatePasswordIconVisibility();
                     return;
                 }
-                if(d2 == null) {
-                    Control.PasswordVisibilityIcon = d1;
+                if(hideIconDrawable == null) {
+                    Control.PasswordVisibilityIcon = showIconDrawable;
                     UpdatePasswordIconVisibility();
                     return;
                 }
                 // Both icons are present, so the control gets a state list: the hide icon is shown
                 // while the control is in the checked state, and the show icon otherwise.
                 var drawable = new StateListDrawable();
-                drawable.AddState(CheckedState, d2);
-                drawable.AddState(DefaultState, d1);
+                drawable.AddState(CheckedState, hideIconDrawable);
+                drawable.AddState(DefaultState, showIconDrawable);
                 Control.PasswordVisibilityIcon = drawable;
                 UpdatePasswordIconVisibility();
 
@@ -107,7 +105,7 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
 
         void UpdatePasswordIconColor() {
-            Control.PasswordIconColor = (int)GetNativeColor(((EditBaseStyle)Element.DefaultThemeStyle).ActualIconColor, PasswordEdit.PasswordIconColorProperty);
+            Control.PasswordIconColor = (int)GetNativeColor(Element.DefaultThemeStyle.ActualIconColor, PasswordEdit.PasswordIconColorProperty);
         }
 
         void UpdateAutofillHints() {

@@ -41,12 +41,12 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                 // The drawable is loaded off the UI thread. Because the load finishes later, a
                 // quick second change can be overtaken by an older load that completes last.
                 Task.Factory.StartNew(async () => {
-                    var d = await ImageConverter.ToDrawableAsync(Element.Icon);
+                    var drawable = await ImageConverter.ToDrawableAsync(Element.Icon);
                     Device.BeginInvokeOnMainThread(() => {
                         // The wrapper may have been disconnected, or the native view disposed,
                         // before the load finished. Writing to a released Java handle would throw.
                         if (Control != null && Control.Handle != System.IntPtr.Zero) {
-                            Control.Icon = d;
+                            Control.Icon = drawable;
                             Element.PlatformSizeChanged();
                         }
                     });
@@ -63,8 +63,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                 // Each new Content gets a fresh renderer wrapped in a container. The previous
                 // ContentView is replaced, not reused.
                 IVisualElementRenderer renderer = Platform.CreateRendererWithContext(view, context);
-                RendererContainer result = new RendererContainer(context, renderer);
-                Control.ContentView = result;
+                RendererContainer container = new RendererContainer(context, renderer);
+                Control.ContentView = container;
             }
             else {
                 Control.ContentView = null;

@@ -135,8 +135,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         void UpdateTimeIcon() {
             UpdateIconCore(Element.TimeIcon,
-                (d) => {
-                    Control.TimeIcon = d;
+                (drawable) => {
+                    Control.TimeIcon = drawable;
                     UpdateTimeIconVisibility();
                 });
         }
@@ -183,8 +183,8 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
         }
         void SetTimeFromNative(int hour, int minute) {
             this.SetDisplayTextFromNative();
-            DateTime? value = null;
-            TimeSpan? timeValue = null;
+            DateTime? newTime = null;
+            TimeSpan? newTimeSpan = null;
             // A negative hour from the native side means a cleared time, so both properties become
             // null.
             if(hour >= 0) {
@@ -193,11 +193,11 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
                 // Only hour and minute change: date, seconds, milliseconds and Kind of Time and
                 // days, seconds and milliseconds of TimeSpan are kept, for example TimeSpan
                 // 1.02:05:30 with 09:15 picked gives 1.09:15:30.
-                value = new DateTime(time.Year, time.Month, time.Day, hour, minute, time.Second, time.Millisecond, time.Kind);
-                timeValue = new TimeSpan(timeSpan.Days, hour, minute, timeSpan.Seconds, timeSpan.Milliseconds);
+                newTime = new DateTime(time.Year, time.Month, time.Day, hour, minute, time.Second, time.Millisecond, time.Kind);
+                newTimeSpan = new TimeSpan(timeSpan.Days, hour, minute, timeSpan.Seconds, timeSpan.Milliseconds);
             }
-            Controller.SetValueFromRenderer(TimeEdit.TimeProperty, value);
-            Controller.SetValueFromRenderer(TimeEdit.TimeSpanProperty, timeValue);
+            Controller.SetValueFromRenderer(TimeEdit.TimeProperty, newTime);
+            Controller.SetValueFromRenderer(TimeEdit.TimeSpanProperty, newTimeSpan);
             Element.OnTimeChanged();
         }
 

@@ -10,15 +10,15 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 		/// </summary>
 		public static IList<Java.Lang.Object> WrapElements(IEnumerable list) {
 			IList<Java.Lang.Object> result = new List<Java.Lang.Object>();
-			foreach(var o in list)
-				result.Add(CSObjectWrapper.Wrap(o));
+			foreach(var element in list)
+				result.Add(CSObjectWrapper.Wrap(element));
 			return result;
 		}
 		public static IList<Java.Lang.Object> WrapElements(IList list) {
 			// Pre-sizes the result because the input count is known.
 			IList<Java.Lang.Object> result = new List<Java.Lang.Object>(list.Count);
-			foreach(var o in list)
-				result.Add(CSObjectWrapper.Wrap(o));
+			foreach(var element in list)
+				result.Add(CSObjectWrapper.Wrap(element));
 			return result;
 		}
 		/// <summary>
@@ -26,8 +26,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 		/// </summary>
 		public static IList UnwrapElements(IList<Java.Lang.Object> list) {
 			IList result = new List<object>(list.Count);
-			foreach(var o in list) {
-				var wrapper = o as CSObjectWrapper;
+			foreach(var element in list) {
+				var wrapper = element as CSObjectWrapper;
 				if (wrapper != null)
 					result.Add(wrapper.Item);
 			}

@@ -14,8 +14,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 		/// Treats the value as density-independent pixels, so 10 on a 2.0 density screen becomes 20
 		/// pixels.
 		/// </summary>
-		public static float ToNativeDimensionValue(this double xfPadding, DisplayMetrics displayMetrics) {
-			return TypedValue.ApplyDimension(global::Android.Util.ComplexUnitType.Dip, (float)xfPadding, displayMetrics);
+		public static float ToNativeDimensionValue(this double dipValue, DisplayMetrics displayMetrics) {
+			return TypedValue.ApplyDimension(global::Android.Util.ComplexUnitType.Dip, (float)dipValue, displayMetrics);
 		}
 		public static Com.Devexpress.Editors.DataForm.Protocols.DXSize ToNative(this global::Xamarin.Forms.GridLength size, double minValue, double maxValue, DisplayMetrics displayMetrics) {
 			// Star values are proportional weights and pass through unscaled; only absolute values

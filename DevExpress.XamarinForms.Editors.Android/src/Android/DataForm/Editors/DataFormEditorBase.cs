@@ -61,7 +61,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
 			// order.
 			if (View is AView nativeView) return nativeView;
 			if (renderer?.View is AView nativeRenderView) return nativeRenderView;
-			return renderer is XFPlatform.ViewRenderer<TVirtualControl, AView> vr ? vr.Control : default(AView);
+			return renderer is XFPlatform.ViewRenderer<TVirtualControl, AView> viewRenderer ? viewRenderer.Control : default(AView);
 		}
 
 		protected override void ResetEditorValueCore() {

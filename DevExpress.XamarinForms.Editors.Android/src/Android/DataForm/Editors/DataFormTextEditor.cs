@@ -14,7 +14,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
 		protected override BindableProperty EditorValueProperty => TextEditBase.TextProperty;
 		public DataFormTextEditorBase(Context context, DataFormView dataForm, DataFormItem dataFormItem) : base(context, dataForm, dataFormItem) { }
 		protected override TAView GetNativeView() {
-			return renderer is ViewRenderer<TXFEditor, TAView> r ? r.Control ?? base.GetNativeView() : base.GetNativeView();
+			return renderer is ViewRenderer<TXFEditor, TAView> viewRenderer ? viewRenderer.Control ?? base.GetNativeView() : base.GetNativeView();
 		}
 	}
 

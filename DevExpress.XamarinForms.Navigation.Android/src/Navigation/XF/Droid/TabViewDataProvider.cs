@@ -91,8 +91,7 @@ namespace Navigation.XF.Droid {
         /// </summary>
         public Java.Lang.Object GetFragment(int index) {
             Page page = (Page)xfProvider.GetPage(index);
-            Java.Lang.Object fragment = FragmentContainer.CreateInstance(page);
-            return fragment;
+            return FragmentContainer.CreateInstance(page);
         }
 
         public HeaderItemModel GetHeaderView(ViewGroup container, int index) {

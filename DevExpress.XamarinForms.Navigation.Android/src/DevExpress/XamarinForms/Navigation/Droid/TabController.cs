@@ -90,9 +90,9 @@ namespace DevExpress.XamarinForms.Navigation.Droid {
         /// The cross-platform handler's return value decides whether the native tap is cancelled.
         /// </summary>
         void NativeTabControlTabItemTapped(object sender, TabControl.TabItemTappedEventArgs e) {
-            var t = tabControl;
-            if(t != null)
-                e.P1.Cancel = t.RaiseItemHeaderTapped(e.P0);
+            var control = tabControl;
+            if(control != null)
+                e.P1.Cancel = control.RaiseItemHeaderTapped(e.P0);
         }
 
         /// <summary>
