@@ -50,9 +50,9 @@ namespace ErpServer
         // A path the service serves ("/...") as a full URL of this service.
         private static string Url(HttpContext c, object path) => path is string p && p.StartsWith("/") ? $"{c.Request.Scheme}://{c.Request.Host}{p}" : path as string;
 
-        private static Dictionary<string, object> Response(string flag, bool ok, object data, string message)
+        private static Dictionary<string, object> Response(string successKey, bool ok, object data, string message)
         {
-            var r = new Dictionary<string, object> { [flag] = ok, ["Message"] = message };
+            var r = new Dictionary<string, object> { [successKey] = ok, ["Message"] = message };
             if (data != null)
             {
                 r["Data"] = data;
@@ -543,8 +543,8 @@ namespace ErpServer
                 cari["CariTipiAciklama"] = db.Scalar("SELECT CariTipAciklama FROM DalsanorCariTipleri WHERE CariTipNo = @p0", cari.GetValueOrDefault("CariTipi"));
                 if (cari.GetValueOrDefault("CariBagliCariKodu") is long bagli)
                 {
-                    var b = db.Row("SELECT CariUnvani, CariAdi, CariSoyadi FROM DalsanorCariHesaplar WHERE CariKodu = @p0", bagli);
-                    foreach (var kv in b ?? new Dictionary<string, object>())
+                    var bagliCari = db.Row("SELECT CariUnvani, CariAdi, CariSoyadi FROM DalsanorCariHesaplar WHERE CariKodu = @p0", bagli);
+                    foreach (var kv in bagliCari ?? new Dictionary<string, object>())
                     {
                         cari["Bagli" + kv.Key] = kv.Value;
                     }

@@ -31,7 +31,7 @@ namespace dalsanor.Tests
     public class ReportTests : IDisposable
     {
         private const string Srv = "srv/MikroDB_V16_DEMO/sa/x";
-        private static int synced;
+        private static int syncedPort;
         private readonly ErpFixture fixture;
 
         public ReportTests(ErpFixture fixture)
@@ -348,10 +348,10 @@ namespace dalsanor.Tests
             var user = new HttpClient().GetStringAsync($"http://127.0.0.1:{fixture.Port}/api/ErpSupports/MobilKullanicilar/login/demo@demo.com/1234/DEMO").Result;
             Directory.CreateDirectory(Path.GetDirectoryName(UserFile));
             File.WriteAllText(UserFile, Newtonsoft.Json.Linq.JObject.Parse(user)["Data"].ToString());
-            if (synced == fixture.Port)
+            if (syncedPort == fixture.Port)
                 return;
             Sync();
-            synced = fixture.Port;
+            syncedPort = fixture.Port;
         }
 
         private static void Sync()

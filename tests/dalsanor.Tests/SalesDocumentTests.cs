@@ -29,7 +29,7 @@ namespace dalsanor.Tests
     [Collection("app")]
     public class SalesDocumentTests : IDisposable
     {
-        private static int synced;
+        private static int syncedPort;
         private readonly ErpFixture fixture;
 
         public SalesDocumentTests(ErpFixture fixture)
@@ -217,18 +217,17 @@ namespace dalsanor.Tests
         {
             CrossSettings.Current.AddOrUpdateValue("servisurl", $"http://127.0.0.1:{fixture.Port}");
             CrossSettings.Current.AddOrUpdateValue("selectedDB", "DEMO");
-            var app = new dalsanor.mobile.App();
-            Phone.Start(app);
+            Phone.Start(new dalsanor.mobile.App());
             var user = new HttpClient().GetStringAsync($"http://127.0.0.1:{fixture.Port}/api/ErpSupports/MobilKullanicilar/login/demo@demo.com/1234/DEMO").Result;
             Directory.CreateDirectory(Path.GetDirectoryName(UserFile));
             File.WriteAllText(UserFile, Newtonsoft.Json.Linq.JObject.Parse(user)["Data"].ToString());
-            if (synced == fixture.Port)
+            if (syncedPort == fixture.Port)
                 return;
             var main = ViewModelLocator.Resolve<MainPageViewModel>();
             Phone.Answers.Enqueue(main.LangModel.DialogAktarimTipiTumu);
             main.VerileriGuncelleCommand.Execute(null);
             Until(() => Phone.Dialogs.Any(d => d.Contains(main.LangModel.LoadingAktarimTamamlandiMessage)), "synchronisation done");
-            synced = fixture.Port;
+            syncedPort = fixture.Port;
         }
 
         /// <summary>The document stands in the phone's local database.</summary>

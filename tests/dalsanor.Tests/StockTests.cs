@@ -97,8 +97,8 @@ namespace dalsanor.Tests
             Said(main.LangModel.LoadingAktarimTamamlandiMessage);
         }
 
-        private long Lines(string tipi, string json) => (long)fixture.Scalar(
-            "SELECT COUNT(*) FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakTipi = @t AND e.EvrakId = (SELECT MAX(EvrakId) FROM Evrak WHERE EvrakTipi = @t) AND " + json,
+        private long Lines(string tipi, string condition) => (long)fixture.Scalar(
+            "SELECT COUNT(*) FROM EvrakSatir s JOIN Evrak e ON e.EvrakId = s.EvrakId WHERE e.EvrakTipi = @t AND e.EvrakId = (SELECT MAX(EvrakId) FROM Evrak WHERE EvrakTipi = @t) AND " + condition,
             ("@t", tipi));
 
         [Fact]

@@ -58,8 +58,7 @@ namespace dalsanor.Tests
             var login = JObject.Parse(http.GetStringAsync($"http://127.0.0.1:{fixture.Port}/api/ErpSupports/MobilKullanicilar/login/demo@demo.com/1234/DEMO").Result);
             Wait(storage.SaveFileFromStringContent("Emfyazilim", "mobileuser", login.GetValue("Data", StringComparison.OrdinalIgnoreCase).ToString()));
 
-            var app = new dalsanor.mobile.App();
-            Phone.Start(app);
+            Phone.Start(new dalsanor.mobile.App());
             MyMasterDetailPage.TargetType = page;
             Wait(ViewModelLocator.Resolve<INavigationService>().NavigateToAsync<MyMasterDetailPageViewModel>());
             Until(() => Phone.Shown().GetType() == page, page.Name + " shown");
