@@ -9,7 +9,7 @@ namespace dalsanor.mobile.Pages.Raporlar
 {
     public partial class RprCariListPage : ContentPage
     {
-        private sealed partial class bpy
+        private sealed partial class CariHesapSablonu
         {
             private const string ListReferenceName = "MyRprCariList";
 

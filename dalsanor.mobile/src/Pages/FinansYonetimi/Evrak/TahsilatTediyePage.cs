@@ -5,7 +5,7 @@ namespace dalsanor.mobile.Pages.FinansYonetimi.Evrak
 {
     public partial class TahsilatTediyePage : global::Xamarin.Forms.ContentPage {
 
-        private sealed partial class bqi {
+        private sealed partial class CariHarDetaySablonu {
             internal object LoadDataTemplate() {
                 var grid = new Grid();
                 // A fresh name scope per row keeps names created inside one row from clashing with
