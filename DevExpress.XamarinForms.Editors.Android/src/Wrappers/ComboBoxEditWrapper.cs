@@ -342,7 +342,6 @@ namespace DevExpress.XamarinForms.Editors.Wrappers {
 		public NativeView CollectionView {
 			get {
 				Element.EnsureCollectionView();
-				var collectionView = Element.CollectionView;
 				// The renderer and container are created once and reused on every later read;
 				// Dispose releases the container.
 				if (contentContainer != null)

@@ -8,7 +8,6 @@ using dalsanor.dalvetia.Contants;
 using dalsanor.dalvetia.Services.ErpSupports;
 using dalsanor.modelentity.ErpSupportsV2;
 using dalsanor.modelentity.Utilities.Response;
-using Newtonsoft.Json;
 using System;
 using System.Windows.Input;
 using Xamarin.Forms;
@@ -91,7 +90,6 @@ namespace dalsanor.dalvetia.ViewModels
                     IsBusy = true;
 
                     IsEnable = false;
-                    var gonderilenJson = JsonConvert.SerializeObject(MyForgetPassword);
                     BaseResponse<bool> result = await _pswservice.SaveDalsanorPasswordForget(PriorityType.HighPriority, MyForgetPassword);
 
                     if (result.Succsess)
