@@ -30,11 +30,10 @@ namespace dalsanor.mobile.Services.Mobile.ErpSupports
         public async Task<BaseResponse<IList<MobilLanguage>>> GetMobilLanguageAsync(PriorityType priorityType)
         {
             var response = new BaseResponse<IList<MobilLanguage>>();
-            Task<BaseResponse<IList<MobilLanguage>>> apiTask = null;
             var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
             return await Policy.Handle<ApiException>() //Refit.ApiException
             .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-            .ExecuteAsync(async () => await (apiTask = apiEndPoint.GetMobilLanguage()));
+            .ExecuteAsync(async () => await apiEndPoint.GetMobilLanguage());
         }
     }
 }

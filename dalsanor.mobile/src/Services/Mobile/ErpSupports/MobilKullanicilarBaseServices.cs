@@ -31,14 +31,12 @@ namespace dalsanor.mobile.Services.Mobile.ErpSupports
             try
             {
                 var response = new BaseResponse<MobilKullanicilarBase>();
-                Task<BaseResponse<MobilKullanicilarBase>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                 .ExecuteAsync(async () =>
                 {
-                    apiTask = apiEndPoint.GetMobilKullaniciBaseAsync(email, password, mikrodb, vkn);
-                    return await apiTask;
+                    return await apiEndPoint.GetMobilKullaniciBaseAsync(email, password, mikrodb, vkn);
                 });
             }
             catch (ApiException e)

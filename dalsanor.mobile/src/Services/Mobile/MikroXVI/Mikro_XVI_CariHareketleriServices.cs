@@ -40,7 +40,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<List<CariHareketFoyuBase>> responses= new BaseResponse<List<CariHareketFoyuBase>>();
-                Task<BaseResponse<List<CariHareketFoyuBase>>> apiTask = null;
                 // The request is sent inside the retry policy, so each attempt sends it again. Any
                 // error thrown while choosing the endpoint falls through to the general catch below.
 
@@ -51,7 +50,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapFoyuBaseListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapFoyuBaseListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih));
             }
             catch (Refit.ApiException ex)
             {
@@ -87,7 +86,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<List<FaturaDetayListesi>> responses = new BaseResponse<List<FaturaDetayListesi>>();
-                Task<BaseResponse<List<FaturaDetayListesi>>> apiTask = null;
                 // The request is sent inside the retry policy, so each attempt sends it again.
 
                 // Uses the same backoff as the other calls: ServiceRetryCount to the power of the
@@ -95,7 +93,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaDetayListAsync(server, db, user, psw, guid)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaDetayListAsync(server, db, user, psw, guid));
             }
             catch (Refit.ApiException ex)
             {
@@ -129,13 +127,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<List<FaturaListesi>> responses = new BaseResponse<List<FaturaListesi>>();
-                Task<BaseResponse<List<FaturaListesi>>> apiTask = null;
                 // The request is sent inside the retry policy, so each attempt sends it again.
 
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaListesiAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFaturaListesiAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi));
             }
             catch (Refit.ApiException ex)
             {
@@ -170,13 +167,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<List<FaturaListesi>> responses = new BaseResponse<List<FaturaListesi>>();
-                Task<BaseResponse<List<FaturaListesi>>> apiTask = null;
                 // The request is sent inside the retry policy, so each attempt sends it again.
 
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFreeProductInvoiceListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetFreeProductInvoiceListAsync(server, db, user, psw, cariKodu, ilkTarih, sonTarih, faturatipi, harekettipi));
             }
             catch (Refit.ApiException ex)
             {
@@ -209,13 +205,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<CariHesapHareketlerOzet> response = new BaseResponse<CariHesapHareketlerOzet>();
-                Task<BaseResponse<CariHesapHareketlerOzet>> apiTask = null;
 
                 // A retried write uses the same exponential wait as the read calls.
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroTahsilatTediyeSaveAsync(server, db, user, psw, email, carihar)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroTahsilatTediyeSaveAsync(server, db, user, psw, email, carihar));
             }
             catch (Refit.ApiException ex)
             {
@@ -249,13 +244,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<FaturaListesi> responses = new BaseResponse<FaturaListesi>();
-                Task<BaseResponse<FaturaListesi>> apiTask = null;
                 // The request is sent inside the retry policy, so each attempt sends it again.
 
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).UpdateCariHarFaturaOnayAsync(server, db, user, psw, guid)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).UpdateCariHarFaturaOnayAsync(server, db, user, psw, guid));
             }
             catch (Refit.ApiException ex)
             {

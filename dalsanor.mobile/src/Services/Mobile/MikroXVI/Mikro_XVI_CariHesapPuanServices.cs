@@ -34,7 +34,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<CariHesapPuan> response = new BaseResponse<CariHesapPuan>();
-                Task<BaseResponse<CariHesapPuan>> apiTask = null;
                 // The request starts inside the retry policy, so each attempt sends a new one.
 
                 // Waits ServiceRetryCount to the power of the attempt, in seconds. With a count of
@@ -44,8 +43,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(async () =>
                     {
-                        apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapPuan(server, db, user, psw, email, carikodu);
-                        return await apiTask;
+                        return await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariHesapPuan(server, db, user, psw, email, carikodu);
                     });
             }
             catch (Refit.ApiException ex)

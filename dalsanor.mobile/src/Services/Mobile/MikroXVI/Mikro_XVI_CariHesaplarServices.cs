@@ -34,7 +34,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<bool> responses = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 // The request starts inside the retry policy, so each attempt sends it again.
 
                 // Waits ServiceRetryCount to the power of the attempt, in seconds. With a count of
@@ -42,7 +41,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 return await Policy
                     .Handle<Refit.ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveCariHesapEndPoint(server, db, user, psw, email, cari)));
+                    .ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveCariHesapEndPoint(server, db, user, psw, email, cari));
             }
             catch (Refit.ApiException ex)
             {

@@ -32,7 +32,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<bool> responses = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 // The request starts inside the retry policy, once per attempt.
 
                 // Waits ServiceRetryCount to the power of the attempt, in seconds. With a count of
@@ -42,8 +41,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                     .ExecuteAsync(async () =>
                     {
-                        apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).Save(firmaGuid, email, mikroDb, etiket);
-                        return await apiTask;
+                        return await _apiRequestSelector.GetApiRequestByPriority(priorityType).Save(firmaGuid, email, mikroDb, etiket);
                     });
             }
             catch (Refit.ApiException ex)

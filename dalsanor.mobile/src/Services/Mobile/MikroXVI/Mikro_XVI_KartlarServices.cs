@@ -43,7 +43,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 // The endpoint is chosen per call from priorityType, so two calls on the same
                 // service may reach different endpoints.
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
@@ -56,7 +55,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteCarilerAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteCarilerAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -93,14 +92,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteKartlarAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteKartlarAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -138,7 +136,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // The response is returned as received. A successful call with Result false from
@@ -147,7 +144,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteStoklarAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -185,14 +182,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteYerelBankaAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -229,7 +225,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             // stock records. Use another call if the difference matters.
             try
             {
-                Task<int> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // The count goes through the same retry policy as the record calls. The wait
@@ -238,7 +233,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteStokCountAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteStokCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -262,14 +257,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             // A failure returns 0, the same value as a day with no account records.
             try
             {
-                Task<int> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteCariCountAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteCariCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -293,14 +287,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             // A failure returns 0, the same value as a day with no bank records.
             try
             {
-                Task<int> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteYerelBankaCountAsync(server, db, user, psw, userEmail, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteYerelBankaCountAsync(server, db, user, psw, userEmail, tarih));
             }
             catch (ApiException)
             {
@@ -326,14 +319,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteIsEmirleriAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -370,14 +362,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteUretimMalzemePlanlamaAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -414,14 +405,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<System.Collections.Generic.List<PartiLot>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<PartiLot>>();
-                Task<BaseResponse<System.Collections.Generic.List<PartiLot>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLitePartiAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -457,14 +447,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<System.Collections.Generic.List<IhracatDosyalari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>();
-                Task<BaseResponse<System.Collections.Generic.List<IhracatDosyalari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteIhracatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -500,14 +489,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<System.Collections.Generic.List<IthalatDosyalari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>();
-                Task<BaseResponse<System.Collections.Generic.List<IthalatDosyalari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteIthalatDosyalariAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -543,14 +531,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<System.Collections.Generic.List<MasrafHesaplari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>();
-                Task<BaseResponse<System.Collections.Generic.List<MasrafHesaplari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteMasrafHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -586,14 +573,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<System.Collections.Generic.List<HizmetHesaplari>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>();
-                Task<BaseResponse<System.Collections.Generic.List<HizmetHesaplari>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteHizmetHesaplariAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -630,7 +616,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<MikroSQLiteKartlar> RequestSingleData = new BaseResponse<MikroSQLiteKartlar>();
-                Task<BaseResponse<MikroSQLiteKartlar>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The service method is named CariAdres, but it calls the endpoint's CariAdresler
                 // method.
@@ -639,7 +624,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetMikroSQLiteCariAdreslerAsync(server, db, user, psw, userEmail, skip, take, tarih));
+                    .ExecuteAsync(() => apiRequest.GetMikroSQLiteCariAdreslerAsync(server, db, user, psw, userEmail, skip, take, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -676,14 +661,13 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<System.Collections.Generic.List<OdemePlani>> RequestSingleData = new BaseResponse<System.Collections.Generic.List<OdemePlani>>();
-                Task<BaseResponse<System.Collections.Generic.List<OdemePlani>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetOdemePlanlariAsync(firmaGuid, email, mikroDb, tarih));
+                    .ExecuteAsync(() => apiRequest.GetOdemePlanlariAsync(firmaGuid, email, mikroDb, tarih));
             }
             catch (ApiException apiEx)
             {
@@ -723,7 +707,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 BaseResponse<StokFiyatGorBase> RequestSingleData = new BaseResponse<StokFiyatGorBase>();
-                Task<BaseResponse<StokFiyatGorBase>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // Retries here delay the price lookup by the full backoff before the caller sees a
@@ -732,7 +715,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                     .Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt =>
                         TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                    .ExecuteAsync(() => apiTask = apiRequest.GetStokFiyatGorAsync(firmaGuid, email, mikroDb, barkod));
+                    .ExecuteAsync(() => apiRequest.GetStokFiyatGorAsync(firmaGuid, email, mikroDb, barkod));
             }
             catch (ApiException apiEx)
             {

@@ -43,8 +43,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<string>();
 
-                Task<BaseResponse<string>> apiTask = null;
-
                 // This sits inside the try, so an exception thrown while choosing the request also
                 // ends up as a failed response.
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
@@ -54,7 +52,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // seconds. For example, with a count of 3 the waits are 3, 9 and 27 seconds, about
                 // 39 seconds in total.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetReportPdfUrlAsync(server, db, user, psw, email, evrakSeri, evrakSira));
 
             }
             catch (ApiException ApiEx)
@@ -82,12 +80,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<System.Collections.Generic.IList<TeklifOperasyonlari>>();
 
-                Task<BaseResponse<System.Collections.Generic.IList<TeklifOperasyonlari>>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetTeklifOperasyonlariListAsync(server, db, user, psw, email, ilkTarih, sonTarih, teklifDurumu, cariKodu));
 
             }
             catch (ApiException ApiEx)
@@ -112,12 +108,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<bool>();
 
-                Task<BaseResponse<bool>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetVerilenTeklifEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih));
 
             }
             catch (ApiException ApiEx)
@@ -140,12 +134,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<bool>();
 
-                Task<BaseResponse<bool>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetVerilenTeklifOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih));
 
             }
             catch (ApiException ApiEx)
@@ -168,12 +160,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<bool>();
 
-                Task<BaseResponse<bool>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email, guid)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetVerilenTeklifOnaySatirAsync(server, db, user, psw, email, guid));
 
             }
             catch (ApiException ApiEx)
@@ -195,12 +185,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<bool>();
 
-                Task<BaseResponse<bool>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetVerilenTeklifSatirKapatAsync(server, db, user, psw, email, guid));
 
             }
             catch (ApiException ApiEx)
@@ -223,12 +211,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<bool>();
 
-                Task<BaseResponse<bool>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.PostMikroVerilenTeklifSaveAsync(server, db, user, psw, email, teklif));
 
             }
             catch (ApiException ApiEx)
@@ -251,12 +237,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<bool>();
 
-                Task<BaseResponse<bool>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await (apiTask = apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip)));
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.TeklifToSiparisAsync(firmaGuid, email, mikroDb, tektosip));
 
             }
             catch (ApiException ApiEx)

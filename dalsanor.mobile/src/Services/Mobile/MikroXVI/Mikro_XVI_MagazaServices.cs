@@ -39,8 +39,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<List<MagazaStoklar>>();
 
-                Task<BaseResponse<List<MagazaStoklar>>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // The wait before retry n is ServiceRetryCount raised to n seconds, so a count of
@@ -48,8 +46,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 return await Policy.Handle<ApiException>()
                     .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () =>
                     {
-                        apiTask = apiRequest.GetMagazaStoklarEndPoint(db,skip,take);
-                        return await apiTask;
+                        return await apiRequest.GetMagazaStoklarEndPoint(db,skip,take);
                     });
 
             }

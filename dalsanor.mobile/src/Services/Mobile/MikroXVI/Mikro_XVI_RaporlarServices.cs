@@ -41,14 +41,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<RprGunlukDurum>();
 
-                Task<BaseResponse<RprGunlukDurum>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // With a ServiceRetryCount of 0 the policy makes no retries, and an ApiException
                 // goes straight to the catch below.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetMikroRprGunlukDurumAsyncEndPoint(server, db, user, psw, tarih); return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetMikroRprGunlukDurumAsyncEndPoint(server, db, user, psw, tarih));
 
             }
             catch (ApiException ApiEx)
@@ -71,12 +69,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<BossReport>();
 
-                Task<BaseResponse<BossReport>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetBossReportAsyncEndPoint(server, db, user, psw, email, ilkTarih, sonTarih); return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetBossReportAsyncEndPoint(server, db, user, psw, email, ilkTarih, sonTarih));
 
             }
             catch (ApiException ApiEx)
@@ -99,12 +95,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<System.Collections.Generic.IList<DovizCinslerineGoreStokMarkaMaliyetRaporu>>();
 
-                Task<BaseResponse<System.Collections.Generic.IList<DovizCinslerineGoreStokMarkaMaliyetRaporu>>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetStokMarkaMaliyetReportAsyncEndPoint(server, db, user, psw, email, dovizcinsi, ilkTarih, sonTarih); return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetStokMarkaMaliyetReportAsyncEndPoint(server, db, user, psw, email, dovizcinsi, ilkTarih, sonTarih));
 
             }
             catch (ApiException ApiEx)
@@ -128,14 +122,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             {
                 var result = new BaseResponse<IList<DynamicModel>>();
 
-                Task<BaseResponse<IList<DynamicModel>>> apiTask = null;
-
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
 
                 // The same waits apply as in the other reports: ServiceRetryCount raised to the
                 // attempt number, in seconds.
                 return await Policy.Handle<ApiException>()
-                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => { apiTask = apiRequest.GetStokDepoMiktarPivotRprEndPoint(firmaGuid, db, aramaTipi, ilkKod,sonKod,kodYapisi,depos); return await apiTask; });
+                    .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt))).ExecuteAsync(async () => await apiRequest.GetStokDepoMiktarPivotRprEndPoint(firmaGuid, db, aramaTipi, ilkKod,sonKod,kodYapisi,depos));
 
             }
             catch (ApiException ApiEx)

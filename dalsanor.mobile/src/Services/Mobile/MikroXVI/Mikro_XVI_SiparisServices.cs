@@ -30,7 +30,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
-				Task<BaseResponse<bool>> apiTask = null;
 
 				// The backoff is exponential in ServiceRetryCount. With a count of 3, a call that
 				// keeps failing waits 3 + 9 + 27 = 39 seconds in total before the error is
@@ -38,7 +37,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisEvrakKapatAsync(server, db, user, psw, email, evrakseri, evraksira, tarih));
 			}
 			catch (ApiException ex)
 			{
@@ -75,12 +74,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
-				Task<BaseResponse<bool>> apiTask = null;
 
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayEvrakAsync(server, db, user, psw, email, evrakseri, evraksira, tarih));
 			}
 			catch (ApiException ex)
 			{
@@ -113,12 +111,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<List<AlinanSiparisOnay>> wrapper = new BaseResponse<List<AlinanSiparisOnay>>();
-				Task<BaseResponse<List<AlinanSiparisOnay>>> apiTask = null;
 
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnayListAsync(server, db, user, psw, email, ilkTarih, sonTarih));
 			}
 			catch (ApiException ex)
 			{
@@ -153,12 +150,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
-				Task<BaseResponse<bool>> apiTask = null;
 
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisOnaySatirAsync(server, db, user, psw, email, guid));
 			}
 			catch (ApiException ex)
 			{
@@ -190,12 +186,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
-				Task<BaseResponse<bool>> apiTask = null;
 
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetAlinanSiparisSatirKapatAsync(server, db, user, psw, email, guid));
 			}
 			catch (ApiException ex)
 			{
@@ -228,12 +223,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<List<CariSiparisFoyu>> wrapper = new BaseResponse<List<CariSiparisFoyu>>();
-				Task<BaseResponse<List<CariSiparisFoyu>>> apiTask = null;
 
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).GetCariSiparisFoyuListAsync(server, db, user, psw, email, cariKodu, ilkTarih, sonTarih, siparisdurum));
 			}
 			catch (ApiException ex)
 			{
@@ -267,12 +261,11 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
-				Task<BaseResponse<bool>> apiTask = null;
 
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).PostMikroSiparisSaveAsync(server, db, user, psw, email, siparis));
 			}
 			catch (ApiException ex)
 			{
@@ -306,7 +299,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 			try
 			{
 				BaseResponse<bool> wrapper = new BaseResponse<bool>();
-				Task<BaseResponse<bool>> apiTask = null;
 
 				// This uses the same exponential wait as every other method. Changing
 				// ServiceRetryCount changes both the number of attempts and the length of each
@@ -314,7 +306,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
 				return await Policy
 									.Handle<ApiException>()
 									.WaitAndRetryAsync(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(architecture.Helper.GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-									.ExecuteAsync(async () => await (apiTask = _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis)));
+									.ExecuteAsync(async () => await _apiRequestSelector.GetApiRequestByPriority(priorityType).SaveVerilenSiparisAsync(firmaGuid, email, mikroDb, siparis));
 			}
 			catch (ApiException ex)
 			{

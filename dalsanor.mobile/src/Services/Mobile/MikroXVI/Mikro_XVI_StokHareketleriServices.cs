@@ -34,7 +34,6 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 // The priority decides which endpoint instance carries the request. The selector
                 // owns that choice.
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
@@ -42,7 +41,7 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
                 // straight to the catch blocks below.
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroAlisFaturaSaveAsync(server, db, user, psw, email, stokhareket)));
+                .ExecuteAsync(async () => await apiEndPoint.PostMikroAlisFaturaSaveAsync(server, db, user, psw, email, stokhareket));
             }
             catch (ApiException e)
             {
@@ -64,11 +63,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroAlisIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket)));
+                .ExecuteAsync(async () => await apiEndPoint.PostMikroAlisIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket));
             }
             catch (ApiException e)
             {
@@ -88,11 +86,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroDepoSevkSaveAsync(server, db, user, psw, email, stokhareket)));
+                .ExecuteAsync(async () => await apiEndPoint.PostMikroDepoSevkSaveAsync(server, db, user, psw, email, stokhareket));
             }
             catch (ApiException e)
             {
@@ -111,11 +108,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroFaturaSaveAsync(server, db, user, psw, email, stokhareket)));
+                .ExecuteAsync(async () => await apiEndPoint.PostMikroFaturaSaveAsync(server, db, user, psw, email, stokhareket));
             }
             catch (ApiException e)
             {
@@ -134,11 +130,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.PostMikroIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket)));
+                .ExecuteAsync(async () => await apiEndPoint.PostMikroIrsaliyeSaveAsync(server, db, user, psw, email, stokhareket));
             }
             catch (ApiException e)
             {
@@ -159,11 +154,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.SaveAlinanSiparisToFaturaAsync(firmaGuid,email, mikroDb, item)));
+                .ExecuteAsync(async () => await apiEndPoint.SaveAlinanSiparisToFaturaAsync(firmaGuid,email, mikroDb, item));
             }
             catch (ApiException e)
             {
@@ -186,11 +180,10 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<bool>();
-                Task<BaseResponse<bool>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
-                .ExecuteAsync(async () => await (apiTask = apiEndPoint.SaveAlinanSiparisToIrsaliyeAsync(firmaGuid, email, mikroDb, item)));
+                .ExecuteAsync(async () => await apiEndPoint.SaveAlinanSiparisToIrsaliyeAsync(firmaGuid, email, mikroDb, item));
             }
             catch (ApiException e)
             {

@@ -31,14 +31,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<UretimHareketleri>();
-                Task<BaseResponse<UretimHareketleri>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                 .ExecuteAsync(async () =>
                 {
-                    apiTask = apiEndPoint.PostMikroUretimHarSaveAsync(server, db, user, psw, email, urt);
-                    return await apiTask;
+                    return await apiEndPoint.PostMikroUretimHarSaveAsync(server, db, user, psw, email, urt);
                 });
             }
             catch (ApiException e)

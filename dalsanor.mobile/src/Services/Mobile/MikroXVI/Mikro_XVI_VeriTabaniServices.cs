@@ -32,14 +32,12 @@ namespace dalsanor.mobile.Services.Mobile.MikroXVI
             try
             {
                 var response = new BaseResponse<List<VeriTabanlariBase>>();
-                Task<BaseResponse<List<VeriTabanlariBase>>> apiTask = null;
                 var apiEndPoint = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 return await Policy.Handle<ApiException>() //Refit.ApiException
                 .WaitAndRetryAsync(GlobalSettings.Instance.ServiceRetryCount, retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                 .ExecuteAsync(async () =>
                 {
-                    apiTask = apiEndPoint.GetMikroVeriTabanlariAsync();
-                    return await apiTask;
+                    return await apiEndPoint.GetMikroVeriTabanlariAsync();
                 });
             }
             catch (ApiException e)

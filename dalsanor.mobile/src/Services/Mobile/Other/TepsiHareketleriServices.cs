@@ -29,7 +29,6 @@ namespace dalsanor.mobile.Services.Mobile.Other
             try
             {
                 var result = new BaseResponse<List<RprTepsiToplamCariDetayli>>();
-                Task<BaseResponse<List<RprTepsiToplamCariDetayli>>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The request task is created inside the policy delegate, so each attempt
                 // sends a new request.
@@ -41,8 +40,7 @@ namespace dalsanor.mobile.Services.Mobile.Other
                         retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                         .ExecuteAsync(async () =>
                         {
-                            apiTask = apiRequest.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
-                            return await apiTask;
+                            return await apiRequest.GetRprTepsiToplamCariDetayliAsync(server, db, user, psw);
                         });
             }
             catch (ApiException ex)
@@ -62,7 +60,6 @@ namespace dalsanor.mobile.Services.Mobile.Other
             try
             {
                 var result = new BaseResponse<TepsiHareketleri>();
-                Task<BaseResponse<TepsiHareketleri>> apiTask = null;
                 var apiRequest = _apiRequestSelector.GetApiRequestByPriority(priorityType);
                 // The tray movement is sent through the endpoint chosen for this priority. As in
                 // the read call, the request task is created inside the policy delegate.
@@ -73,8 +70,7 @@ namespace dalsanor.mobile.Services.Mobile.Other
                         retryAttempt => TimeSpan.FromSeconds(Math.Pow(GlobalSettings.Instance.ServiceRetryCount, retryAttempt)))
                         .ExecuteAsync(async () =>
                         {
-                            apiTask = apiRequest.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
-                            return await apiTask;
+                            return await apiRequest.PostTepsiHareketSaveAsync(server, db, user, psw, tepsihar);
                         });
             }
             catch (ApiException ex)
