@@ -40,8 +40,8 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                     SingleStok = model.SingleStok;
                     // Only the parent model matching Sayfa is copied across; the other document
                     // model properties keep their previous values. A Sayfa value not listed here
-                    // leaves VergiYuzde unchanged, so the tax on line 103 uses whatever rate was
-                    // already there.
+                    // leaves VergiYuzde unchanged, so VergiTutar, worked out below, uses
+                    // whatever rate was already there.
                     switch (Sayfa)
                     {
                         // Orders are the only source that turns on IsDescription here. Orders and
