@@ -865,15 +865,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                 break;
 
                             case KayitSecimSayfalarEnum.StokEtiketBasim:
-                                nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
-
-                                break;
-
                             case KayitSecimSayfalarEnum.DepolarArasiSevk:
-                                nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
-
-                                break;
-
                             case KayitSecimSayfalarEnum.RprDepoMiktarPivotPage:
                                 nextPage = await stkServices.GetItemsSkipTakeAsync(null, skip, take);
 
