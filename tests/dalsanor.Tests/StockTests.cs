@@ -84,8 +84,24 @@ namespace dalsanor.Tests
 
         private static void Pick(string name, int index)
         {
-            Until(() => Phone.Shown().FindByName<Picker>(name).Items.Count > index, name + " filled");
-            Phone.Shown().FindByName<Picker>(name).SelectedIndex = index;
+            Page Top() => PopupNavigation.Instance.PopupStack.LastOrDefault() ?? Phone.Shown();
+            Until(() => Top().FindByName<Picker>(name).Items.Count > index, name + " filled");
+            Top().FindByName<Picker>(name).SelectedIndex = index;
+        }
+
+        /// <summary>ST001, already listed in its first unit, is added twice in its second unit: the second add goes into the second unit's line.</summary>
+        private static void AddInSecondUnitTwice(dynamic page, System.Func<dynamic> popup)
+        {
+            for (var i = 0; i < 2; i++)
+            {
+                page.AramaFiltre = "8690000000011";
+                page.StokAraCommand.Execute(null);
+                var ekle = popup();
+                Pick("PickerBirimler", 1);
+                ekle.NumMiktar = "1";
+                ekle.StokEkleCommand.Execute(null);
+                Closed();
+            }
         }
 
         /// <summary>The main page's "Verileri Gönder": every local document not yet sent goes to the service.</summary>
@@ -140,6 +156,8 @@ namespace dalsanor.Tests
             ekle.StokEkleCommand.Execute(null);
             Closed();
             Assert.Equal(2, vm.SatirSayisi);
+            AddInSecondUnitTwice(vm, () => Popup<DepoSymStkEklePopupPageViewModel>());
+            Assert.Equal(3, vm.SatirSayisi);
             vm.BtnVeriGonderCommand.Execute(null);
             Said(vm.LangModel.LoadingAktarimTamamlandiMessage);
             Assert.Equal(2L, fixture.Scalar("SELECT DepoNo FROM Evrak WHERE EvrakTipi = 'Sayim' ORDER BY EvrakId DESC LIMIT 1"));
@@ -169,6 +187,8 @@ namespace dalsanor.Tests
             ekle.StokEkleCommand.Execute(null);
             Closed();
             Assert.Equal(10, vm.ToplamMiktar);
+            AddInSecondUnitTwice(vm, () => Popup<DepoSevkStokEklePopupPageViewModel>());
+            Assert.Equal(3, vm.SatirSayisi);
             vm.MenuSaveCommand.Execute(null);
             Said(vm.LangModel.MsgKayitBasariliCaption);
             SendAll();

@@ -156,10 +156,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                         }
                         else
                         {
-                            // This lookup matches on code, parti and lot only, without the unit.
-                            // So existingRow can be in a different unit, which is why the unit is
-                            // compared again below.
-                            var existingRow = DepoSevkModel.DepoSevkHarekets.First(i => i.DepoSevkHarStokKodu == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarStokKodu && i.DepoSevkHarParti == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarParti && i.DepoSevkHarLotNo == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarLotNo);
+                            // This lookup matches on the same four keys, so existingRow is the
+                            // line in this unit even when the item is listed in another unit too.
+                            var existingRow = DepoSevkModel.DepoSevkHarekets.First(i => i.DepoSevkHarStokKodu == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarStokKodu && i.DepoSevkHarParti == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarParti && i.DepoSevkHarLotNo == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarLotNo && i.DepoSevkHarBirimPntr == DepoSevkModel.SingleDepoSevkHareket.DepoSevkHarBirimPntr);
                             // On tab 2 the matched row is overwritten with the new quantity and
                             // unit. On other tabs the quantities are summed when the unit matches,
                             // or a separate row is added when it differs.

@@ -182,9 +182,9 @@ namespace dalsanor.mobile.ViewModels.Popup
                     }
                     else
                     {
-                        // This lookup ignores the unit pointer, so it can return a row of the same
-                        // stock, parti and lot that uses a different unit.
-                        DepoSayimHareket existingRow = Depoviewmodl.DepoSayimHarekets.First(i => i.SayimStokKodu == Depoviewmodl.SingleDepoSayimHareket.SayimStokKodu && i.SayimPartiKodu == Depoviewmodl.SingleDepoSayimHareket.SayimPartiKodu && i.SayimLotNo == Depoviewmodl.SingleDepoSayimHareket.SayimLotNo);
+                        // This lookup takes the unit pointer too, so it returns the row in this
+                        // unit even when the same stock, parti and lot is listed in another unit.
+                        DepoSayimHareket existingRow = Depoviewmodl.DepoSayimHarekets.First(i => i.SayimStokKodu == Depoviewmodl.SingleDepoSayimHareket.SayimStokKodu && i.SayimPartiKodu == Depoviewmodl.SingleDepoSayimHareket.SayimPartiKodu && i.SayimLotNo == Depoviewmodl.SingleDepoSayimHareket.SayimLotNo && i.SayimBirimPntr == Depoviewmodl.SingleDepoSayimHareket.SayimBirimPntr);
                         // Tab index 2 decides the mode. On that tab the existing row is
                         // overwritten; on any other tab the new amount is added to it.
                         if (Depoviewmodl.TabSelectedIndex != 2)
