@@ -77,6 +77,8 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
             }
             catch (System.Exception ex)
             {
+                IsBusy = false;
+                IsEnable = true;
                 await _dialogService.ShowAlertAsync($"{LangModel.CariMsgErrorCaption}  {ex.Message}", LangModel.CariMsgErrorTitle, LangModel.CariMsgErrorButton);
             }
         });
