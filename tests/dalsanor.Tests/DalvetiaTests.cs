@@ -73,6 +73,8 @@ namespace dalsanor.Tests
             Said("Sifre yenileme kodunuz e-posta adresinize gonderildi");
             Until(() => PopupNavigation.Instance.PopupStack.Count == 0, "popup closed");
             Assert.Equal(1L, fixture.Scalar("SELECT COUNT(*) FROM DalsanorPasswordForget WHERE PasswordCariKodu = @k", ("@k", musteri)));
+            Vm<LoginPage, LoginPageViewModel>().ForgotMyPasswordCommand.Execute(null);
+            Assert.NotEqual(popup.MyForgetPassword.PasswordKontrolKodu, Popup<ForgetPswPopupPageViewModel>().MyForgetPassword.PasswordKontrolKodu);
         }
 
         [Fact]

@@ -35,12 +35,13 @@ namespace dalsanor.dalvetia.ViewModels
             _dialogService = dialogService;
             _pswservice = pswservice;
 
-            // Fixed when the popup opens: a new Guid, account code 0, not yet used, and creation
-            // and timeout both set to the opening time. The user supplies only the e-mail.
+            // Fixed when the popup opens: a new Guid, account code 0, a new verification code,
+            // not yet used, and creation and timeout both set to the opening time. The user
+            // supplies only the e-mail.
             MyForgetPassword.PasswordGuid = Guid.NewGuid();
             MyForgetPassword.PasswordCariKodu = 0;
             MyForgetPassword.PasswordCreateDate = DateTime.Now;
-            MyForgetPassword.PasswordKontrolKodu = "M12E3";
+            MyForgetPassword.PasswordKontrolKodu = Guid.NewGuid().ToString("N").Substring(0, 5).ToUpperInvariant();
             MyForgetPassword.PasswordKullanildi = false;
             MyForgetPassword.PasswordTimeOut = DateTime.Now;
         }
