@@ -189,12 +189,77 @@ namespace dalsanor.Tests
             ekle.TxtIsk1YuzdeValueChengedCommand.Execute(new Entry { Text = "150" });
             Said(ekle.LangModel.IskDegeriBuyukMsj);
             Assert.Equal("", ekle.NumIsk1Yuzde);
+            ekle.NumIsk5Yuzde = "10";
+            ekle.TxtIsk5YuzdeValueChengedCommand.Execute(new Entry { Text = "10" });
+            Assert.Equal(3, ekle.MyStokHizMasIsk.Iskonto5Tutar, 2);
+            ekle.NumIsk5Yuzde = "150";
+            ekle.TxtIsk5YuzdeValueChengedCommand.Execute(new Entry { Text = "150" });
+            Said(ekle.LangModel.IskDegeriBuyukMsj);
+            Assert.Equal(0, ekle.MyStokHizMasIsk.Iskonto5Tutar);
             ekle.NumMiktar = "0";
             ekle.StokEkleCommand.Execute(null);
             Said(ekle.LangModel.MiktarSifirKucukMsj);
             Assert.Empty(vm.MySipStokDetay);
             while (PopupNavigation.Instance.PopupStack.Count > 0)
                 PopupNavigation.Instance.PopAsync();
+        }
+
+        /// <summary>With the discount matrix on, the search prices each stock for the customer; a stock whose matched price row has no price is listed at its card's price, beside the others.</summary>
+        [Fact]
+        public void Stock_search_lists_a_stock_whose_price_row_has_no_price_at_its_card_price()
+        {
+            var vm = Open<AlinanSiparisPage, AlinanSiparisPageViewModel>(v => v.MySiparis.SiparisEvrakSira > 0);
+            Cari(vm.GoCariSecimCommand);
+            var param = Path.Combine(Path.GetDirectoryName(Path.GetDirectoryName(UserFile)), "MikroDB_V16_DEMO", "param");
+            var json = File.ReadAllText(param);
+            var matris = Newtonsoft.Json.Linq.JObject.Parse(json);
+            matris["KullaniciParams"]["IskontoMatrisiKullan"] = true;
+            File.WriteAllText(param, matris.ToString());
+            var db = new RepoSQLiteContext().mydcasync;
+            var fiyat = new StokSatisFiyatListeleri { SfiyatListGuid = Guid.NewGuid(), SfiyatListNo = 2, SfiyatListTarih = DateTime.Today, SfiyatListStokKodu = "ST002", SfiyatIskontoKod = "" };
+            Wait(db.InsertAsync(fiyat));
+            try
+            {
+                vm.AramaFiltre = "ST00";
+                vm.StokAraCommand.Execute(null);
+                var list = Popup<StokListPopupPageViewModel>();
+                Until(() => list.MyStokList?.Count == 4, "the four stocks found");
+                Assert.Equal(40, list.MyStokList.Single(s => s.StokKodu == "ST002").StokSatisFiyati);
+                list.BtnPageCloseCommand.Execute(null);
+                Until(() => PopupNavigation.Instance.PopupStack.Count == 0, "popup closed");
+            }
+            finally
+            {
+                Wait(db.DeleteAsync(fiyat));
+                File.WriteAllText(param, json);
+            }
+        }
+
+        /// <summary>An order line whose stock has left the phone's stock store still opens for editing and keeps its values.</summary>
+        [Fact]
+        public void Order_line_opens_for_editing_when_its_stock_is_no_longer_stored()
+        {
+            var vm = Open<AlinanSiparisPage, AlinanSiparisPageViewModel>(v => v.MySiparis.SiparisEvrakSira > 0);
+            Cari(vm.GoCariSecimCommand);
+            Line(vm, "ST001", "3", "30", "10", "");
+            var db = new RepoSQLiteContext().mydcasync;
+            var stok = Wait(db.Table<Stoklar>().Where(i => i.StokKodu == "ST001").FirstAsync());
+            Wait(db.DeleteAsync(stok));
+            try
+            {
+                Phone.Answers.Enqueue(vm.LangModel.SiparisLstSeciliSatirDuzenle);
+                vm.ListViewSelectedItemCommand.Execute(new Tapped(vm.MySipStokDetay[0]));
+                var ekle = Popup<StokEklePopupPageViewModel>();
+                Until(() => ekle.NumIsk1Yuzde != "", "the line in the add popup");
+                Assert.Empty(ekle.Birimlers);
+                ekle.StokEkleCommand.Execute(null);
+                Until(() => PopupNavigation.Instance.PopupStack.Count == 0, "popup closed");
+                Assert.Equal((3.0, 81.0), (vm.MySipStokDetay[0].SipMiktar, vm.MySipStokDetay[0].SipIskonto1SonrasiTutar));
+            }
+            finally
+            {
+                Wait(db.InsertAsync(stok));
+            }
         }
 
         // ---- the login's state, the menu, the popups ----

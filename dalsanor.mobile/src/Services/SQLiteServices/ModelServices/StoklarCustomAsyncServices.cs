@@ -176,9 +176,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                     stk.SfiyatOdemePlaniNo = sts.SfiyatOdemePlaniNo;
                     stk.SfiyatBirimPntr = sts.SfiyatBirimPntr;
                     stk.SfiyatDepoSiraNo = sts.SfiyatDepoSiraNo;
-                    // Reading Value throws when the matched row has no price. The catch then
-                    // returns null for the whole item, not the item without a price.
-                    stk.StokSatisFiyati = sts.SfiyatListFiyat.Value;
+                    // A matched row with no price leaves the card's own sales price.
+                    stk.StokSatisFiyati = sts.SfiyatListFiyat ?? stk.StokSatisFiyati;
                 }
 
                 // A discount definition is attached only when the customer has a code and the
@@ -268,9 +267,9 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                         item.SfiyatOdemePlaniNo = sts.SfiyatOdemePlaniNo;
                         item.SfiyatBirimPntr = sts.SfiyatBirimPntr;
                         item.SfiyatDepoSiraNo = sts.SfiyatDepoSiraNo;
-                        // An item whose matched price row has no price throws here. The catch then
-                        // discards the whole list and returns null.
-                        item.StokSatisFiyati = sts.SfiyatListFiyat.Value;
+                        // A matched row with no price leaves the card's own sales price, and
+                        // the rest of the list is still returned.
+                        item.StokSatisFiyati = sts.SfiyatListFiyat ?? item.StokSatisFiyati;
                     }
 
                     // sci is checked for null because FirstOrDefaultAsync above returns null when
@@ -296,7 +295,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
         }
 
         /// <summary>
-        /// Same pricing as GetItemsAsync. skip and take are used in the unfiltered query.
+        /// Same pricing as GetItemsAsync, on one page of skip and take items.
         /// </summary>
         public async Task<List<Stoklar>> GetItemsSkipTakeAsync(Expression<Func<Stoklar, bool>> filter = null, int skip = 0, int take = 200, string cariIskontoKodu = "", int cariOdemePlani = 0, int cariSatisFiyati = 1, int depoNo = 1)
         {
@@ -309,7 +308,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 }
                 else
                 {
-                    stoklar = await mydc.Table<Stoklar>().Where(filter).ToListAsync();
+                    stoklar = await mydc.Table<Stoklar>().Where(filter).Skip(skip).Take(take).ToListAsync();
                 }
                 // Same placeholder as in GetItemsAsync: an IskontoId of 0 keeps the discount from
                 // being attached.
@@ -354,8 +353,8 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                         item.SfiyatOdemePlaniNo = sts.SfiyatOdemePlaniNo;
                         item.SfiyatBirimPntr = sts.SfiyatBirimPntr;
                         item.SfiyatDepoSiraNo = sts.SfiyatDepoSiraNo;
-                        // A null SfiyatListFiyat throws and the whole page comes back as null.
-                        item.StokSatisFiyati = sts.SfiyatListFiyat.Value;
+                        // A null SfiyatListFiyat leaves the card's own sales price.
+                        item.StokSatisFiyati = sts.SfiyatListFiyat ?? item.StokSatisFiyati;
                     }
                     if (!string.IsNullOrEmpty(cariIskontoKodu) 
                         && sts != null && sts.SfiyatListId > 0 
