@@ -185,7 +185,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 if (filter == null)
                     results = await mydc.Table<MagazaStoklar>().Skip(skip).Take(take).ToListAsync();
                 else
-                    results = await mydc.Table<MagazaStoklar>().Where(filter).ToListAsync();
+                    results = await mydc.Table<MagazaStoklar>().Where(filter).Skip(skip).Take(take).ToListAsync();
                 return results;
             }
             catch (Exception ex)

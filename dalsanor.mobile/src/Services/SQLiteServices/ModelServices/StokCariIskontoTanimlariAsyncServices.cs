@@ -155,7 +155,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 if (filter == null)
                     results = await mydc.Table<StokCariIskontoTanimlari>().Skip(skip).Take(take).ToListAsync();
                 else
-                    results = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).ToListAsync();
+                    results = await mydc.Table<StokCariIskontoTanimlari>().Where(filter).Skip(skip).Take(take).ToListAsync();
 
                 return results;
 

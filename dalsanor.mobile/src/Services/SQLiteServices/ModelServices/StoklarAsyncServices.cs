@@ -189,7 +189,7 @@ namespace dalsanor.mobile.Services.SQLiteServices.ModelServices
                 }
                 else
                 {
-                    return await mydc.Table<Stoklar>().Where(filter).ToListAsync();
+                    return await mydc.Table<Stoklar>().Where(filter).Skip(skip).Take(take).ToListAsync();
                 }
             }
             catch (Exception)
