@@ -146,6 +146,9 @@ namespace dalsanor.Tests
             ZXingScannerPage.NextScanText = "8690000000011";
             vm.ImgBarkodStartCommand.Execute(null);
             var ekle = Popup<DepoSymStkEklePopupPageViewModel>();
+            ekle.NumMiktar = "-";
+            ekle.StokEkleCommand.Execute(null);
+            Said(ekle.LangModel.MiktarSifirKucukMsj);
             ekle.NumMiktar = "7";
             ekle.StokEkleCommand.Execute(null);
             Closed();
@@ -177,6 +180,9 @@ namespace dalsanor.Tests
             ZXingScannerPage.NextScanText = "8690000000028";
             vm.ImgBarkodStartCommand.Execute(null);
             var ekle = Popup<DepoSevkStokEklePopupPageViewModel>();
+            ekle.NumMiktar = "-";
+            ekle.StokEkleCommand.Execute(null);
+            Said(ekle.LangModel.MiktarSifirKucukMsj);
             ekle.NumMiktar = "4";
             ekle.StokEkleCommand.Execute(null);
             Closed();

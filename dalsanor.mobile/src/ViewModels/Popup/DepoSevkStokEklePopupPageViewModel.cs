@@ -120,7 +120,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                         IsEnable = false;
                         IsBusy = true;
 
-                        if (string.IsNullOrWhiteSpace(NumMiktar) || Convert.ToDouble(NumMiktar) <= 0)
+                        if (!double.TryParse(NumMiktar, out var miktar) || miktar <= 0)
                         {
                             // The flags are restored before the alert is awaited, so the page is
                             // usable while the message shows. The finally block sets them again on

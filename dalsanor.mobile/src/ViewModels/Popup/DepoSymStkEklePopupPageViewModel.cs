@@ -149,7 +149,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                 // twice.
                 IsEnable = false;
                 IsBusy = true;
-                if (string.IsNullOrWhiteSpace(NumMiktar) || Convert.ToDouble(NumMiktar) <= 0)
+                if (!double.TryParse(NumMiktar, out var miktar) || miktar <= 0)
                 {
                     // The flags are reset before the alert so the popup stays usable while the
                     // message is shown.
