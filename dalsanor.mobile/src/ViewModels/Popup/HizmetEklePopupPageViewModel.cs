@@ -368,8 +368,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                               entry.Text = "";
                               NumIsk1Yuzde = "";
                               MyStokHizMasIsk.Iskonto1Yuzde = 0;
-                              // This return skips the recomputation, so the figures computed
-                              // before the refused value stay in place.
+                              IskontoHizmetHesapla();
                               return;
                           }
                           // The percentage is read from the bound string NumIsk1Yuzde and not from
@@ -404,6 +403,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                              entry.Text = "";
                              NumIsk2Yuzde = "";
                              MyStokHizMasIsk.Iskonto2Yuzde = 0;
+                             IskontoHizmetHesapla();
                              return;
                          }
                          MyStokHizMasIsk.Iskonto2Yuzde = System.Convert.ToDouble(NumIsk2Yuzde);
@@ -436,6 +436,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                               entry.Text = "";
                               NumIsk3Yuzde = "";
                               MyStokHizMasIsk.Iskonto3Yuzde = 0;
+                              IskontoHizmetHesapla();
                               return;
                           }
                           MyStokHizMasIsk.Iskonto3Yuzde = System.Convert.ToDouble(NumIsk3Yuzde);
@@ -468,6 +469,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                entry.Text = "";
                                NumIsk4Yuzde = "";
                                MyStokHizMasIsk.Iskonto4Yuzde = 0;
+                               IskontoHizmetHesapla();
                                return;
                            }
                            MyStokHizMasIsk.Iskonto4Yuzde = System.Convert.ToDouble(NumIsk4Yuzde);
@@ -500,6 +502,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                              entry.Text = "";
                              NumIsk5Yuzde = "";
                              MyStokHizMasIsk.Iskonto5Yuzde = 0;
+                             IskontoHizmetHesapla();
                              return;
                          }
                          MyStokHizMasIsk.Iskonto5Yuzde = System.Convert.ToDouble(NumIsk5Yuzde);
@@ -532,6 +535,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                              entry.Text = "";
                              NumIsk6Yuzde = "";
                              MyStokHizMasIsk.Iskonto6Yuzde = 0;
+                             IskontoHizmetHesapla();
                              return;
                          }
                          MyStokHizMasIsk.Iskonto6Yuzde = System.Convert.ToDouble(NumIsk6Yuzde);

@@ -251,6 +251,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk1Yuzde = "";
                                     MyStokHizMasIsk.Iskonto1Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 
@@ -293,6 +294,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk2Yuzde = "";
                                     MyStokHizMasIsk.Iskonto2Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 
@@ -330,6 +332,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk3Yuzde = "";
                                     MyStokHizMasIsk.Iskonto3Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 
@@ -367,6 +370,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk4Yuzde = "";
                                     MyStokHizMasIsk.Iskonto4Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 
@@ -404,6 +408,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk5Yuzde = "";
                                     MyStokHizMasIsk.Iskonto5Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 
@@ -441,6 +446,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     entry.Text = "";//sayıdan başlamasının kontrolü
                                     NumIsk6Yuzde = "";
                                     MyStokHizMasIsk.Iskonto6Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 

@@ -50,8 +50,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     e.Text = "";
                                     NumIsk3Yuzde = "";
                                     MyStokHizMasIsk.Iskonto3Yuzde = 0;
-                                    // This path leaves before IskontoMasrafHesapla, so line totals
-                                    // are not recalculated after the reset here.
+                                    IskontoMasrafHesapla();
                                     return;
 
                                 }
@@ -99,6 +98,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     e.Text = "";
                                     NumIsk4Yuzde = "";
                                     MyStokHizMasIsk.Iskonto4Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
 
                                 }
@@ -141,6 +141,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     e.Text = "";
                                     NumIsk5Yuzde = "";
                                     MyStokHizMasIsk.Iskonto5Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
 
                                 }
@@ -183,6 +184,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     e.Text = "";
                                     NumIsk6Yuzde = "";
                                     MyStokHizMasIsk.Iskonto6Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
 
                                 }

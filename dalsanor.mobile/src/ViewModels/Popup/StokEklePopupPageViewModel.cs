@@ -763,6 +763,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     sender.Text = "";
                                     NumIsk1Yuzde = "";
                                     MyStokHizMasIsk.Iskonto1Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 
@@ -802,6 +803,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                                     sender.Text = "";
                                     NumIsk2Yuzde = "";
                                     MyStokHizMasIsk.Iskonto2Yuzde = 0;
+                                    IskontoMasrafHesapla();
                                     return;
                                 }
 

@@ -473,6 +473,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                                 e.Text = "";
                                 NumIsk1Yuzde = "";
                                 MyStokHizMasIsk.Iskonto1Yuzde = 0;
+                                IskontoMasrafHesapla();
                                 return;
                             }
                             // The percentage is parsed from the bound NumIsk1Yuzde rather than
@@ -538,6 +539,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                                 e.Text = "";
                                 NumIsk2Yuzde = "";
                                 MyStokHizMasIsk.Iskonto2Yuzde = 0;
+                                IskontoMasrafHesapla();
                                 return;
                             }
                             // Same rule as discount 1: the value comes from the bound string, and
@@ -591,6 +593,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                                 e.Text = "";
                                 NumIsk3Yuzde = "";
                                 MyStokHizMasIsk.Iskonto3Yuzde = 0;
+                                IskontoMasrafHesapla();
                                 return;
                             }
                             // Same rule as discount 1: the value comes from the bound string, and
@@ -644,6 +647,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                                 e.Text = "";
                                 NumIsk4Yuzde = "";
                                 MyStokHizMasIsk.Iskonto4Yuzde = 0;
+                                IskontoMasrafHesapla();
                                 return;
                             }
                             // Same rule as discount 1: the value comes from the bound string, and
@@ -697,6 +701,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                                 e.Text = "";
                                 NumIsk5Yuzde = "";
                                 MyStokHizMasIsk.Iskonto5Yuzde = 0;
+                                IskontoMasrafHesapla();
                                 return;
                             }
                             // Same rule as discount 1: the value comes from the bound string, and
@@ -750,6 +755,7 @@ namespace dalsanor.mobile.ViewModels.StokYonetimi.KayitSecim
                                 e.Text = "";
                                 NumIsk6Yuzde = "";
                                 MyStokHizMasIsk.Iskonto6Yuzde = 0;
+                                IskontoMasrafHesapla();
                                 return;
                             }
                             // Same rule as discount 1: the value comes from the bound string, and
