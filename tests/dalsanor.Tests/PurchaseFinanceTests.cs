@@ -6,6 +6,8 @@ using System.Net.Http;
 using System.Windows.Input;
 using dalsanor.architecture.Base;
 using dalsanor.architecture.Services.Navigation;
+using dalsanor.mobile.Models.Context;
+using dalsanor.mobile.Models.Mobil;
 using dalsanor.mobile.Pages;
 using dalsanor.mobile.Pages.FinansYonetimi.Evrak;
 using dalsanor.mobile.Pages.SatinalmaYonetimi.Evrak;
@@ -147,6 +149,30 @@ namespace dalsanor.Tests
             Said(vm.LangModel.CariMsgKayitBasariliCaption);
             Assert.Equal("Yeni Musteri|9876543210|0", fixture.Scalar("SELECT CariHesapUnvan1 || '|' || CariVergiNo || '|' || CariBaglantiTipi FROM CariHesaplar WHERE CariHesapKodu = '120.01.900'"));
             Assert.Equal("1|Moda Cad. 5|Istanbul", fixture.Scalar("SELECT AdresNo || '|' || AdresCadde || '|' || AdresIl FROM CariHesapAdresleri WHERE AdresCariKodu = '120.01.900'"));
+        }
+
+        /// <summary>Looking up an account without address 1 after one with it leaves no address of the first on the card.</summary>
+        [Fact]
+        public void Cari_kart_lookup_of_an_account_without_an_address_shows_none_of_the_previous_one()
+        {
+            var vm = Open<CariKartPage, CariKartPageViewModel>();
+            var db = new RepoSQLiteContext().mydcasync;
+            var adressiz = new CariHesaplar { CariHesapKodu = "120.01.950", CariHesapGuid = Guid.NewGuid(), CariHesapUnvan1 = "Adressiz" };
+            Wait(db.InsertAsync(adressiz));
+            try
+            {
+                vm.MyCariHesap.CariHesapKodu = "120.01.001";
+                vm.TxtCariKoduComplateCommand.Execute(null);
+                Until(() => vm.MyAdres.AdresCadde == "Bagdat Cad.", "the first account's address");
+                vm.MyCariHesap.CariHesapKodu = "120.01.950";
+                vm.TxtCariKoduComplateCommand.Execute(null);
+                Until(() => vm.MyCariHesap.CariHesapUnvan1 == "Adressiz", "the second account");
+                Assert.Null(vm.MyAdres.AdresCadde);
+            }
+            finally
+            {
+                Wait(db.DeleteAsync(adressiz));
+            }
         }
 
         /// <summary>A payment (Tediye) on a company card books the card's bank, and the service debits the customer.</summary>

@@ -71,6 +71,12 @@ namespace dalsanor.mobile.ViewModels.SatisYonetimi.Kartlar
                 {
                     MyAdres = adres;
                 }
+                else if (cari != null && cari.CariHesapGuid != Guid.Empty)
+                {
+                    // A found account without address 1 gets a fresh address, not the one
+                    // left on the screen by the account before it.
+                    MyAdres = null;
+                }
 
                 IsBusy = false;
                 IsEnable = true;
