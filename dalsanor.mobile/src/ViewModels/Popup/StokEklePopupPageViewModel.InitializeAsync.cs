@@ -386,10 +386,10 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // that line's fields when it runs, not at the moment it was queued.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        // The stock card is looked up by code in the local stock store. The code
-                        // below requires this to return a stock; if no stock has that code, a null
-                        // is dereferenced in the unit checks.
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == sipModel.SingleSelectStok.SipStokKodu);
+                        // The stock card is looked up by code in the local stock store. A code
+                        // that is no longer there gives an empty card: no units to pick, while
+                        // the line's own values still load.
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == sipModel.SingleSelectStok.SipStokKodu) ?? new Stoklar();
                         // For orders and quotes, SingleStok comes from this lookup. The dispatch
                         // and invoice paths take SingleStok from the page instead.
                         SingleStok = stok;
@@ -515,7 +515,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // as for the received order.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == verSipModel.SingleSelectStok.SipStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == verSipModel.SingleSelectStok.SipStokKodu) ?? new Stoklar();
                         SingleStok = stok;
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
@@ -628,7 +628,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // as for the orders.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == teklifModel.SingleTeklifStokDetay.TekStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == teklifModel.SingleTeklifStokDetay.TekStokKodu) ?? new Stoklar();
                         SingleStok = stok;
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
@@ -742,7 +742,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // local-variable capture applies as on the other paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == sevkiyatModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == sevkiyatModel.SingleSelectSthDetay.SthStokKodu) ?? new Stoklar();
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
@@ -852,7 +852,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // feeds the unit list.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == faturaModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == faturaModel.SingleSelectSthDetay.SthStokKodu) ?? new Stoklar();
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
@@ -963,7 +963,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // local variable, so it uses whatever that property holds at that time.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == AlisIrsModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == AlisIrsModel.SingleSelectSthDetay.SthStokKodu) ?? new Stoklar();
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
@@ -1074,7 +1074,7 @@ namespace dalsanor.mobile.ViewModels.Popup
                     // as on the other edit paths.
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == alisFaturaModel.SingleSelectSthDetay.SthStokKodu);
+                        var stok = await stkServices.GetItemAsync(i => i.StokKodu == alisFaturaModel.SingleSelectSthDetay.SthStokKodu) ?? new Stoklar();
                         ObservableCollection<Birimler> BirimList = new ObservableCollection<Birimler>();
                         if (!String.IsNullOrWhiteSpace(stok.StokBirim1Ad))
                         {
