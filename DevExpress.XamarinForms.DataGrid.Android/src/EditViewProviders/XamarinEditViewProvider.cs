@@ -96,17 +96,20 @@ namespace DevExpress.XamarinForms.DataGrid.Android.EditViewProviders {
         }
         /// <summary>
         /// Merges the CustomCellStyle result over the column's actual cell style before applying it
-        /// to whichever editor serves this row.
+        /// to whichever editor serves this row; a null result means no custom style, and the
+        /// column's style is applied as it is.
         /// </summary>
         public void UpdateAppearance(int rowIndex) {
             var customStyle = dataGridView.RaiseCustomCellStyle(rowIndex, gridColumn);
             var style = dataGridView.GetActualCellStyle(gridColumn);
-            style.BackgroundColor = customStyle.BackgroundColor;
-            style.FontColor = customStyle.FontColor;
-            style.FontSize = customStyle.FontSize;
-            style.FontFamily = customStyle.FontFamily;
-            style.FontAttributes = customStyle.FontAttributes;
-            style.TextDecorations = customStyle.TextDecorations;
+            if(customStyle != null) {
+                style.BackgroundColor = customStyle.BackgroundColor;
+                style.FontColor = customStyle.FontColor;
+                style.FontSize = customStyle.FontSize;
+                style.FontFamily = customStyle.FontFamily;
+                style.FontAttributes = customStyle.FontAttributes;
+                style.TextDecorations = customStyle.TextDecorations;
+            }
             var rowHandle = dataGridView.GetRowHandleByVisibleIndex(rowIndex);
             if(rowHandle == AutoFilterRowHandle) {
                 gridColumn.UpdateEditableViewAppearance(autoFilterEditor, style);
